@@ -1,0 +1,108 @@
+using System;
+using System.Collections;
+using zenvatix.snmp.mibs.mibparser;
+
+namespace zenvatix.snmp.mibs
+{
+	/// <summary>
+	/// One supported module inside a capability statement, with its included groups and variations.
+	/// </summary>
+	[Serializable()]
+	public class AgentCapabilitiesModule
+    {
+		public System.String supports;
+		public System.Collections.ArrayList groups;
+		public System.Collections.ArrayList variation;
+		public System.Collections.ArrayList acVariation;
+		public System.Collections.ArrayList acSyntax;
+		public System.Collections.ArrayList acWriteSyntax;
+		public System.Collections.ArrayList acAccess;
+		public System.Collections.ArrayList creationRequires;
+		public System.Collections.ArrayList acDefval;
+		public System.Collections.ArrayList variationDescription;
+		
+		public AgentCapabilitiesModule()
+		{
+			// Stays null until readElements finds variations, so callers of getACVariations must
+			// allow for null.
+			acVariation = null;
+			acSyntax = new System.Collections.ArrayList();
+			acWriteSyntax = new System.Collections.ArrayList();
+			acAccess = new System.Collections.ArrayList();
+			creationRequires = new System.Collections.ArrayList();
+			acDefval = new System.Collections.ArrayList();
+			variationDescription = new System.Collections.ArrayList();
+		}
+		public virtual System.String getIncludes()
+		{
+			System.String incl;
+			// With no groups the result is null, not an empty string.
+			if(!(groups.Count == 0))
+			{
+				incl = "[" + System.String.Join(", ", groups.ToArray()) + "]";
+				// Strips the brackets added just above, so groups "a" and "b" give "a, b".
+				incl = incl.Substring(1, (incl.Length - 1) - (1));
+				return incl;
+			}
+			else
+				return null;
+		}
+		public virtual System.Collections.ArrayList getACVariations()
+		{
+			System.Collections.ArrayList newAcVariation = acVariation;
+			return newAcVariation;
+		}
+		public virtual System.String getSupports()
+		{
+			System.String newSupports = supports;
+			return newSupports;
+		}
+		/// <summary>
+		/// Copies the supported module name, the group names and the variations from the parsed
+		/// statement; the variations are built against this module.
+		/// </summary>
+		public virtual void  readElements(ACModule synoid, MibNode node, MibModule module)
+		{
+			supports = synoid.getSupports();
+			int noOfvariations;
+			string s_temp;
+			noOfvariations = synoid.groups.Count;
+			// Sized from the parsed count and refilled on each call, so a second call replaces the
+			// groups.
+			groups = new System.Collections.ArrayList(noOfvariations);
+			for(int i = 0; i < noOfvariations; i++)
+			{
+				s_temp = (string)synoid.groups[i];
+				groups.Add(s_temp);
+			}
+            
+			if(synoid.getVariation() != null)
+			{
+				int varNum = synoid.getVariation().Count;
+				variation = new System.Collections.ArrayList(varNum);
+				// The two lists are filled in step, so variation[i] is always the name of
+				// acVariation[i].
+				acVariation = new System.Collections.ArrayList(varNum);
+                
+				for(int i = 0; i < varNum; i++)
+				{
+					ACVariation acvar = new ACVariation();
+					acvar.readElements((mibparser.ACVariation)synoid.getVariation()[i], node, module,this);
+					acVariation.Add(acvar);
+					variation.Add(acvar.getName());
+				}
+			}
+		}
+		public new virtual System.Object MemberwiseClone()
+		{
+			System.Object tempObject = base.MemberwiseClone();
+			return tempObject;
+		}
+		public override System.String ToString()
+		{
+			{
+				return GetType().FullName + "@" + System.Convert.ToString(GetHashCode(), 16);
+			}
+		}
+	}
+}

@@ -1,0 +1,90 @@
+using System;
+
+namespace zenvatix.snmp.mibs
+{
+    /// <summary>
+    /// Links modules to the modules that import them, using the globalImports table of the owning
+    /// operations object.
+    /// </summary>
+    [Serializable()]
+    public class ImportResolver
+    {
+        public MibOperations mibOps;
+        private ImportResolver()
+        {
+        }
+        public ImportResolver(MibOperations ops)
+        {
+            mibOps = ops;
+        }
+        
+        /// <summary>
+        /// Lets every module stored under this module's name in globalImports resolve its imports
+        /// against it; a null module does nothing.
+        /// </summary>
+        public virtual void performResolution(MibModule module)
+        {
+            if (module == null)
+            {
+                return;
+            }
+            System.Collections.Hashtable h1  = mibOps.globalImports;
+            System.Collections.ArrayList importedModules1 = (System.Collections.ArrayList)h1[module.getName()];
+            if (importedModules1 != null)
+            {
+                for (int i=0; i < importedModules1.Count ; i++)
+                {
+                    ((MibModule)importedModules1[i]).performResolution(module);
+                }
+            }
+        }
+        /// <summary>
+        /// Resolves every entry in globalImports, whose keys are provider names and whose values
+        /// are lists of importing modules.
+        /// </summary>
+        public virtual void performResolution()
+        {
+            System.Collections.Hashtable gImports  = mibOps.globalImports;
+            // The keys are copied first so the table can change while the loop runs.
+            System.Collections.IEnumerator keys = new System.Collections.ArrayList(gImports.Keys).GetEnumerator();
+            while (keys.MoveNext())
+            {
+                System.String name = (System.String) keys.Current;
+                MibModule provider = (MibModule) mibOps.modules[name];
+                if (provider == null)
+                {
+                    // A provider not among the loaded modules is looked up through the global
+                    // imports instead.
+                    provider = mibOps.getModuleFromGlobalImports(name);
+                }
+                if (provider == null)
+                {
+                    // Names with no provider found are skipped, so their consumers stay
+                    // unresolved.
+                    continue;
+                }
+                            
+                System.Collections.ArrayList consumers = (System.Collections.ArrayList)gImports[name];
+                if (consumers == null)
+                {
+                    continue;
+                }
+                for (int j = 0; j < consumers.Count; j++)
+                {
+                    ((MibModule)consumers[j]).performResolution(provider);
+                }
+            }
+        }	
+        public new virtual System.Object MemberwiseClone()
+        {
+            System.Object tempObject = base.MemberwiseClone();
+            return tempObject;
+        }
+        public override System.String ToString()
+        {
+            {
+                return GetType().FullName + "@" + System.Convert.ToString(GetHashCode(), 16);
+            }
+        }
+    }
+}

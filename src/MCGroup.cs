@@ -1,0 +1,43 @@
+using System;
+
+namespace zenvatix.snmp.mibs
+{
+	/// <summary>
+	/// Serializable group entry of a compliance statement.
+	/// </summary>
+	[Serializable()]
+	public class MCGroup
+	{
+		public System.String name;
+		public System.String descr;
+		/// <summary>
+		/// Both values are stored as given, so either may be null.
+		/// </summary>
+		public MCGroup(System.String name,System.String descr)
+		{
+			this.name = name;
+			this.descr = descr;
+		}
+		public virtual System.String getName()
+		{
+			System.String gName = name;
+			return gName;
+		}
+		public virtual System.String getDescription()
+		{
+			System.String gDescription = descr;
+			return gDescription;
+		}
+		public new virtual System.Object MemberwiseClone()
+		{
+			System.Object tempObject = base.MemberwiseClone();
+			return tempObject;
+		}
+		public override System.String ToString()
+		{
+			{
+				return GetType().FullName + "@" + System.Convert.ToString(GetHashCode(), 16);
+			}
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+
+namespace zenvatix.snmp.mibs
+{
+	/// <summary>
+	/// Serializable so it can cross serialization boundaries with its message.
+	/// </summary>
+	[Serializable()]
+	public class MibException : System.Exception
+	{
+		public MibException() : base()
+		{
+		}
+		public MibException(System.String s) : base(s)
+		{
+		}
+		/// <summary>
+		/// Hides the protected base method so callers can make a shallow copy.
+		/// </summary>
+		public new virtual System.Object MemberwiseClone()
+		{
+			System.Object tempObject = base.MemberwiseClone();
+			return tempObject;
+		}
+	}
+}

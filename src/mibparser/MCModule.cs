@@ -1,0 +1,78 @@
+using System;
+using System.Collections;
+namespace zenvatix.snmp.mibs.mibparser
+{
+	
+	/// <summary>  The MCModule class holds the data of a MCMODULE macro.
+	/// Its name is the name of the module the group data that is defined under MCMODULE macro.
+	/// 
+	/// </summary>
+	public class MCModule
+	{
+        /// <summary>
+        /// Plain accessor pair for the module name of the MCMODULE macro.
+        /// </summary>
+        public virtual void setName(System.String s)
+        {
+            name = s;
+        }
+
+        public virtual System.String getName()
+        {
+            System.String returnValue = name;
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Stores the caller's list reference as is, so later changes made through either reference
+        /// are visible in both.
+        /// </summary>
+        public virtual void setGroups(System.Collections.ArrayList v)
+        {
+            groups = v;
+        }
+
+        /// <summary>
+        /// groupList is stored in the same way as groups, by reference.
+        /// </summary>
+        public virtual void setGroupList(System.Collections.ArrayList v2)
+        {
+            groupList = v2;
+        }
+
+        public virtual System.Collections.ArrayList getGroups()
+        {
+            System.Collections.ArrayList returnValue = groups;
+            return returnValue;
+        }
+
+        /// <summary>
+        /// Returns null until setGroupList has been called, because the constructor never creates
+        /// this list.
+        /// </summary>
+        public virtual System.Collections.ArrayList getGroupList()
+        {
+            System.Collections.ArrayList returnValue = groupList;
+            return returnValue;
+        }
+
+		/// <summary> The module name of MCMODULE macro.</summary>
+		public System.String name;
+        /// <summary> The groups present under this module.</summary>
+        public System.Collections.ArrayList groups;
+        /// <summary>
+        /// Unlike groups, this field starts as null.
+        /// </summary>
+        public System.Collections.ArrayList groupList;
+
+		
+		/// <summary> The constructor for MCModule.</summary>
+		public MCModule()
+		{
+			name = null;
+            // groups starts as an empty list, so getGroups returns an empty list rather than null
+            // before setGroups is called.
+            groups = new System.Collections.ArrayList();
+		}
+	}
+}
