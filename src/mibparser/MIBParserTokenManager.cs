@@ -30,8 +30,19 @@ namespace zenvatix.snmp.mibs.mibparser
 		/// Indexed by token kind. A non-null entry is the fixed image that jjFillToken uses for
 		/// that kind. A null entry means the image is taken from the text the stream has read.
 		/// </summary>
-		public static readonly string[] jjstrLiteralImages = new string[] { "", null, null, null, null, null, null, null, null, null, null, null, "\x006e\x0075\x006d\x0062\x0065\x0072", "\x0074\x0065\x0078\x0074", "\x0064\x0061\x0074\x0065", "\x0049\x0070\x0041\x0064\x0064\x0072\x0065\x0073\x0073", "\x006f\x0062\x006a\x0065\x0063\x0074-\x0064\x0065\x006e\x0074\x0069\x0066\x0069\x0065\x0072", "\x0044\x0065\x0063\x0049\x006e\x0074\x0065\x0067\x0065\x0072", "\x0044\x0065\x0063\x0046\x006c\x006f\x0061\x0074\x0069\x006e\x0067\x0050\x0074", "\x0069\x006e\x0074\x0065\x0067\x0065\x0072", "\x0066\x0072\x0065\x0071\x0075\x0065\x006e\x0063\x0079", "\x0064\x0065\x006e\x0073\x0069\x0074\x0079", "\x0077\x0061\x0076\x0065\x006c\x0065\x006e\x0067\x0074\x0068", "\x0043\x006f\x0075\x006e\x0074\x0065\x0072", "\x0047\x0061\x0075\x0067\x0065", "\x0042\x0069\x0074\x0053\x0074\x0072\x0069\x006e\x0067", "\x004f\x0062\x006a\x0065\x0063\x0074\x0049\x0044", "\x004f\x0063\x0074\x0065\x0074\x0053\x0074\x0072\x0069\x006e\x0067", "\x0044\x0069\x0073\x0070\x006c\x0061\x0079\x0053\x0074\x0072\x0069\x006e\x0067", "\x0055\x0049\x006e\x0074\x0065\x0067\x0065\x0072\x0033\x0032", "\x0000\x0000", "\x0046\x004c\x004f\x0041\x0054",
-			"\x0054\x0049\x004d\x0045\x0054\x0049\x0043\x004b\x0053", "\x0055\x004e\x0049\x0054\x0053", null, null, null, null, "\x002d\x002d", null, null, null, null, null, null, "\x007b", "\x007d", "\x0028", "\x0029", "\x002c", "\x003b", "\x007c", "\x003a\x003a\x003d", "\x002e\x002e", "\x002e" };
+		public static readonly string[] jjstrLiteralImages = new string[] { "", null, null, null, "\x003a", null, "\x0049\x0070\x0041\x0064\x0064\x0072\x0065\x0073\x0073", "\x004e\x0065\x0074\x0077\x006f\x0072\x006b\x0041\x0064\x0064\x0072\x0065\x0073\x0073",
+			"\x0054\x0069\x006d\x0065\x0054\x0069\x0063\x006b\x0073", "\x0055\x006e\x0073\x0069\x0067\x006e\x0065\x0064\x0033\x0032", "\x0043\x006f\x0075\x006e\x0074\x0065\x0072\x0033\x0032", "\x0043\x006f\x0075\x006e\x0074\x0065\x0072\x0036\x0034", "\x0042\x0049\x0054\x0053", null, "\x004f\x0070\x0061\x0071\x0075\x0065", "\x0049\x006e\x0074\x0065\x0067\x0065\x0072\x0033\x0032",
+			"\x0049\x004e\x0054\x0045\x0047\x0045\x0052", "\x0047\x0061\x0075\x0067\x0065\x0033\x0032", "\x0047\x0061\x0075\x0067\x0065", "\x0043\x006f\x0075\x006e\x0074\x0065\x0072", "\x0053\x0054\x0041\x0054\x0055\x0053", "\x004d\x0041\x0058\x002d\x0041\x0043\x0043\x0045\x0053\x0053", "\x0041\x0043\x0043\x0045\x0053\x0053", "\x004d\x0049\x004e\x002d\x0041\x0043\x0043\x0045\x0053\x0053",
+			"\x004d\x0041\x0058", "\x004d\x0049\x004e", "\x0041\x0047\x0045\x004e\x0054\x002d\x0043\x0041\x0050\x0041\x0042\x0049\x004c\x0049\x0054\x0049\x0045\x0053", "\x0050\x0052\x004f\x0044\x0055\x0043\x0054\x002d\x0052\x0045\x004c\x0045\x0041\x0053\x0045", "\x0053\x0055\x0050\x0050\x004f\x0052\x0054\x0053", "\x0049\x004e\x0043\x004c\x0055\x0044\x0045\x0053", "\x0043\x0052\x0045\x0041\x0054\x0049\x004f\x004e\x002d\x0052\x0045\x0051\x0055\x0049\x0052\x0045\x0053", "\x0047\x0052\x004f\x0055\x0050",
+			"\x0054\x0052\x0041\x0050\x002d\x0054\x0059\x0050\x0045", "\x0045\x004e\x0054\x0045\x0052\x0050\x0052\x0049\x0053\x0045", "\x0056\x0041\x0052\x0049\x0041\x0042\x004c\x0045\x0053", "\x0044\x0045\x0046\x0049\x004e\x0049\x0054\x0049\x004f\x004e\x0053", "\x004e\x004f\x0054\x0049\x0046\x0049\x0043\x0041\x0054\x0049\x004f\x004e\x002d\x0054\x0059\x0050\x0045", "\x004e\x004f\x0054\x0049\x0046\x0049\x0043\x0041\x0054\x0049\x004f\x004e\x002d\x0047\x0052\x004f\x0055\x0050", "\x004e\x004f\x0054\x0049\x0046\x0049\x0043\x0041\x0054\x0049\x004f\x004e\x0053", "\x004d\x0041\x004e\x0044\x0041\x0054\x004f\x0052\x0059\x002d\x0047\x0052\x004f\x0055\x0050\x0053",
+			"\x0057\x0052\x0049\x0054\x0045\x002d\x0053\x0059\x004e\x0054\x0041\x0058", "\x0056\x0041\x0052\x0049\x0041\x0054\x0049\x004f\x004e", "\x0044\x0045\x0046\x0056\x0041\x004c", "\x0049\x004d\x0050\x004c\x0049\x0045\x0044", "\x0052\x0045\x0046\x0045\x0052\x0045\x004e\x0043\x0045", "\x0054\x0045\x0058\x0054\x0055\x0041\x004c\x002d\x0043\x004f\x004e\x0056\x0045\x004e\x0054\x0049\x004f\x004e", "\x004f\x0042\x004a\x0045\x0043\x0054\x002d\x0049\x0044\x0045\x004e\x0054\x0049\x0054\x0059", "\x004d\x004f\x0044\x0055\x004c\x0045\x002d\x0049\x0044\x0045\x004e\x0054\x0049\x0054\x0059",
+			"\x004c\x0041\x0053\x0054\x002d\x0055\x0050\x0044\x0041\x0054\x0045\x0044", "\x004f\x0052\x0047\x0041\x004e\x0049\x005a\x0041\x0054\x0049\x004f\x004e", "\x0043\x004f\x004e\x0054\x0041\x0043\x0054\x002d\x0049\x004e\x0046\x004f", "\x0052\x0045\x0056\x0049\x0053\x0049\x004f\x004e", "\x004f\x0042\x004a\x0045\x0043\x0054\x002d\x0054\x0059\x0050\x0045", "\x0049\x004d\x0050\x004c\x0049\x0043\x0049\x0054", "\x0049\x004d\x0050\x004f\x0052\x0054\x0053", "\x0053\x0045\x0051\x0055\x0045\x004e\x0043\x0045",
+			null, "\x0043\x0048\x004f\x0049\x0043\x0045", null, "\x004f\x0042\x004a\x0045\x0043\x0054\x002d\x0047\x0052\x004f\x0055\x0050", "\x004f\x0042\x004a\x0045\x0043\x0054\x0053", "\x004f\x0042\x004a\x0045\x0043\x0054", "\x0044\x0049\x0053\x0050\x004c\x0041\x0059\x002d\x0048\x0049\x004e\x0054", "\x0055\x004e\x0049\x0054\x0053",
+			"\x0049\x004e\x0044\x0045\x0058", "\x0053\x0049\x005a\x0045", "\x0041\x0055\x0047\x004d\x0045\x004e\x0054\x0053", "\x0044\x0045\x0053\x0043\x0052\x0049\x0050\x0054\x0049\x004f\x004e", "\x0046\x0052\x004f\x004d", "\x004d\x0041\x0043\x0052\x004f", "\x004d\x004f\x0044\x0055\x004c\x0045\x002d\x0043\x004f\x004d\x0050\x004c\x0049\x0041\x004e\x0043\x0045", "\x004d\x004f\x0044\x0055\x004c\x0045",
+			"\x0053\x0059\x004e\x0054\x0041\x0058", "\x0042\x0045\x0047\x0049\x004e", "\x0045\x004e\x0044", null, null, null, null, null,
+			null, "\x003a\x003a\x003d", null, null, null, "\x0041\x0050\x0050\x004c\x0049\x0043\x0041\x0054\x0049\x004f\x004e", "\x0055\x004e\x0049\x0056\x0045\x0052\x0053\x0041\x004c", "\x004e\x0073\x0061\x0070\x0041\x0064\x0064\x0072\x0065\x0073",
+			"\x0055\x0049\x006e\x0074\x0065\x0067\x0065\x0072\x0033\x0032", null, null, "\x003b", "\x002c", "\x0028", "\x007c", "\x0029",
+			"\x007b", "\x007d", "\x002d", "\x002e\x002e", "\x002e", null };
 		/// <summary>
 		/// Only one lexical state exists, which is why SwitchTo accepts nothing but 0.
 		/// </summary>
@@ -41,13 +52,13 @@ namespace zenvatix.snmp.mibs.mibparser
 		/// kind is handed out as a token.
 		/// </summary>
 		[com.ms.vjsharp.cor.JavaFlags(24)]
-		public static readonly long[] jjtoToken = new long[] { 443959130530332987L, 274877906928L };
+		public static readonly long[] jjtoToken = new long[] { - 47L, 274775670783L };
 		/// <summary>
-		/// Same bit layout as jjtoToken. A set bit means text of that kind is read and then
-		/// dropped.
+		/// Same bit layout as jjtoToken. A set bit means text of that kind is not handed out as a
+		/// token: kind 1 is dropped, and kind 2, also set in jjtoSpecial, is kept as a special token.
 		/// </summary>
 		[com.ms.vjsharp.cor.JavaFlags(24)]
-		public static readonly long[] jjtoSkip = new long[] { 67821056L, 0L };
+		public static readonly long[] jjtoSkip = new long[] { 6L, 0L };
 		/// <summary>
 		/// Same bit layout. Here only bit 2 of word 0 is set, so kind 2 is the only special kind.
 		/// </summary>
@@ -60,13 +71,13 @@ namespace zenvatix.snmp.mibs.mibparser
 		private static ASCII_UCodeESC_CharStream input_stream;
 		/// <summary>
 		/// Stamp per NFA state, holding the value of jjround when that state was last queued. It is
-		/// sized to the number of states, so every state number added must stay below 115.
+		/// sized to the number of states, so every state number added must stay below 117.
 		/// </summary>
-		private static readonly int[] jjrounds = new int[115];
+		private static readonly int[] jjrounds = new int[117];
 		/// <summary>
 		/// Twice the state count, leaving room for the current set and the next set side by side.
 		/// </summary>
-		private static readonly int[] jjstateSet = new int[230];
+		private static readonly int[] jjstateSet = new int[234];
 		/// <summary>
 		/// The character read most recently. Every readChar call in the matching routines
 		/// overwrites it, so the position it stands for is implied by how far the matching has
@@ -2026,6 +2037,520 @@ namespace zenvatix.snmp.mibs.mibparser
 			jjCheckNAdd(jjnextStates[start + 1]);
 		}
 		/// <summary>
+		/// Runs the NFA from startState, with curChar as character curPos of the token, and reads on
+		/// while any state is alive. Each accepting step records its kind and position in
+		/// jjmatchedKind and jjmatchedPos, so the longest match wins. Returns the number of
+		/// characters read. The states:
+		/// 2 is the start: white space (kind 1, state 14), digits (75, state 4), "..." (77, state
+		/// 10), '...'H or '...'B (78 or 79, states 12 and 13), [ (80), ] (82) and identifiers (101).
+		/// 53 continues an identifier with letters and digits; a '-' (state 54) must be followed by
+		/// a letter or digit, so a "--" after an identifier starts a comment. The literal DFA hands
+		/// over 3, 11, 28, 29, 42, 68, 80, 81, 82, 85, 89 to 94 and 114 in the same role, after
+		/// keyword prefixes. It has already taken a prefix that ends in '-' (as "MODULE-" of
+		/// MODULE-IDENTITY) as an identifier, so "MODULE--x" stays one identifier.
+		/// 67 (after "O") also leads to OCTET white space STRING (13) through 15 to 24; 115 (after
+		/// "OBJECT") to white space IDENTIFIER (58) through 30 to 39; 116 (after "SEQUENCE") to
+		/// white space OF (56) through 40 and 41.
+		/// 46 (after '-') leads to a negative number (76, state 5) or to a comment (2): 7 is the
+		/// comment text, 8 follows a single '-', and 9 takes the closing "--" and any dashes after
+		/// it. A comment stops before the end of its line.
+		/// </summary>
+		[com.ms.vjsharp.cor.JavaFlags(26)]
+		private static int jjMoveNfa_0(int startState, int curPos)
+		{
+			int startsAt = 0;
+			jjnewStateCnt = 117;
+			int i = 1;
+			jjstateSet[0] = startState;
+			int kind = 0x7fffffff;
+			for (;;)
+			{
+				if (++jjround == 0x7fffffff)
+					ReInitRounds();
+				if (curChar < 64)
+				{
+					long l = 1L << curChar;
+					do 
+					{
+						switch (jjstateSet[--i])
+						{
+							
+							case 2: 
+								// 4294981120 is ' ', '\t', '\n', '\f' and '\r'; 287948901175001088 is
+								// '0'-'9'.
+								if ((4294981120L & l) != 0L)
+								{
+									if (kind > 1)
+										kind = 1;
+									jjCheckNAdd(14);
+								}
+								else if ((287948901175001088L & l) != 0L)
+								{
+									if (kind > 75)
+										kind = 75;
+									jjCheckNAdd(4);
+								}
+								else if (curChar == 34)
+									jjCheckNAdd(10);
+								else if (curChar == 39)
+									jjCheckNAdd(12);
+								break;
+
+							case 115: 
+								if ((4294981120L & l) != 0L)
+									jjCheckNAdd(30);
+								goto case 53;
+
+							case 116: 
+								if ((4294981120L & l) != 0L)
+									jjCheckNAdd(40);
+								goto case 53;
+
+							case 3: 
+							case 11: 
+							case 28: 
+							case 29: 
+							case 42: 
+							case 53: 
+							case 67: 
+							case 68: 
+							case 80: 
+							case 81: 
+							case 82: 
+							case 85: 
+							case 89: 
+							case 90: 
+							case 91: 
+							case 92: 
+							case 93: 
+							case 94: 
+							case 114: 
+								if ((287948901175001088L & l) != 0L)
+								{
+									if (kind > 101)
+										kind = 101;
+									jjCheckNAdd(53);
+								}
+								else if (curChar == 45)
+									jjCheckNAdd(54);
+								break;
+
+							case 54: 
+								if ((287948901175001088L & l) != 0L)
+								{
+									if (kind > 101)
+										kind = 101;
+									jjCheckNAdd(53);
+								}
+								break;
+
+							case 46: 
+								if ((287948901175001088L & l) != 0L)
+								{
+									if (kind > 76)
+										kind = 76;
+									jjCheckNAdd(5);
+								}
+								else if (curChar == 45)
+								{
+									if (kind > 2)
+										kind = 2;
+									jjCheckNAdd(7);
+								}
+								break;
+
+							case 4: 
+								if ((287948901175001088L & l) != 0L)
+								{
+									if (kind > 75)
+										kind = 75;
+									jjCheckNAdd(4);
+								}
+								break;
+
+							case 5: 
+								if ((287948901175001088L & l) != 0L)
+								{
+									if (kind > 76)
+										kind = 76;
+									jjCheckNAdd(5);
+								}
+								break;
+
+							case 7: 
+								if (curChar == 45)
+								{
+									if (kind > 2)
+										kind = 2;
+									jjCheckNAdd(8);
+								}
+								else if (curChar != 10 && curChar != 13)
+								{
+									if (kind > 2)
+										kind = 2;
+									jjCheckNAdd(7);
+								}
+								break;
+
+							case 8: 
+								if (curChar == 45)
+								{
+									if (kind > 2)
+										kind = 2;
+									jjCheckNAdd(9);
+								}
+								else if (curChar != 10 && curChar != 13)
+								{
+									if (kind > 2)
+										kind = 2;
+									jjCheckNAdd(7);
+								}
+								break;
+
+							case 9: 
+								if (curChar == 45)
+								{
+									if (kind > 2)
+										kind = 2;
+									jjCheckNAdd(9);
+								}
+								break;
+
+							case 10: 
+								if (curChar == 34)
+								{
+									if (kind > 77)
+										kind = 77;
+								}
+								else
+									jjCheckNAdd(10);
+								break;
+
+							case 12: 
+								if (curChar == 39)
+									jjCheckNAdd(13);
+								else
+									jjCheckNAdd(12);
+								break;
+
+							case 14: 
+								if ((4294981120L & l) != 0L)
+								{
+									if (kind > 1)
+										kind = 1;
+									jjCheckNAdd(14);
+								}
+								break;
+
+							case 18: 
+							case 19: 
+								if ((4294981120L & l) != 0L)
+									jjCheckNAdd(19);
+								break;
+
+							case 30: 
+								if ((4294981120L & l) != 0L)
+									jjCheckNAdd(30);
+								break;
+
+							case 40: 
+								if ((4294981120L & l) != 0L)
+									jjCheckNAdd(40);
+								break;
+
+							default:  break;
+							
+						}
+					}
+					while (i != startsAt);
+				}
+				else if (curChar < 128)
+				{
+					long l = 1L << (curChar & 63);
+					do 
+					{
+						switch (jjstateSet[--i])
+						{
+							
+							case 2: 
+								// 576460743847706622 is 'A'-'Z' and 'a'-'z'.
+								if ((576460743847706622L & l) != 0L)
+								{
+									if (kind > 101)
+										kind = 101;
+									jjCheckNAdd((curChar == 79)?67:53);
+								}
+								else if (curChar == 91)
+								{
+									if (kind > 80)
+										kind = 80;
+								}
+								else if (curChar == 93)
+								{
+									if (kind > 82)
+										kind = 82;
+								}
+								break;
+
+							case 67: 
+								if (curChar == 67)
+									jjCheckNAdd(15);
+								goto case 53;
+
+							case 3: 
+							case 11: 
+							case 28: 
+							case 29: 
+							case 42: 
+							case 53: 
+							case 54: 
+							case 68: 
+							case 80: 
+							case 81: 
+							case 82: 
+							case 85: 
+							case 89: 
+							case 90: 
+							case 91: 
+							case 92: 
+							case 93: 
+							case 94: 
+							case 114: 
+							case 115: 
+							case 116: 
+								if ((576460743847706622L & l) != 0L)
+								{
+									if (kind > 101)
+										kind = 101;
+									jjCheckNAdd(53);
+								}
+								break;
+
+							case 7: 
+							case 8: 
+								if (kind > 2)
+									kind = 2;
+								jjCheckNAdd(7);
+								break;
+
+							case 10: 
+								jjCheckNAdd(10);
+								break;
+
+							case 12: 
+								jjCheckNAdd(12);
+								break;
+
+							case 13: 
+								if (curChar == 72 || curChar == 104)
+								{
+									if (kind > 78)
+										kind = 78;
+								}
+								else if (curChar == 66 || curChar == 98)
+								{
+									if (kind > 79)
+										kind = 79;
+								}
+								break;
+
+							case 15: 
+								if (curChar == 84)
+									jjCheckNAdd(16);
+								break;
+
+							case 16: 
+								if (curChar == 69)
+									jjCheckNAdd(17);
+								break;
+
+							case 17: 
+								if (curChar == 84)
+									jjCheckNAdd(18);
+								break;
+
+							case 19: 
+								if (curChar == 83)
+									jjCheckNAdd(20);
+								break;
+
+							case 20: 
+								if (curChar == 84)
+									jjCheckNAdd(21);
+								break;
+
+							case 21: 
+								if (curChar == 82)
+									jjCheckNAdd(22);
+								break;
+
+							case 22: 
+								if (curChar == 73)
+									jjCheckNAdd(23);
+								break;
+
+							case 23: 
+								if (curChar == 78)
+									jjCheckNAdd(24);
+								break;
+
+							case 24: 
+								if (curChar == 71 && kind > 13)
+									kind = 13;
+								break;
+
+							case 30: 
+								if (curChar == 73)
+									jjCheckNAdd(31);
+								break;
+
+							case 31: 
+								if (curChar == 68)
+									jjCheckNAdd(32);
+								break;
+
+							case 32: 
+								if (curChar == 69)
+									jjCheckNAdd(33);
+								break;
+
+							case 33: 
+								if (curChar == 78)
+									jjCheckNAdd(34);
+								break;
+
+							case 34: 
+								if (curChar == 84)
+									jjCheckNAdd(35);
+								break;
+
+							case 35: 
+								if (curChar == 73)
+									jjCheckNAdd(36);
+								break;
+
+							case 36: 
+								if (curChar == 70)
+									jjCheckNAdd(37);
+								break;
+
+							case 37: 
+								if (curChar == 73)
+									jjCheckNAdd(38);
+								break;
+
+							case 38: 
+								if (curChar == 69)
+									jjCheckNAdd(39);
+								break;
+
+							case 39: 
+								if (curChar == 82 && kind > 58)
+									kind = 58;
+								break;
+
+							case 40: 
+								if (curChar == 79)
+									jjCheckNAdd(41);
+								break;
+
+							case 41: 
+								if (curChar == 70 && kind > 56)
+									kind = 56;
+								break;
+
+							default:  break;
+							
+						}
+					}
+					while (i != startsAt);
+				}
+				else
+				{
+					int hiByte = (int) (curChar >> 8);
+					int i1 = hiByte >> 6;
+					long l1 = 1L << (hiByte & 63);
+					int i2 = (curChar & 0xff) >> 6;
+					long l2 = 1L << (curChar & 63);
+					do 
+					{
+						switch (jjstateSet[--i])
+						{
+							
+							case 2: 
+							case 3: 
+							case 11: 
+							case 28: 
+							case 29: 
+							case 42: 
+							case 53: 
+							case 54: 
+							case 67: 
+							case 68: 
+							case 80: 
+							case 81: 
+							case 82: 
+							case 85: 
+							case 89: 
+							case 90: 
+							case 91: 
+							case 92: 
+							case 93: 
+							case 94: 
+							case 114: 
+							case 115: 
+							case 116: 
+								if (jjCanMove_0(hiByte, i1, i2, l1, l2))
+								{
+									if (kind > 101)
+										kind = 101;
+									jjCheckNAdd(53);
+								}
+								break;
+
+							case 7: 
+							case 8: 
+								if (kind > 2)
+									kind = 2;
+								jjCheckNAdd(7);
+								break;
+
+							case 10: 
+								jjCheckNAdd(10);
+								break;
+
+							case 12: 
+								jjCheckNAdd(12);
+								break;
+
+							default:  break;
+							
+						}
+					}
+					while (i != startsAt);
+				}
+				if (kind != 0x7fffffff)
+				{
+					jjmatchedKind = kind;
+					jjmatchedPos = curPos;
+					kind = 0x7fffffff;
+				}
+				++curPos;
+				// The states added in this round become the current ones, in the other half of
+				// jjstateSet. None added means no longer match is possible.
+				if ((i = jjnewStateCnt) == (startsAt = 117 - (jjnewStateCnt = startsAt)))
+					return curPos;
+				try
+				{
+					curChar = ASCII_UCodeESC_CharStream.readChar();
+				}
+				catch (java.io.IOException)
+				{
+					return curPos;
+				}
+			}
+		}
+		/// <summary>
 		/// Bitmap test of whether the current character is allowed on an NFA move. For high byte 0,
 		/// l2 is tested against jjbitVec2[i2]; for any other high byte, l1 is tested against
 		/// jjbitVec0[i1]. Both tables have 4 entries, so i1 and i2 must be 0..3.
@@ -2080,8 +2605,8 @@ namespace zenvatix.snmp.mibs.mibparser
 		private static void  ReInitRounds()
 		{
 			jjround = unchecked((int)0x80000001);
-			// Counts down from 113 to 0.
-			for (int i = 114; i-- > 0; )
+			// Counts down from 116 to 0.
+			for (int i = 117; i-- > 0; )
 				jjrounds[i] = System.Int32.MinValue;
 		}
 		
@@ -2125,6 +2650,92 @@ namespace zenvatix.snmp.mibs.mibparser
 			t.endColumn = ASCII_UCodeESC_CharStream.getEndColumn();
 
 			return t;
+		}
+
+		/// <summary>
+		/// Returns the next token. White space is skipped. Comments are chained, oldest first
+		/// through next and newest last, in the specialToken field of the token that follows them.
+		/// At the end of input it returns a token of kind 0 (EOF). Throws TokenMgrError when no
+		/// token matches.
+		/// </summary>
+		public static Token getNextToken()
+		{
+			Token specialToken = null;
+			Token matchedToken;
+			int curPos = 0;
+
+			for (;;)
+			{
+				try
+				{
+					curChar = ASCII_UCodeESC_CharStream.BeginToken();
+				}
+				catch (java.io.IOException)
+				{
+					jjmatchedKind = 0;
+					matchedToken = jjFillToken();
+					matchedToken.specialToken = specialToken;
+					return matchedToken;
+				}
+
+				jjmatchedKind = 0x7fffffff;
+				jjmatchedPos = 0;
+				curPos = jjMoveStringLiteralDfa0_0();
+				if (jjmatchedKind != 0x7fffffff)
+				{
+					// Characters read beyond the longest match are given back to the stream.
+					if (jjmatchedPos + 1 < curPos)
+						ASCII_UCodeESC_CharStream.backup(curPos - jjmatchedPos - 1);
+					if ((jjtoToken[jjmatchedKind >> 6] & (1L << (jjmatchedKind & 63))) != 0L)
+					{
+						matchedToken = jjFillToken();
+						matchedToken.specialToken = specialToken;
+						return matchedToken;
+					}
+					else
+					{
+						if ((jjtoSpecial[jjmatchedKind >> 6] & (1L << (jjmatchedKind & 63))) != 0L)
+						{
+							matchedToken = jjFillToken();
+							if (specialToken == null)
+								specialToken = matchedToken;
+							else
+							{
+								matchedToken.specialToken = specialToken;
+								specialToken = (specialToken.next = matchedToken);
+							}
+						}
+						continue;
+					}
+				}
+				int error_line = ASCII_UCodeESC_CharStream.getEndLine();
+				int error_column = ASCII_UCodeESC_CharStream.getEndColumn();
+				string error_after = null;
+				bool EOFSeen = false;
+				try
+				{
+					ASCII_UCodeESC_CharStream.readChar();
+					ASCII_UCodeESC_CharStream.backup(1);
+				}
+				catch (java.io.IOException)
+				{
+					EOFSeen = true;
+					error_after = curPos <= 1?"":ASCII_UCodeESC_CharStream.GetImage();
+					if (curChar == '\n' || curChar == '\r')
+					{
+						error_line++;
+						error_column = 0;
+					}
+					else
+						error_column++;
+				}
+				if (!EOFSeen)
+				{
+					ASCII_UCodeESC_CharStream.backup(1);
+					error_after = curPos <= 1?"":ASCII_UCodeESC_CharStream.GetImage();
+				}
+				throw new TokenMgrError(EOFSeen, curLexState, error_line, error_column, error_after, curChar, TokenMgrError.LEXICAL_ERROR);
+			}
 		}
 	}
 }
