@@ -15,6 +15,13 @@ namespace zenvatix.snmp.mibs
 		{
 		}
 		/// <summary>
+		/// Returns the message given to the constructor, as the callers read it.
+		/// </summary>
+		public virtual System.String getMessage()
+		{
+			return Message;
+		}
+		/// <summary>
 		/// Hides the protected base method so callers can make a shallow copy.
 		/// </summary>
 		public new virtual System.Object MemberwiseClone()

@@ -69,7 +69,7 @@ namespace zenvatix.snmp.mibs
 		public java.util.Hashtable genericTcList = new java.util.Hashtable(10);
 		public java.util.Hashtable modules = new java.util.Hashtable(5);
 		public java.util.Hashtable globalImports = null;
-		public static java.util.Hashtable equivName;
+		public static java.util.Hashtable equivName = new java.util.Hashtable();
 		public java.util.Hashtable errIndexTable = new java.util.Hashtable();
 		public java.util.Hashtable errAugNotEntryTable = new java.util.Hashtable();
 		public java.util.Hashtable errRecrAugEntryTable = new java.util.Hashtable();
@@ -85,8 +85,9 @@ namespace zenvatix.snmp.mibs
 		public MibParserConstants mibParserConstants;
 		public System.String applet = null;
 		private sbyte[] writerVer = new sbyte[2];
-		public static readonly sbyte[] readerVer;
+		public static readonly sbyte[] readerVer = new sbyte[] { 1, 0 };
 		public MibNode indxNode = null;
+		public LeafSyntax syntax = null;
 		private java.util.Hashtable allNodeList = new java.util.Hashtable();
 
 		/// <returns> the search path of the mib files
@@ -95,6 +96,38 @@ namespace zenvatix.snmp.mibs
 		{
 			System.String returnPath = searchPath;
 			return returnPath;
+		}
+
+		/// <summary> Sets the search path of the mib files. The directories are separated by ';', '|',
+		/// ',' or the path separator of the platform, e.g. "mibs;/usr/share/mibs". Imports that are not
+		/// found beside the importing file are looked up in these directories in this order.
+		/// </summary>
+		/// <param name="path">the search path, or null for none
+		/// </param>
+		public virtual void  setMibPath(System.String path)
+		{
+			searchPath = null;
+			searchPathDir = null;
+			if (path != null && !String.Equals(path.Trim(), ""))
+			{
+				searchPath = path;
+				searchPathDir = new java.util.Vector();
+				java.util.StringTokenizer dirTokenz = new java.util.StringTokenizer(path, ";|," + System.IO.Path.PathSeparator);
+				while (dirTokenz.hasMoreTokens())
+				{
+					System.String dir = dirTokenz.nextToken().Trim().Replace('\\', '/');
+					if (String.Equals(dir, ""))
+					{
+						continue;
+					}
+					// The loaders join each directory directly to a file name, so it ends in '/'.
+					if (!dir.EndsWith("/"))
+					{
+						dir = dir + "/";
+					}
+					searchPathDir.addElement(dir);
+				}
+			}
 		}
 
 		public bool throwFileNotFound = false;
@@ -229,6 +262,126 @@ namespace zenvatix.snmp.mibs
 		{
 			System.String ret = getModuleNameDefinition(file, false);
 			return ret;
+		}
+
+		/// <summary> Reads the names of the modules defined in a file, from their
+		/// "NAME DEFINITIONS ::= BEGIN" headers. Comments and quoted strings are skipped.
+		/// </summary>
+		/// <param name="file">the path of the file, or a URL such as http://host/IF-MIB.mib
+		/// </param>
+		/// <param name="flag">if true, moduleNameVector is set to all the module names of the file.
+		/// </param>
+		/// <returns> the name of the first module in the file, or null when it defines none
+		/// </returns>
+		/// <exception cref="java.io.IOException">
+		/// If the file cannot be read.
+		/// </exception>
+		public virtual System.String getModuleNameDefinition(System.String file, bool flag)
+		{
+			java.util.Vector names = new java.util.Vector();
+			java.util.Vector tokens = new java.util.Vector();
+			java.io.InputStream istr;
+			// A name with a scheme, such as http: or file:, is read as a URL.
+			if (System.Text.RegularExpressions.Regex.IsMatch(file, "^[A-Za-z][A-Za-z0-9+.-]+:"))
+			{
+				istr = new java.net.URL(file).openStream();
+			}
+			else
+			{
+				istr = new java.io.FileInputStream(file);
+			}
+			System.IO.StreamReader reader = new System.IO.StreamReader(istr, System.Text.Encoding.Latin1);
+			System.String text = reader.ReadToEnd();
+			reader.Close();
+			
+			// The text is cut into words, "::=" and single symbols. A comment runs from "--" to the
+			// end of the line or to the next "--".
+			int len = text.Length;
+			int i = 0;
+			while (i < len)
+			{
+				char c = text[i];
+				if (c == '-' && i + 1 < len && text[i + 1] == '-')
+				{
+					i += 2;
+					while (i < len && text[i] != '\n' && text[i] != '\r' && !(text[i] == '-' && i + 1 < len && text[i + 1] == '-'))
+					{
+						i++;
+					}
+					if (i < len && text[i] == '-')
+					{
+						i += 2;
+					}
+				}
+				else if (c == '\"')
+				{
+					i = text.IndexOf('\"', i + 1);
+					i = (i == -1) ? len : i + 1;
+				}
+				else if (System.Char.IsLetterOrDigit(c))
+				{
+					int start = i;
+					while (i < len && (System.Char.IsLetterOrDigit(text[i]) || text[i] == '_' || (text[i] == '-' && !(i + 1 < len && text[i + 1] == '-'))))
+					{
+						i++;
+					}
+					tokens.addElement(text.Substring(start, i - start));
+				}
+				else if (c == ':' && i + 2 < len && text[i + 1] == ':' && text[i + 2] == '=')
+				{
+					tokens.addElement("::=");
+					i += 3;
+				}
+				else
+				{
+					if (!System.Char.IsWhiteSpace(c))
+					{
+						tokens.addElement(c.ToString());
+					}
+					i++;
+				}
+			}
+			
+			// A module header is "NAME DEFINITIONS ::= BEGIN". The name may be followed by an OID in
+			// braces, and tag defaults such as "IMPLICIT TAGS" may stand before "::=".
+			for (int size = tokens.size(), t = 0; t < size; t++)
+			{
+				if (!String.Equals((System.String) tokens.elementAt(t), "DEFINITIONS"))
+				{
+					continue;
+				}
+				int n = t + 1;
+				while (n < size && n < t + 3 && !String.Equals((System.String) tokens.elementAt(n), "::="))
+				{
+					n++;
+				}
+				if (n + 1 < size && String.Equals((System.String) tokens.elementAt(n), "::=") && String.Equals((System.String) tokens.elementAt(n + 1), "BEGIN"))
+				{
+					int p = t - 1;
+					if (p >= 0 && String.Equals((System.String) tokens.elementAt(p), "}"))
+					{
+						while (p >= 0 && !String.Equals((System.String) tokens.elementAt(p), "{"))
+						{
+							p--;
+						}
+						p--;
+					}
+					if (p >= 0 && System.Char.IsLetter(((System.String) tokens.elementAt(p))[0]) && !names.contains(tokens.elementAt(p)))
+					{
+						names.addElement(tokens.elementAt(p));
+					}
+				}
+			}
+			if (flag)
+			{
+				moduleNameVector = names;
+			}
+			System.String retName = null;
+			if (names.size() > 0)
+			{
+				retName = (System.String) names.elementAt(0);
+			}
+			return retName;
 		}
 
 		/// <returns> the first named MibModule that contains the specified node
@@ -897,6 +1050,107 @@ namespace zenvatix.snmp.mibs
 			if (debugFlag == true)
 			{
 				debugLogging("toString3", "MibOps", "");
+			}
+			return retVal;
+		}
+
+		/// <summary> Used to display a value in a human readable form, by the syntax of its node. An
+		/// enumerated INTEGER shows its label and number, e.g. "up(1)". When the DISPLAY-HINT is
+		/// enabled, INTEGER and OCTET STRING values are formatted by the display hint of their
+		/// textual convention, e.g. 1234 with "d-2" gives "12.34". Other strings are shown as text,
+		/// or in bytes when they are not printable or toByteString asked for it.
+		/// </summary>
+		/// <param name="var">the value
+		/// </param>
+		/// <param name="oid">the OID of the value
+		/// </param>
+		/// <param name="node">the node of the OID, or null
+		/// </param>
+		/// <param name="flag">if true and no node is given, the nearest node of the OID is used.
+		/// </param>
+		/// <returns> the human readable form of the value
+		/// </returns>
+		private System.String toString(SnmpVar var, SnmpOID oid, MibNode node, bool flag)
+		{
+			System.String retVal = null;
+			if (var == null)
+			{
+				return null;
+			}
+			if (node == null && flag)
+			{
+				node = getNearestNode(oid);
+			}
+			LeafSyntax nodeSyntax = null;
+			if (node != null)
+			{
+				nodeSyntax = node.getSyntax();
+			}
+			if (nodeSyntax != null)
+			{
+				System.String dh = null;
+				// The display hint is that of the nearest textual convention in the chain of
+				// syntaxes, e.g. DisplayString for a node whose syntax was imported by name.
+				for (LeafSyntax tcSyntax = nodeSyntax; tcSyntax != null && (dh == null || String.Equals(dh, "")); tcSyntax = (tcSyntax.syntax == tcSyntax) ? null : tcSyntax.syntax)
+				{
+					dh = tcSyntax.getDisplayHint();
+				}
+				if (dh != null && dh.StartsWith("\"") && dh.EndsWith("\"") && dh.Length > 1)
+				{
+					dh = dh.Substring(1, dh.Length - 2);
+				}
+				bool hint = displayHintFlag && dh != null && !String.Equals(dh.Trim(), "");
+				sbyte type = nodeSyntax.getType();
+				long value;
+				if (var is SnmpInt && type == 2 && System.Int64.TryParse(var.ToString(), out value) && value > System.Int32.MinValue && value <= System.Int32.MaxValue)
+				{
+					System.String label = null;
+					if (nodeSyntax.isEnumerated())
+					{
+						label = nodeSyntax.getLabel((int) value);
+					}
+					if (label != null)
+					{
+						retVal = label + "(" + value + ")";
+					}
+					else if (hint)
+					{
+						try
+						{
+							// integerDisplay places the decimal point among the digits, so a
+							// negative value is formatted without its sign.
+							if (value < 0 && dh.StartsWith("d"))
+							{
+								retVal = "-" + integerDisplay(var.ToString().Substring(1), dh);
+							}
+							else
+							{
+								retVal = integerDisplay(var.ToString(), dh);
+							}
+						}
+						catch (MibException)
+						{
+							retVal = null;
+						}
+					}
+				}
+				else if (var.GetType() == typeof(SnmpString) && type == 4 && hint && !toBytes && ((SnmpString) var).ToBytes().Length > 0)
+				{
+					try
+					{
+						// With the DISPLAY-HINT enabled, getVarString gives the octets as 'hh:hh',
+						// which stringDisplay reads back.
+						retVal = stringDisplay(getVarString(var, false), dh);
+					}
+					catch (MibException)
+					{
+						retVal = null;
+					}
+				}
+			}
+			if (retVal == null)
+			{
+				retVal = getVarString(var, false);
 			}
 			return retVal;
 		}
@@ -2245,6 +2499,89 @@ namespace zenvatix.snmp.mibs
 			return tVector;
 		}
 		
+		/// <summary> Used to convert an OID given in labels, numbers or both into an SnmpOID, e.g.
+		/// "ifDescr", "ifDescr.5", ".iso.org.dod.internet", "interfaces.ifTable.1.2" or
+		/// ".1.3.6.1.2.1.1.1.0". Numbers without a leading '.' are relative to
+		/// SnmpAPI.Standard_Prefix, as in toVector; a name that starts with a label is absolute.
+		/// Each label gives the OID of its node, and the numbers after it are added to it.
+		/// </summary>
+		/// <param name="oid">the OID string
+		/// </param>
+		/// <param name="module">the module whose labels are used, or null for all the loaded modules.
+		/// </param>
+		/// <returns> the SnmpOID, or null if a label is not found
+		/// </returns>
+		public virtual SnmpOID getSnmpOid(System.String oid, MibModule module)
+		{
+			if (oid == null || String.Equals(oid = oid.Trim(), ""))
+			{
+				return null;
+			}
+			if (!java.lang.Character.isDigit(oid[0]) && oid[0] != '.')
+			{
+				oid = "." + oid;
+			}
+			java.util.Vector oidVector = toVector(oid);
+			// The labels read since the last number, which must name the parents of the next label.
+			java.util.Vector labels = new java.util.Vector();
+			java.util.Vector subids = new java.util.Vector();
+			for (int size = oidVector.size(), i = 0; i < size; i++)
+			{
+				System.String token = ((System.String) oidVector.elementAt(i)).Trim();
+				if (token.Length > 0 && isNumber(token))
+				{
+					// Sub-ids up to 4294967295 are kept in an int, as SnmpOID keeps them.
+					long subid;
+					if (!System.Int64.TryParse(token, out subid) || subid > 0xFFFFFFFFL)
+					{
+						return null;
+					}
+					subids.addElement((int) subid);
+					labels = new java.util.Vector();
+					continue;
+				}
+				labels.addElement(token);
+				MibNode node = null;
+				if (module == null)
+				{
+					node = getMibNode(token, labels, labels.size() - 1);
+				}
+				else
+				{
+					node = (MibNode) module.nodeList.get(token);
+					if (node != null && findCorrectNode(node, labels, labels.size() - 1))
+					{
+						node = null;
+					}
+				}
+				if (node == null)
+				{
+					node = getStarterNode(token);
+				}
+				if (node == null)
+				{
+					return null;
+				}
+				subids = new java.util.Vector();
+				int[] nodeOid = node.getOID();
+				for (int j = 0; j < nodeOid.Length; j++)
+				{
+					subids.addElement(nodeOid[j]);
+				}
+			}
+			if (subids.isEmpty())
+			{
+				return null;
+			}
+			int[] oidArray = new int[subids.size()];
+			for (int i = 0; i < oidArray.Length; i++)
+			{
+				oidArray[i] = (int) subids.elementAt(i);
+			}
+			SnmpOID retOID = new SnmpOID(oidArray);
+			return retOID;
+		}
+		
 		/// <summary> Used to get the MibNode depending on its label, with its OID & the position of the OID.
 		/// 
 		/// </summary>
@@ -2307,6 +2644,9 @@ namespace zenvatix.snmp.mibs
 				// level per step.
 				for (int i = node_pos - 1; i >= (0); i--)
 				{
+					// A label above the topmost parent cannot match.
+					if (tempVector == null)
+						return true;
 					if (!(String.Equals(tempVector.getLabel(), (System.String) oidVector.elementAt(i))))
 						return true;
 					tempVector = tempVector.getParent();
@@ -2919,6 +3259,37 @@ namespace zenvatix.snmp.mibs
 			return retFile;
 		}
 		
+		/// <summary> Finds a file whose name matches the given one ignoring the case, with or without
+		/// the extensions of setMibFileExtension, e.g. "mibs/if-mib" finds "mibs/IF-MIB.mib".
+		/// </summary>
+		/// <param name="fileName">the path of the file
+		/// </param>
+		/// <returns> the name of the file found, else null
+		/// </returns>
+		public virtual System.String findFileNameFromSearchPath(System.String fileName)
+		{
+			if (fileName.StartsWith("\"") && fileName.EndsWith("\""))
+			{
+				fileName = fileName.Substring(1, fileName.Length - 2);
+			}
+			System.String retFile = getexistingfilename(fileName);
+			if (retFile == null)
+			{
+				int lastIndex = fileName.LastIndexOf("/");
+				System.String dirName = fileName.Substring(0, lastIndex + 1);
+				System.String name = fileName.Substring(lastIndex + 1);
+				for (int iCnt = 0; iCnt < extensionName.Length && retFile == null; iCnt++)
+				{
+					System.String tempName = dirName + getCorrectModuleName(String.Equals(dirName, "") ? "." : dirName, name + extensionName[iCnt]);
+					if (new java.io.File(tempName).exists())
+					{
+						retFile = tempName;
+					}
+				}
+			}
+			return retFile;
+		}
+		
 		/// <summary> Initialises the mapping between the syntax types and their names.
 		/// </summary>
 		public virtual void  initialiseEquivname()
@@ -3051,6 +3422,64 @@ namespace zenvatix.snmp.mibs
 				}
 			}
 			return false;
+		}
+		
+		/// <summary> Used to get the name under which a revision of a module is registered when
+		/// multiple revisions are loaded: the module name, revisionString and the number of the
+		/// revision in load order, e.g. "IF-MIB-REVISION-1", "IF-MIB-REVISION-2".
+		/// </summary>
+		/// <param name="moduleName">name of the module.
+		/// 
+		/// </param>
+		/// <returns> the first such name not yet loaded, or null for no module name.
+		/// 
+		/// </returns>
+		public virtual System.String getRevisionModuleName(System.String moduleName)
+		{
+			System.String revName = null;
+			if ((moduleName != null) && !String.Equals(moduleName, ""))
+			{
+				int revNo = 1;
+				while (modules.get(moduleName + revisionString + revNo) != null)
+				{
+					revNo++;
+				}
+				revName = moduleName + revisionString + revNo;
+			}
+			return revName;
+		}
+		
+		/// <summary> Used to get the names of the modules defined in the files of the multiple revision
+		/// list. Files that do not exist are left out.
+		/// </summary>
+		/// <returns> Vector of module names.
+		/// </returns>
+		public virtual java.util.Vector getMultipleRevisionModuleNames()
+		{
+			multipleRevisionModuleNames = new java.util.Vector();
+			System.String tokString = "";
+			java.util.StringTokenizer stkTokenz = new java.util.StringTokenizer(getMultipleRevision(), " |"); // NOI18N
+			while (stkTokenz.hasMoreTokens())
+			{
+				tokString = stkTokenz.nextToken().Trim().Replace('\\', '/');
+				if (tokString.StartsWith("\"") && tokString.EndsWith("\""))
+				{
+					tokString = tokString.Substring(1, tokString.Length - 2);
+				}
+				if (new java.io.File(tokString).exists())
+				{
+					System.String[] names = getModuleNameDefinitions(tokString);
+					for (int i = 0; names != null && i < names.Length; i++)
+					{
+						if (!multipleRevisionModuleNames.contains(names[i]))
+						{
+							multipleRevisionModuleNames.addElement(names[i]);
+						}
+					}
+				}
+			}
+			java.util.Vector ret = multipleRevisionModuleNames;
+			return ret;
 		}
 		
 		/// <summary> Used to change the module name if the module contains multiple revision</summary>
@@ -3496,6 +3925,62 @@ namespace zenvatix.snmp.mibs
 			return fileName;
 		}
 		
+		/// <summary> Used to find the file to be loaded and to open it. A URL (a name with a scheme
+		/// such as http: or file:) is opened through loadFromURL, as given or with each extension of
+		/// setMibFileExtension. A file is looked for with these extensions beside the given path,
+		/// then in the directories of the search path, and opened through loadFromFile.
+		/// </summary>
+		/// <param name="obj">objects containing the file name, input stream,
+		/// description file and the module name.
+		/// 
+		/// </param>
+		/// <returns> objects containing the path or URL found, or "" when nothing is found, the
+		/// input stream, the description file and the module name.
+		/// 
+		/// </returns>
+		public virtual System.Object[] findFile(System.Object[] obj)
+		{
+			bool debugFlag = isDebugLog(1);
+			System.String fileName = (System.String) obj[0];
+			System.String foundName = null;
+			setExtensionName();
+			if (System.Text.RegularExpressions.Regex.IsMatch(fileName, "^[A-Za-z][A-Za-z0-9+.-]+:"))
+			{
+				for (int iCnt = 0; iCnt < extensionName.Length && foundName == null; iCnt++)
+				{
+					obj[0] = fileName + extensionName[iCnt];
+					try
+					{
+						obj = loadFromURL(obj);
+						foundName = (System.String) obj[0];
+					}
+					catch (java.io.IOException)
+					{
+						// This name could not be opened; the next extension is tried.
+					}
+				}
+			}
+			else
+			{
+				foundName = findFileName(fileName);
+				if (foundName != null)
+				{
+					obj[0] = foundName;
+					obj = loadFromFile(obj);
+				}
+			}
+			if (foundName == null)
+			{
+				if (debugFlag)
+				{
+					System.String debugStr = SnmpUtils.GetString("Invalid fileName");
+					debugLogging("findFile", "MibOps", debugStr);
+				}
+				obj[0] = "";
+			}
+			return obj;
+		}
+		
 		/// <summary> This method is used to find the file, when the file is passed as the URL .</summary>
 		/// <param name="obj">objects containing the file name, input stream, 
 		/// description file and the module name.
@@ -3879,6 +4364,44 @@ namespace zenvatix.snmp.mibs
 			}
 		}
 		
+		/// <summary> Used to check the DISPLAY-HINT of an INTEGER: "d", "d-n" (n digits after the
+		/// decimal point), "x", "o" or "b".
+		/// </summary>
+		/// <param name="dh">the display hint, without quotes.
+		/// </param>
+		/// <returns> n for "d-n", else 0.
+		/// </returns>
+		/// <exception cref="MibException">
+		/// If the display hint is none of these.
+		/// </exception>
+		private int checkDisplayFormatForInteger(System.String dh)
+		{
+			int constrctNo = 0;
+			if (dh == null || String.Equals(dh.Trim(), ""))
+			{
+				throw new MibException("The DISPLAY-HINT field is empty");
+			}
+			if (dh.StartsWith("d") && dh.Length > 1)
+			{
+				System.String digits = dh.Substring(2);
+				bool isDigits = dh[1] == '-' && digits.Length > 0 && digits.Length < 10;
+				for (int i = 0; isDigits && i < digits.Length; i++)
+				{
+					isDigits = java.lang.Character.isDigit(digits[i]);
+				}
+				if (!isDigits)
+				{
+					throw new MibException("Expecting \'-\' and the number of decimal places after \'d\'");
+				}
+				constrctNo = java.lang.Integer.parseInt(digits);
+			}
+			else if (!String.Equals(dh, "d") && !String.Equals(dh, "x") && !String.Equals(dh, "o") && !String.Equals(dh, "b"))
+			{
+				throw new MibException("Encountered character other than \'d\',\'x\',\'o\',\'b\' in the DISPLAY-HINT of an INTEGER");
+			}
+			return constrctNo;
+		}
+		
 		/// <summary> Used to convert an Integer syntax into a human readable form.
 		/// 
 		/// </summary>
@@ -3904,7 +4427,8 @@ namespace zenvatix.snmp.mibs
 			// The count returned for the display hint is the number of digits placed after the
 			// decimal point for a "d-n" hint.
 			int constrctNo = checkDisplayFormatForInteger(dh);
-			if (dh.StartsWith("d"))
+			// A plain "d" (or "d-0") leaves the digits as they are.
+			if (dh.StartsWith("d") && constrctNo > 0)
 			{
 				// The result is one character longer than the value to hold the '.'. When the
 				// value has too few digits, it grows so a leading "0." fits. For example, "1234"
@@ -3986,6 +4510,7 @@ namespace zenvatix.snmp.mibs
 			System.String entireRetVal = "";
 			System.String retStringValue = ""; //return string value
 			System.String tempStr = "";
+			System.String lastSep = "";
 			int tempRepCount = 0;
 			int m = 0;
 			
@@ -4079,7 +4604,13 @@ namespace zenvatix.snmp.mibs
 					}
 					
 					entireRetVal = entireRetVal + retStringValue;
+					lastSep = tempString;
 				}
+			}
+			// No separator follows the last octets displayed.
+			if (lastSep.Length > 0 && entireRetVal.EndsWith(lastSep))
+			{
+				entireRetVal = entireRetVal.Substring(0, entireRetVal.Length - lastSep.Length);
 			}
 			System.String ret = entireRetVal;
 			return ret;
@@ -4270,7 +4801,7 @@ namespace zenvatix.snmp.mibs
 			System.String retVal = "";
 			for (int octlCount = 0; octlCount < bt.Length; octlCount++)
 			{
-				retVal = retVal + java.lang.Integer.toOctalString((int) bt[octlCount]);
+				retVal = retVal + java.lang.Integer.toOctalString(bt[octlCount] & 0xff);
 			}
 			retVal = retVal + sepChar;
 			System.String finalRetVal = retVal;
@@ -4294,7 +4825,7 @@ namespace zenvatix.snmp.mibs
 			System.String chkByte = "";
 			for (int binCount = 0; binCount < bt.Length; binCount++)
 			{
-				chkByte = java.lang.Integer.toBinaryString((int) bt[binCount]);
+				chkByte = java.lang.Integer.toBinaryString(bt[binCount] & 0xff);
 				
 				int len = (chkByte.Length) & 7;
 				if (len != 0)
@@ -4329,7 +4860,7 @@ namespace zenvatix.snmp.mibs
 			
 			for (int hexCnt = 0; hexCnt < bt.Length; hexCnt++)
 			{
-				chkByte = java.lang.Integer.toHexString((int) bt[hexCnt]);
+				chkByte = java.lang.Integer.toHexString(bt[hexCnt] & 0xff);
 				if ((chkByte.Length & 1) != 0)
 				{
 					retVal = retVal + callHexByte(chkByte);
@@ -5164,6 +5695,22 @@ namespace zenvatix.snmp.mibs
 				newMod = thisMod;
 			}
 			return newMod;
+		}
+		
+		/// <summary> Used to resolve the imports after a module and its imports are loaded. Every module
+		/// that waits in globalImports for a module now loaded is resolved against it, and is
+		/// registered once none of its imports is pending.
+		/// </summary>
+		/// <param name="moduleName">the name of the module loaded.
+		/// </param>
+		/// <param name="importName">the name under which the module was imported, or null.
+		/// </param>
+		public virtual void  resolveImports(System.String moduleName, System.String importName)
+		{
+			if (globalImports != null)
+			{
+				resolver.performResolution();
+			}
 		}
 		
 		public static void  performanceLogging(System.String methodName, System.String className, long timeDiff)
