@@ -19,6 +19,8 @@ public partial class ACVariation : java.io.Serializable
 	public int access;
 	public Vector creationObjects;
 	public string defVal;
+	public LeafSyntax syntax;
+	public LeafSyntax writeSyntax;
 
 	public ACVariation()
 	{

@@ -349,6 +349,24 @@ namespace zenvatix.snmp.mibs
 			string temp = dateStr;
 			return temp;
 		}
+		/// <summary> Splits each octet into its two hex digits, the high digit first, so that 8
+		/// octets give the 16 elements and 11 octets the 22 elements that convBytesToString reads.
+		/// For example, 07 c8 becomes 0, 7, 12, 8.</summary>
+		/// <param name="octets">- The byte[] representation of the DateAndTime value
+		/// </param>
+		/// <returns> One element per hex digit
+		/// </returns>
+		
+		public virtual sbyte[] properArray(sbyte[] octets)
+		{
+			sbyte[] proper = new sbyte[octets.Length * 2];
+			for (int i = 0; i < octets.Length; i++)
+			{
+				proper[2 * i] = (sbyte) ((octets[i] >> 4) & 15);
+				proper[2 * i + 1] = (sbyte) (octets[i] & 15);
+			}
+			return proper;
+		}
 		/// <summary> Converts the given DateAndTime byte[] value to its String representation.</summary>
 		/// <param name="bytes">- The byte[] representation of Date and Time value
 		/// </param>
@@ -617,7 +635,7 @@ namespace zenvatix.snmp.mibs.mibparser
 	{
 		/// <summary> Representation of a null value.
 		/// </summary>
-		static readonly string NullString;
+		static readonly string NullString = "";
 		
 		/// <summary>
 		/// Gets the syntax object of this syntax
@@ -822,11 +840,11 @@ namespace zenvatix.snmp.mibs.mibparser
 		const int ACCESS_READ_CREATE = 4;
 		const int ACCESS_ACCESSIBLE_FOR_NOTIFY = 5;
 		const int ACCESS_NOT_IMPLEMENTED = 6;
-		static readonly string[] macroStr;
-		static readonly string[] alphaStr;
-		static readonly string[] accessStr;
-		static readonly string[] statusStr;
-		static readonly string[] numericStr;
+		static readonly string[] macroStr = new string[] { "OBJECT-TYPE", "AGENT-CAPABILITIES", "MODULE-IDENTITY", "OBJECT-IDENTITY", "NOTIFICATION-TYPE", "OBJECT-GROUP", "MODULE-COMPLIANCE", "NOTIFICATION-GROUP" };
+		static readonly string[] alphaStr = new string[] { "OCTET STRING", "IpAddress", "Opaque", "NetworkAddress", "BITS", "NULL" };
+		static readonly string[] accessStr = new string[] { "not-accessible", "read-only", "read-write", "write-only", "read-create", "accessible-for-notify", "not-implemented" };
+		static readonly string[] statusStr = new string[] { "mandatory", "current", "optional", "deprecated", "obsolete" };
+		static readonly string[] numericStr = new string[] { "INTEGER", "Integer32", "Unsigned32", "Gauge", "Gauge32", "Counter", "Counter32", "TimeTicks", "Counter64" };
 		
 	}
 }

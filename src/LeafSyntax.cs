@@ -10,6 +10,114 @@ namespace zenvatix.snmp.mibs
 {
 	public partial class LeafSyntax : java.io.Serializable, MIBConstants, System.ICloneable
 	{
+		/// <summary> The name of the syntax, e.g. "Integer32" or the name of a textual convention.
+		/// </summary>
+		public System.String name;
+		
+		/// <summary> The type code, e.g. 2 for INTEGER or 4 for OCTET STRING.
+		/// </summary>
+		public sbyte type;
+		
+		/// <summary> The size in bytes.
+		/// </summary>
+		public int size;
+		
+		/// <summary> The lower bound used when there is no range.
+		/// </summary>
+		public long MIN;
+		
+		/// <summary> The upper bound used when there is no range.
+		/// </summary>
+		public long MAX;
+		
+		/// <summary> The next syntax of the chain; a base type links to itself.
+		/// </summary>
+		public LeafSyntax syntax;
+		
+		/// <summary> The range, enumeration or size constraints, or null.
+		/// </summary>
+		public RangeList range;
+		
+		/// <summary> The node type the syntax was built from, e.g. 99 for NetworkAddress.
+		/// </summary>
+		public int node_type;
+		
+		/// <summary> The name of the base syntax.
+		/// </summary>
+		public System.String equivName;
+		
+		/// <summary> The DISPLAY-HINT of a textual convention.
+		/// </summary>
+		public System.String displayHint;
+		
+		/// <summary> The STATUS text of a textual convention.
+		/// </summary>
+		public System.String status;
+		
+		/// <summary> The DESCRIPTION of a textual convention.
+		/// </summary>
+		public System.String description;
+		
+		/// <summary> The REFERENCE of a textual convention.
+		/// </summary>
+		public System.String reference;
+		
+		/// <summary> The comments of a textual convention.
+		/// </summary>
+		public CommentClass commentObj;
+		
+		/// <summary>
+		/// Returns MemberwiseClone(), so the clone has a range of its own.
+		/// </summary>
+		public virtual System.Object Clone()
+		{
+			return this.MemberwiseClone();
+		}
+		
+		public virtual System.String getDisplayHint()
+		{
+			return displayHint;
+		}
+		
+		public virtual System.String getStatus()
+		{
+			return status;
+		}
+		
+		public virtual System.String getTCDescription()
+		{
+			return description;
+		}
+		
+		public virtual System.String getReference()
+		{
+			return reference;
+		}
+		
+		/// <summary>
+		/// Links this syntax to the given one, e.g. once the textual convention it names is
+		/// defined. A range of its own is kept; without one, the range of the given syntax is used.
+		/// </summary>
+		public virtual void  updateSyntax(LeafSyntax actualSyntaxToUse)
+		{
+			this.syntax = actualSyntaxToUse;
+			this.type = this.syntax.getType();
+			if (this.range == null)
+			{
+				this.range = this.syntax.range;
+			}
+		}
+		
+		/// <summary>
+		/// Takes the name and the syntax of the textual convention. MibTC also keeps its display
+		/// hint, status, description, reference and comments.
+		/// </summary>
+		public virtual void  readElements(SyntaxTextualConvention tc, MibModule module)
+		{
+			this.name = tc.getName();
+			this.syntax = new LeafSyntax().readType(tc.getSyntax(), this, module);
+		}
+		
 		public virtual System.String getName()
 		{
 			return name;
@@ -457,6 +565,14 @@ namespace zenvatix.snmp.mibs
 				case 69:
 					
 					return ((SnmpVar)new zenvatix.snmp.snmp2.SnmpNsap(value));
+				
+				case 70: 
+					
+					return ((SnmpVar)new SnmpCounter64(k.getCheckedValue(value)));
+				
+				case 71: 
+					
+					return ((SnmpVar)new SnmpUnsignedInt(k.getCheckedValue(value)));
 			}
 			return null;
 		}
@@ -464,6 +580,280 @@ namespace zenvatix.snmp.mibs
 		public virtual SnmpVar createVariable(System.String value)
 		{
 			return (SnmpVar) createVariable(value, null);
+		}
+		
+		/// <summary>
+		/// Reads a number written in decimal, or quoted in hex ('0A'H) or binary ('1010'B), and
+		/// checks it against the range, or against getMin() and getMax() when there is none. Text
+		/// that is not such a number, or a value outside the range, throws SnmpException.
+		/// </summary>
+		private long getCheckedValue(System.String value)
+		{
+			long val;
+			try
+			{
+				System.String number = parseHexFormat(value);
+				if (number == null)
+				{
+					val = System.Int64.Parse(value);
+				}
+				else if (this.type == 70)
+				{
+					// parseHexFormat keeps the digits of a Counter64 value as they are, so their
+					// radix is read from the last character here.
+					val = Convert.ToInt64(number, (System.Char.ToUpper(value[value.Length - 1]) == 'B') ? 2 : 16);
+				}
+				else
+				{
+					val = System.Int64.Parse(number);
+				}
+			}
+			catch (System.Exception)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Not a valid number :") + " " + value);
+			}
+			bool valid = (range != null) ? range.isValid(val) : (val >= getMin() && val <= getMax());
+			if (!valid)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Value out of range :") + " " + value);
+			}
+			return val;
+		}
+		
+		/// <summary>
+		/// An enumerated INTEGER takes one of its labels, e.g. "up" for up(1). Otherwise the text
+		/// must be a number that fits the range and 32 bits, e.g. "-5" or 'FF'H.
+		/// </summary>
+		public virtual SnmpVar createVarINTEGER(System.String value)
+		{
+			int enumVal = getInt(value);
+			if (isEnumerated() && value.Equals(getLabel(enumVal)))
+			{
+				return new SnmpInt(enumVal);
+			}
+			long val = getCheckedValue(value);
+			if (val < System.Int32.MinValue || val > System.Int32.MaxValue)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Value out of range :") + " " + value);
+			}
+			return new SnmpInt((int) val);
+		}
+		
+		public virtual SnmpVar createVarCOUNTER(System.String value)
+		{
+			return new SnmpCounter(getCheckedValue(value));
+		}
+		
+		public virtual SnmpVar createVarGAUGE(System.String value)
+		{
+			return new SnmpGauge(getCheckedValue(value));
+		}
+		
+		public virtual SnmpVar createVarTimeTicks(System.String value)
+		{
+			return new SnmpTimeticks(getCheckedValue(value));
+		}
+		
+		/// <summary>
+		/// Takes a numeric OID such as ".1.3.6.1.2.1.1". Text that SnmpOID cannot read, names
+		/// included, throws SnmpException.
+		/// </summary>
+		public virtual SnmpOID createVarOBJID(System.String value)
+		{
+			SnmpOID oid = new SnmpOID(value);
+			if (oid.ToValue() == null)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Not a valid OID :") + " " + value);
+			}
+			return oid;
+		}
+		
+		/// <summary>
+		/// Takes the labels of the bits that are set, e.g. "{ a, b }" or "a b", or the octets quoted
+		/// in hex ('C0'H) or binary ('11000000'B), which getBITSRange checks. Each bit is one
+		/// character of a string of '0' and '1', the label value giving its position, and every 8
+		/// characters make one octet, the first being the high bit: with a(0) and c(2), "{ a, c }"
+		/// gives the octet A0. "{ }" gives no octets. Other text throws SnmpException.
+		/// </summary>
+		public virtual SnmpVar createVarBITS(System.String value)
+		{
+			System.String bits = "";
+			if (value.StartsWith("'") && value.Length > 2 && value[value.Length - 2] == '\'')
+			{
+				System.String digits = value.Substring(1, value.Length - 3);
+				char radix = System.Char.ToUpper(value[value.Length - 1]);
+				try
+				{
+					for (int i = 0; i < digits.Length && radix == 'H'; i++)
+					{
+						bits += Convert.ToString(Convert.ToInt32(digits.Substring(i, 1), 16), 2).PadLeft(4, '0');
+					}
+				}
+				catch (System.Exception)
+				{
+					throw new SnmpException(SnmpUtils.GetString("Not a valid BITS value :") + " " + value);
+				}
+				if (radix == 'B')
+				{
+					bits = digits;
+				}
+				if ((radix != 'H' && radix != 'B') || !getBITSRange(bits))
+				{
+					throw new SnmpException(SnmpUtils.GetString("Not a valid BITS value :") + " " + value);
+				}
+			}
+			else
+			{
+				java.util.StringTokenizer tokenizer = new java.util.StringTokenizer(value, "{}, \t\r\n");
+				while (tokenizer.hasMoreTokens())
+				{
+					System.String label = tokenizer.nextToken();
+					int bit = getInt(label);
+					if (bit < 0)
+					{
+						throw new SnmpException(SnmpUtils.GetString("Not a valid BITS label :") + " " + label);
+					}
+					bits = bits.PadRight(bit + 1, '0');
+					bits = bits.Substring(0, bit) + "1" + bits.Substring(bit + 1);
+				}
+			}
+			sbyte[] octets = new sbyte[(bits.Length + 7) / 8];
+			for (int i = 0; i < bits.Length; i++)
+			{
+				if (bits[i] == '1')
+				{
+					octets[i / 8] |= (sbyte) (128 >> (i % 8));
+				}
+			}
+			return new SnmpString(octets);
+		}
+		
+		/// <summary>
+		/// Takes the octets in hex, as "00:0a:95:9d:68:16" or '000A959D6816'H. The number of octets
+		/// must fit the size range, as checkValue does for strings. Other text throws SnmpException.
+		/// </summary>
+		public virtual SnmpVar createVarMacAddress(System.String value)
+		{
+			sbyte[] octets;
+			try
+			{
+				if (value.StartsWith("'") && (value.EndsWith("'H") || value.EndsWith("'h")))
+				{
+					System.String hex = value.Substring(1, value.Length - 3);
+					octets = getByteArray(hex, hex.Length);
+				}
+				else
+				{
+					System.String[] parts = value.Trim('\'').Split(new char[] { ':' });
+					octets = new sbyte[parts.Length];
+					for (int i = 0; i < parts.Length; i++)
+					{
+						octets[i] = (sbyte) Convert.ToByte(parts[i], 16);
+					}
+				}
+			}
+			catch (System.Exception)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Not a valid MacAddress :") + " " + value);
+			}
+			if (range != null && !range.isValid((long) octets.Length))
+			{
+				throw new SnmpException(SnmpUtils.GetString("Value out of range :") + " " + value);
+			}
+			return new SnmpString(octets);
+		}
+		
+		/// <summary>
+		/// Reads the value through SnmpDateAndTime, written as "1992-5-26,13:30:15.0,-4:0", as
+		/// "'07:c8:05:1a:0d:1e:0f:00'" or as '07C8051A0D1E0F00'H, and returns its octets in the form
+		/// "'07:c8:05:1a:0d:1e:0f:00'" that SnmpString reads. A value that SnmpDateAndTime rejects
+		/// throws SnmpException.
+		/// </summary>
+		public virtual System.String createVarDateAndTime(System.String value)
+		{
+			sbyte[] octets;
+			try
+			{
+				if (value.StartsWith("'") && (value.EndsWith("'H") || value.EndsWith("'h")))
+				{
+					System.String hex = value.Substring(1, value.Length - 3);
+					octets = new SnmpDateAndTime(getByteArray(hex, hex.Length)).byteValue();
+				}
+				else
+				{
+					octets = new SnmpDateAndTime(value).byteValue();
+				}
+			}
+			catch (System.Exception)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Not a valid DateAndTime value :") + " " + value);
+			}
+			StringBuilder hexStr = new StringBuilder("'");
+			for (int i = 0; i < octets.Length; i++)
+			{
+				if (i > 0)
+				{
+					hexStr.Append(":");
+				}
+				hexStr.Append((octets[i] & 255).ToString("x2"));
+			}
+			return hexStr.Append("'").ToString();
+		}
+		
+		/// <summary>
+		/// Reads an address quoted in hex, e.g. 'C0A80001'H, which must hold exactly 4 octets.
+		/// Other text throws SnmpException.
+		/// </summary>
+		public virtual sbyte[] createVarHexIpAddress(System.String value)
+		{
+			sbyte[] octets = null;
+			try
+			{
+				System.String hex = value.Substring(1, value.Length - 3);
+				if (hex.Length == 8)
+				{
+					octets = getByteArray(hex, 8);
+				}
+			}
+			catch (System.Exception)
+			{
+				octets = null;
+			}
+			if (octets == null)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Not a valid IpAddress :") + " " + value);
+			}
+			return octets;
+		}
+		
+		/// <summary>
+		/// Reads an address quoted in binary, e.g. '11000000101010000000000000000001'B, which must
+		/// hold exactly 4 octets. Other text throws SnmpException.
+		/// </summary>
+		public virtual sbyte[] createVarBinIpAddress(System.String value)
+		{
+			sbyte[] octets = null;
+			try
+			{
+				System.String bin = value.Substring(1, value.Length - 3);
+				if (bin.Length == 32)
+				{
+					octets = new sbyte[4];
+					for (int i = 0; i < 4; i++)
+					{
+						octets[i] = (sbyte) Convert.ToInt32(bin.Substring(8 * i, 8), 2);
+					}
+				}
+			}
+			catch (System.Exception)
+			{
+				octets = null;
+			}
+			if (octets == null)
+			{
+				throw new SnmpException(SnmpUtils.GetString("Not a valid IpAddress :") + " " + value);
+			}
+			return octets;
 		}
 		
 		
@@ -1236,7 +1626,7 @@ namespace zenvatix.snmp.mibs
 		
 		public virtual bool getBITSRange(System.String val)
 		{
-			return false;
+			return range != null && range.getRange(val);
 		}
 		
 		/// <summary>

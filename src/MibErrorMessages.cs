@@ -1,4 +1,5 @@
 using System;
+using java.util;
 using zenvatix.snmp.mibs.mibparser;
 
 namespace zenvatix.snmp.mibs

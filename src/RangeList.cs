@@ -16,6 +16,54 @@ namespace zenvatix.snmp.mibs
 	[JavaFlags(32)]
 	public partial class RangeList : ICloneable, java.io.Serializable
 	{
+		/// <summary> The values of the enumeration, in the order of labels.
+		/// </summary>
+		public long[] values;
+		
+		/// <summary> The labels of the enumeration.
+		/// </summary>
+		public string[] labels;
+		
+		/// <summary> The lower bound of each range.
+		/// </summary>
+		public long[] min;
+		
+		/// <summary> The upper bound of each range, or the value of a single-value range.
+		/// </summary>
+		public long[] max;
+		
+		/// <summary> True for a range min .. max, false for a single value held in max.
+		/// </summary>
+		public bool[] rangetype;
+		
+		/// <summary> The number of labels added.
+		/// </summary>
+		public int labelcount;
+		
+		/// <summary> The number of ranges added.
+		/// </summary>
+		public int rangecount;
+		
+		/// <summary> True for a ranged list, false for an enumerated one.
+		/// </summary>
+		public bool j;
+		
+		/// <summary> True when the range comes from the type or TC rather than from the object itself.
+		/// </summary>
+		public bool preDefinedRange;
+		
+		/// <summary> True when ToString writes the ranges within SIZE ( ).
+		/// </summary>
+		public bool addSizeTag;
+		
+		/// <summary> 
+        /// Creates a copy of this RangeList, with arrays of its own.
+		/// </summary>
+		public virtual object Clone()
+		{
+			return this.MemberwiseClone();
+		}
+		
 		/// <summary> 
         /// This method returns the enumeration labels used
 		/// </summary>

@@ -11,7 +11,7 @@ namespace zenvatix.snmp.mibs.mibparser
 	{
 		public java.io.DataOutputStream outp;
 		public java.io.DataOutputStream descOutp;
-		public static readonly sbyte[] ver;
+		public static readonly sbyte[] ver = new sbyte[] { 1, 0 };
 		public java.util.Hashtable trapTable;
 		public java.util.Hashtable tcTable;
 		public java.util.Hashtable sequenceList;
