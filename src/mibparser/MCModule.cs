@@ -27,7 +27,7 @@ namespace zenvatix.snmp.mibs.mibparser
         /// Stores the caller's list reference as is, so later changes made through either reference
         /// are visible in both.
         /// </summary>
-        public virtual void setGroups(System.Collections.ArrayList v)
+        public virtual void setGroups(java.util.Vector v)
         {
             groups = v;
         }
@@ -35,14 +35,14 @@ namespace zenvatix.snmp.mibs.mibparser
         /// <summary>
         /// groupList is stored in the same way as groups, by reference.
         /// </summary>
-        public virtual void setGroupList(System.Collections.ArrayList v2)
+        public virtual void setGroupList(java.util.Vector v2)
         {
             groupList = v2;
         }
 
-        public virtual System.Collections.ArrayList getGroups()
+        public virtual java.util.Vector getGroups()
         {
-            System.Collections.ArrayList returnValue = groups;
+            java.util.Vector returnValue = groups;
             return returnValue;
         }
 
@@ -50,20 +50,20 @@ namespace zenvatix.snmp.mibs.mibparser
         /// Returns null until setGroupList has been called, because the constructor never creates
         /// this list.
         /// </summary>
-        public virtual System.Collections.ArrayList getGroupList()
+        public virtual java.util.Vector getGroupList()
         {
-            System.Collections.ArrayList returnValue = groupList;
+            java.util.Vector returnValue = groupList;
             return returnValue;
         }
 
 		/// <summary> The module name of MCMODULE macro.</summary>
 		public System.String name;
         /// <summary> The groups present under this module.</summary>
-        public System.Collections.ArrayList groups;
+        public java.util.Vector groups;
         /// <summary>
         /// Unlike groups, this field starts as null.
         /// </summary>
-        public System.Collections.ArrayList groupList;
+        public java.util.Vector groupList;
 
 		
 		/// <summary> The constructor for MCModule.</summary>
@@ -72,7 +72,7 @@ namespace zenvatix.snmp.mibs.mibparser
 			name = null;
             // groups starts as an empty list, so getGroups returns an empty list rather than null
             // before setGroups is called.
-            groups = new System.Collections.ArrayList();
+            groups = new java.util.Vector();
 		}
 	}
 }

@@ -27,6 +27,8 @@ namespace zenvatix.snmp.mibs.mibparser
 		/// </summary>
 		public BaseSyntax wSyntax;
 		public System.String desc;
+		/// <summary> Line and column of the name in the MIB file. </summary>
+		public int line, col;
 		
 		
 		public virtual void  setMinAccess(int acc)

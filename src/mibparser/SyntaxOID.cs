@@ -32,6 +32,8 @@ public class SyntaxOID : BaseSyntax, MIBConstants
 	public string identity;
 	public BaseSyntax syntax;
 	public CommentClass commentObj;
+	/** Line and column of the descriptor in the MIB file. */
+	public int line, col;
 
 	public SyntaxOID(){
 		// -1 marks a node whose value has not yet been set.

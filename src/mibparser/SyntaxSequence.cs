@@ -26,6 +26,8 @@ public class SyntaxSequence : BaseSyntax, MIBConstants
     public string identity = null;
 
     public CommentClass commentObj = null;
+    /** Line and column of the descriptor in the MIB file. */
+    public int line, col;
     
     /**
      * Sets the new Sequence type

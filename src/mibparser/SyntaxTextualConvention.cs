@@ -28,6 +28,8 @@ public class SyntaxTextualConvention : BaseSyntax, MIBConstants
 
 	/** The CommentClass object */
     public CommentClass commentObj;
+    /** Line and column of the descriptor in the MIB file. */
+    public int line, col;
 
 	/** The BaseSyntax object for this particular Object */
     public BaseSyntax syntax = null;

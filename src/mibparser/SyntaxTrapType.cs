@@ -38,6 +38,8 @@ public class SyntaxTrapType : BaseSyntax, MIBConstants
     public int trapNum;
 
     public CommentClass commentObj;
+    /** Line and column of the descriptor in the MIB file. */
+    public int line, col;
 
     public SyntaxTrapType()
     {

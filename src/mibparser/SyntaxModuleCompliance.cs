@@ -1,0 +1,55 @@
+using java.util;
+
+namespace zenvatix.snmp.mibs.mibparser
+{
+
+/**
+ * A MODULE-COMPLIANCE definition, as parsed: one MCModule per MODULE clause.
+ */
+public class SyntaxModuleCompliance : SyntaxOID
+{
+	/** The STATUS code (0..4). */
+	public int status = 1;
+
+	/** The DESCRIPTION text. */
+	public string description;
+
+	/** The REFERENCE text, null when absent. */
+	public string reference;
+
+	/** The MODULE clauses (MCModule). */
+	public Vector moduleList = new Vector();
+
+	/** Returns the STATUS code (0..4). */
+	public virtual int getStatus()
+	{
+		return status;
+	}
+
+	/** Returns the DESCRIPTION text. */
+	public virtual string getDescription()
+	{
+		return description;
+	}
+
+	/** Returns the REFERENCE text, or null. */
+	public virtual string getReference()
+	{
+		return reference;
+	}
+
+	/** Returns the MODULE clauses (MCModule). */
+	public virtual Vector getModuleList()
+	{
+		return moduleList;
+	}
+
+	/** Get the type of this MIBElement object
+	 * @return a constant relating to the type
+	 */
+	public override int getType()
+	{
+		return 38;
+	}
+}
+}

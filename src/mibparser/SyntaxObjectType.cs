@@ -1,0 +1,114 @@
+using java.util;
+
+namespace zenvatix.snmp.mibs.mibparser
+{
+
+/**
+ * An OBJECT-TYPE definition, as parsed.
+ * The SYNTAX is kept through setSyntax; a table has getSequence() set,
+ * a row has its INDEX objects (or those of the row it AUGMENTS).
+ */
+public class SyntaxObjectType : SyntaxOID
+{
+	/** The ACCESS or MAX-ACCESS code (0..6). */
+	public int access = 0;
+
+	/** The STATUS code (0..4). */
+	public int status = 1;
+
+	/** The DESCRIPTION text. */
+	public string description;
+
+	/** The REFERENCE text, null when absent. */
+	public string reference;
+
+	/** The UNITS text, null when absent. */
+	public string units;
+
+	/** The DEFVAL text, null when absent. */
+	public string defVal;
+
+	/** The name X of a SYNTAX SEQUENCE OF X, null otherwise. */
+	public string sequence;
+
+	/** The names of the INDEX objects. */
+	public Vector indices = new Vector();
+
+	/** True if the last INDEX object is IMPLIED. */
+	public bool implied;
+
+	/** The name of the IMPLIED INDEX object, null when absent. */
+	public string impliedNode;
+
+	/** The row named by AUGMENTS, null when absent. */
+	public SyntaxOID augments;
+
+	/** Returns the ACCESS code (0..6). */
+	public virtual int getAccess()
+	{
+		return access;
+	}
+
+	/** Returns the STATUS code (0..4). */
+	public virtual int getStatus()
+	{
+		return status;
+	}
+
+	/** Returns the DESCRIPTION text. */
+	public virtual string getDescription()
+	{
+		return description;
+	}
+
+	/** Returns the REFERENCE text, or null. */
+	public virtual string getReference()
+	{
+		return reference;
+	}
+
+	/** Returns the UNITS text, or null. */
+	public virtual string getUnits()
+	{
+		return units;
+	}
+
+	/** Returns the DEFVAL text, or null. */
+	public virtual string getDefVal()
+	{
+		return defVal;
+	}
+
+	/** Returns the name of the SEQUENCE OF type, or null. */
+	public virtual string getSequence()
+	{
+		return sequence;
+	}
+
+	/** Returns the names of the INDEX objects. */
+	public virtual Vector getIndices()
+	{
+		return indices;
+	}
+
+	/** Returns the name of the IMPLIED INDEX object, or null. */
+	public virtual string getImpliedNode()
+	{
+		return impliedNode;
+	}
+
+	/** Returns true if the last INDEX object is IMPLIED. */
+	public virtual bool isImplied()
+	{
+		return implied;
+	}
+
+	/** Get the type of this MIBElement object
+	 * @return a constant relating to the type
+	 */
+	public override int getType()
+	{
+		return 32;
+	}
+}
+}
