@@ -14,24 +14,24 @@ namespace zenvatix.snmp.mibs
 		public System.Collections.ArrayList groups;
 		public System.Collections.ArrayList variation;
 		public System.Collections.ArrayList acVariation;
-		public System.Collections.ArrayList acSyntax;
-		public System.Collections.ArrayList acWriteSyntax;
-		public System.Collections.ArrayList acAccess;
-		public System.Collections.ArrayList creationRequires;
-		public System.Collections.ArrayList acDefval;
-		public System.Collections.ArrayList variationDescription;
+		public java.util.Vector acSyntax;
+		public java.util.Vector acWriteSyntax;
+		public java.util.Vector acAccess;
+		public java.util.Vector creationRequires;
+		public java.util.Vector acDefval;
+		public java.util.Vector variationDescription;
 		
 		public AgentCapabilitiesModule()
 		{
 			// Stays null until readElements finds variations, so callers of getACVariations must
 			// allow for null.
 			acVariation = null;
-			acSyntax = new System.Collections.ArrayList();
-			acWriteSyntax = new System.Collections.ArrayList();
-			acAccess = new System.Collections.ArrayList();
-			creationRequires = new System.Collections.ArrayList();
-			acDefval = new System.Collections.ArrayList();
-			variationDescription = new System.Collections.ArrayList();
+			acSyntax = new java.util.Vector();
+			acWriteSyntax = new java.util.Vector();
+			acAccess = new java.util.Vector();
+			creationRequires = new java.util.Vector();
+			acDefval = new java.util.Vector();
+			variationDescription = new java.util.Vector();
 		}
 		public virtual System.String getIncludes()
 		{

@@ -32,7 +32,9 @@ namespace zenvatix.snmp.mibs
             System.Collections.ArrayList importedModules1 = (System.Collections.ArrayList)h1[module.getName()];
             if (importedModules1 != null)
             {
-                for (int i=0; i < importedModules1.Count ; i++)
+                // A module that resolves removes itself from this list, so the list is walked
+                // from its end.
+                for (int i = importedModules1.Count - 1; i >= 0; i--)
                 {
                     ((MibModule)importedModules1[i]).performResolution(module);
                 }
@@ -69,7 +71,8 @@ namespace zenvatix.snmp.mibs
                 {
                     continue;
                 }
-                for (int j = 0; j < consumers.Count; j++)
+                // Walked from the end, as each resolved consumer removes itself from the list.
+                for (int j = consumers.Count - 1; j >= 0; j--)
                 {
                     ((MibModule)consumers[j]).performResolution(provider);
                 }

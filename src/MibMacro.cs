@@ -176,7 +176,7 @@ namespace zenvatix.snmp.mibs
 					else
 					{
 						bool isImplied = synoid.isImplied();
-						node.isImplied = isImplied;
+						node.implied = isImplied;
 						node.impliedNode = synoid.getImpliedNode();
 						int n = synoid.getIndices().size();
 						// Indexes are appended to any existing list rather than replacing it.
@@ -258,9 +258,9 @@ namespace zenvatix.snmp.mibs
 				// Each revision pair holds the revision in slot 0 and its description in slot 1.
 				// The node and the summary each get their own Vector, holding the same strings.
 				node.revisions.addElement(histories[0]);
-				mid.revisions.addElement(histories[0]);
+				mid.revisions.Add(histories[0]);
 				node.revisionDescriptions.addElement(histories[1]);
-				mid.revisionDescriptions.addElement(histories[1]);
+				mid.revisionDescriptions.Add(histories[1]);
 			}
 			
 			node.commentObj = synoid.commentObj;
@@ -338,7 +338,7 @@ namespace zenvatix.snmp.mibs
 				// The same AgentCapabilitiesModule object goes to both the node and the summary,
 				// so a later change to it shows in both.
 				node.agentCap.addElement(acm);
-				ac.agentCap.addElement(acm);
+				ac.agentCap.Add(acm);
 			}
 			
 			// Only once all support modules are read is the summary added to the module's
@@ -481,7 +481,7 @@ namespace zenvatix.snmp.mibs
 			// Each compliance clause adds one ModuleComplianceModule to mcom. mcom.mcModules
 			// therefore lines up one-to-one with the MibModuleCompliance values returned to the
 			// caller.
-			mcom.mcModules.addElement(mcModule);
+			mcom.mcModules.Add(mcModule);
 			return modCom;
 		}
 		
@@ -544,14 +544,14 @@ namespace zenvatix.snmp.mibs
 			if (!isException)
 			{
 				MCGroup mcg = new MCGroup(name, descr);
-				mcm.groupTable.put(name, mcg);
-				mcm.groups.addElement(name);
+				mcm.groupTable[name] = mcg;
+				mcm.groups.Add(name);
 			}
 			else
 			{
 				MCObject mco = new MCObject(name, syntax, writesyntax, access, descr);
-				mcm.objectTable.put(name, mco);
-				mcm.objects.addElement(name);
+				mcm.objectTable[name] = mco;
+				mcm.objects.Add(name);
 			}
 			// It will have syntax, Writesyntax, minAccess, objectName
 		}

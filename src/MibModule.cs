@@ -34,9 +34,9 @@ namespace zenvatix.snmp.mibs
 		}
         /// <returns>Vector
 		/// </returns>
-		public virtual System.Collections.ArrayList getRootNodes()
+		public virtual java.util.Vector getRootNodes()
 		{
-			return getRoots();
+			return new java.util.Vector(getRoots());
 		}
         /// <returns> Vector
 		/// </returns>
@@ -83,9 +83,9 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		/// <returns> Enumeration
 		/// </returns>
-		public virtual System.Collections.IEnumerator getDefinedNodes()
+		public virtual java.util.Enumeration getDefinedNodes()
 		{
-			return nodeList.Values.GetEnumerator();
+			return nodeList.elements();
 		}
         /// <summary> 
 		/// get the mibfiles Name 
@@ -211,35 +211,35 @@ namespace zenvatix.snmp.mibs
 		{
 			return this.importedModules;
 		}
-        public System.Collections.ArrayList augList = new System.Collections.ArrayList();
+        public java.util.Vector augList = new java.util.Vector();
         public System.Collections.ArrayList moduleComps = new System.Collections.ArrayList();
 		public bool isVersion2Mib = false;
 		public System.String name=null; // The Module Name
         public MibNode root =null; // The Base of all the nodes with the module
-        public System.Collections.Hashtable nodeList = new System.Collections.Hashtable(50); // Hashtable containing all nodes present in the module
-        public System.Collections.Hashtable trapList = new System.Collections.Hashtable(1); // Hashtable containg all the traps found in the module
+        public java.util.Hashtable nodeList = new java.util.Hashtable(50); // Hashtable containing all nodes present in the module
+        public java.util.Hashtable trapList = new java.util.Hashtable(1); // Hashtable containg all the traps found in the module
         public System.String filename; // The name of the file from which this module was initialized
         public MibOperations mibOps = null; // Reference to MibOperations using which parsing should be done
-		public System.Collections.Hashtable notificationList = new System.Collections.Hashtable(1); // Hashtable containg all the notifications found in the module
-		public System.Collections.Hashtable notificationTypeList = new System.Collections.Hashtable(1); // Hashtable containing all NotificationType from module
+		public java.util.Hashtable notificationList = new java.util.Hashtable(1); // Hashtable containg all the notifications found in the module
+		public java.util.Hashtable notificationTypeList = new java.util.Hashtable(1); // Hashtable containing all NotificationType from module
 		
-		public System.Collections.Hashtable notificationGroupList = new System.Collections.Hashtable(1); // Hashtable containing all NotificationGroup from module
+		public java.util.Hashtable notificationGroupList = new java.util.Hashtable(1); // Hashtable containing all NotificationGroup from module
 		
-		public System.Collections.Hashtable objectGroupList = new System.Collections.Hashtable(1); // Hashtable containing all ObjectGroup from MibModule
+		public java.util.Hashtable objectGroupList = new java.util.Hashtable(1); // Hashtable containing all ObjectGroup from MibModule
 		
-		public System.Collections.Hashtable moduleIdentityList = new System.Collections.Hashtable(1); // Hashtable containing all ModuleIdentity from module
+		public java.util.Hashtable moduleIdentityList = new java.util.Hashtable(1); // Hashtable containing all ModuleIdentity from module
 		
-		public System.Collections.Hashtable modComList = new System.Collections.Hashtable(1); // Hashtable containing all ModuleCompliance from module
+		public java.util.Hashtable modComList = new java.util.Hashtable(1); // Hashtable containing all ModuleCompliance from module
 		
 		public MibNode moduleIdentity = null; // MID
 		
 		public MibNode agentCapabilitiesNode = null; // the same MID treated as again as the agent capabilities node.
 		
-		public System.Collections.ArrayList agentCapVect = new System.Collections.ArrayList(); // Vector containing all agentCapabilities oids.
+		public java.util.Vector agentCapVect = new java.util.Vector(); // Vector containing all agentCapabilities oids.
 		
 		public System.String preModuleComments = ""; // Pre module comments from parsing
 		
-		public System.Collections.ArrayList moduleCompliance = new System.Collections.ArrayList(); // Location of all MODULE-COMPLIANCE list
+		public java.util.Vector moduleCompliance = new java.util.Vector(); // Location of all MODULE-COMPLIANCE list
 		
 		public System.String importedModules = ""; // General imported modules list
 		
@@ -260,7 +260,7 @@ namespace zenvatix.snmp.mibs
 		
 		public System.String mibModules = null; // Mib Modules
 		private int line = 1; //the current line to be processed or being processed.
-		public System.Collections.Hashtable seqList = new System.Collections.Hashtable(1); // Hashtable containing the sequnces in a mib
+		public java.util.Hashtable seqList = new java.util.Hashtable(1); // Hashtable containing the sequnces in a mib
 		public System.Collections.Hashtable unResolvedNodes = new System.Collections.Hashtable(1); // Hashtable containing all unresolved nodes based on imports
         
         
@@ -272,10 +272,10 @@ namespace zenvatix.snmp.mibs
 		/// there may be 2 TC's in the same module and 2 imports with the same TC
 		/// Imported TCs and defined TCs from Imports are  added to this list
 		/// </summary>
-		public System.Collections.Hashtable unResolvedTCList = new System.Collections.Hashtable(1);
+		public java.util.Hashtable unResolvedTCList = new java.util.Hashtable(1);
 		
 		/// <summary> tcList contains all tcs defined in and imported from this module</summary>
-		public System.Collections.Hashtable tcList = new System.Collections.Hashtable(2);
+		public java.util.Hashtable tcList = new java.util.Hashtable(2);
 		
 		/// <since> 3.6
 		/// When the imported  module for a TC doesnt have the right syntax "SEQUENCE OF"
@@ -518,6 +518,8 @@ namespace zenvatix.snmp.mibs
 					rootNodes.Add(root);
 				}
 			}
+			// AUGMENTS rows read before the row they augment are linked to it now.
+			resolveAugments(this);
 		}
         
 		/// <summary> translate the OID to names
@@ -660,6 +662,98 @@ namespace zenvatix.snmp.mibs
 				node = getMibNode(getOidVector(oid));
 			} 
 			return node;
+		}
+        
+        /// <summary> 
+		/// gets the Mib node for an OID given as its sub-ids, root first. Each sub-id may be a
+		/// label or a number, e.g. [sysDescr], [iso, org, 6] or [1, 3, 6, 1, 2, 1, 1, 1].
+        /// </summary>
+		/// <param name="oid">the sub-ids as Strings
+		/// </param>
+		/// <returns> MibNode, or null if the labels are not of this module or the OID is not in
+		/// its tree. Numbers after a leaf are its instance and give the leaf.
+		/// </returns>
+		public virtual MibNode getMibNode(System.Collections.ArrayList oid)
+		{
+			if (oid == null || oid.Count == 0)
+			{
+				return null;
+			}
+			// The last label names the node; the numbers after it lead down from it.
+			int last = - 1;
+			for (int i = 0; i < oid.Count; i++)
+			{
+				if (!isSubidNumber((System.String) oid[i]))
+				{
+					last = i;
+				}
+			}
+			int[] subids;
+			if (last == - 1)
+			{
+				subids = new int[oid.Count];
+				for (int i = 0; i < oid.Count; i++)
+				{
+					subids[i] = (int) System.Int64.Parse((System.String) oid[i]);
+				}
+				return getMibNode(subids);
+			}
+			System.String nodeLabel = (System.String) oid[last];
+			MibNode node = (MibNode) nodeList[nodeLabel];
+			if (node == null)
+			{
+				// A starter node not defined in this module: the numbers after it are looked up
+				// in the tree of this module.
+				MibNode starter = mibOps.getStarterNode(nodeLabel);
+				if (starter == null || last != 0)
+				{
+					return null;
+				}
+				subids = new int[oid.Count];
+				subids[0] = starter.subid;
+				for (int i = 1; i < oid.Count; i++)
+				{
+					subids[i] = (int) System.Int64.Parse((System.String) oid[i]);
+				}
+				return getMibNode(subids);
+			}
+			// The labels or numbers before it must be those of its parents, as far as they go.
+			MibNode up = node.parent;
+			for (int i = last - 1; i >= 0 && up != null; i--)
+			{
+				System.String token = (System.String) oid[i];
+				if (!token.Equals(up.label) && !token.Equals(System.Convert.ToString((uint) up.subid)))
+				{
+					return null;
+				}
+				up = up.parent;
+			}
+			for (int i = last + 1; i < oid.Count && node != null; i++)
+			{
+				if (node.syntax != null)
+				{
+					break;
+				}
+				node = node.getChild((int) System.Int64.Parse((System.String) oid[i]));
+			}
+			return node;
+		}
+        
+        /// <summary> Checks whether the string is a sub-id in numbers, e.g. "6"</summary>
+		private bool isSubidNumber(System.String token)
+		{
+			if (token.Length == 0 || token.Length > 10)
+			{
+				return false;
+			}
+			for (int i = 0; i < token.Length; i++)
+			{
+				if (token[i] < '0' || token[i] > '9')
+				{
+					return false;
+				}
+			}
+			return System.Int64.Parse(token) <= 0xFFFFFFFFL;
 		}
         /// <summary> returns the Leaf syntax for the given OID in the MibNode</summary>
         /// <param name="oid">OID</param>
@@ -1060,6 +1154,111 @@ namespace zenvatix.snmp.mibs
 			return (ImportsClass) imports[moduleName];
 		}
         
+        /// <summary> Resolves the imports this module takes from the given module.
+        /// Each imported OID that is a root of this module takes the parent and sub-id of its
+        /// definition in the provider, which gives the OID of the nodes under it; the provider's
+        /// tree is left as it is. The objects waiting for an imported textual convention get
+        /// its syntax, and the AUGMENTS rows get the rows of the provider they augment.
+        /// Once no imports are pending, the module is registered with mibOps.
+        /// </summary>
+        /// <param name="provider">the module that defines the imported items
+		/// </param>
+		public virtual void  performResolution(MibModule provider)
+		{
+			System.String provName = provider.getName();
+			ImportsClass importsObj = getImportsClassForResolution(provName);
+			if (importsObj == null)
+			{
+				return ;
+			}
+			for (int i = 0; i < importsObj.importOids.Count; i++)
+			{
+				System.String oidName = ((ImportOid) importsObj.importOids[i]).getOidName();
+				MibNode impNode = (MibNode) nodeList[oidName];
+				MibNode defNode = provider.getMibNodeByName(oidName);
+				if (defNode != null && defNode.isImportedNode() && defNode.parent == null)
+				{
+					// The provider imports it too and has not placed it yet.
+					defNode = mibOps.getMibNode(oidName);
+				}
+				if (impNode == null || !impNode.isImportedNode() || defNode == null || defNode == impNode)
+				{
+					continue;
+				}
+				impNode.parent = defNode.parent;
+				impNode.subid = defNode.subid;
+				impNode.moduleName = provName;
+			}
+			for (int i = 0; i < importsObj.tcList.Count; i++)
+			{
+				System.String tcName = (System.String) importsObj.tcList[i];
+				java.util.Vector users = (java.util.Vector) unResolvedTCList.get(tcName);
+				LeafSyntax tc = provider.getMibTC(tcName);
+				if (tc == null)
+				{
+					tc = provider.getNonDefinedStdTC(tcName);
+				}
+				if (users == null || tc == null)
+				{
+					continue;
+				}
+				// Each user holds a placeholder syntax named after the convention, which now
+				// takes the convention's syntax.
+				for (int j = 0; j < users.size(); j++)
+				{
+					System.Object user = users.elementAt(j);
+					if (user is MibTC)
+					{
+						((MibTC) user).updateSyntax(tc);
+					}
+					else if (user is MibNode)
+					{
+						updateTCSyntax(((MibNode) user).syntax, tcName, tc);
+					}
+					else if (user is ACVariation)
+					{
+						updateTCSyntax(((ACVariation) user).syntax, tcName, tc);
+						updateTCSyntax(((ACVariation) user).writeSyntax, tcName, tc);
+					}
+				}
+				unResolvedTCList.remove(tcName);
+			}
+			resolveAugments(provider);
+			removeImportsClass(provName);
+			if (isResolved())
+			{
+				mibOps.registerModule(this);
+			}
+		}
+        
+        /// <summary> Links each AUGMENTS row not yet linked to the row it augments, if the given
+        /// module defines that row. The row then shares the INDEX names of the augmented row.
+        /// </summary>
+		private void  resolveAugments(MibModule definer)
+		{
+			for (int i = 0; i < augList.size(); i++)
+			{
+				MibNode node = (MibNode) augList.elementAt(i);
+				if (node.augmentNode == null)
+				{
+					node.augmentNode = definer.getMibNodeByName(node.augmentStr);
+					if (node.augmentNode != null && node.indexNames == null)
+					{
+						node.indexNames = node.augmentNode.indexNames;
+					}
+				}
+			}
+		}
+        
+        /// <summary> Links a placeholder syntax named tcName to the textual convention.</summary>
+		private void  updateTCSyntax(LeafSyntax placeholder, System.String tcName, LeafSyntax tc)
+		{
+			if (placeholder != null && tcName.Equals(placeholder.getName()))
+			{
+				placeholder.updateSyntax(tc);
+			}
+		}
+        
         /// <summary> UpDates the root and its children and so on through the chain of parents.</summary>
         /// <param name="rootNode">The current root node
         /// </param>
@@ -1447,9 +1646,9 @@ namespace zenvatix.snmp.mibs
 		/// <returns> Enumeration containing all NotificationType objects
 		/// </returns>
 		/// <version> 4.0</version>
-		public virtual System.Collections.IEnumerator getDefinedNotificationTypes()
+		public virtual java.util.Enumeration getDefinedNotificationTypes()
 		{
-			return notificationTypeList.Values.GetEnumerator();
+			return notificationTypeList.elements();
 		}
         
         /// <summary> gets all the notificationTypes in the mib corresponding to the name
@@ -1552,6 +1751,25 @@ namespace zenvatix.snmp.mibs
 				v.Add(r);
 			}
 			return v;
+		}
+        
+        /// <summary> gets the root node of the module, the one node under which the module's
+        /// nodes are searched. A module whose nodes hang off iso (or ccitt, joint-iso-ccitt)
+        /// alone has that node as its root.
+        /// </summary>
+        /// <returns> the root node, or null when the roots are those of getRootNodes
+        /// </returns>
+		public virtual MibNode getRootNode()
+		{
+			if (root == null && rootNodes.Count == 0)
+			{
+				root = (MibNode) nodeList["iso"];
+				if (root == null)
+					root = (MibNode) nodeList["ccitt"];
+				if (root == null)
+					root = (MibNode) nodeList["joint-iso-ccitt"];
+			}
+			return root;
 		}
 
 		/// <summary> gets the nearest maximum match node</summary>
@@ -1951,7 +2169,7 @@ namespace zenvatix.snmp.mibs
         
         /// <summary> gets the module Identity Table</summary>
 		/// <version> 	4.0</version>
-		public virtual System.Collections.Hashtable getModIdenTable()
+		public virtual java.util.Hashtable getModIdenTable()
 		{
 			return moduleIdentityList;
 		}
@@ -1960,28 +2178,28 @@ namespace zenvatix.snmp.mibs
 		/// 
 		/// </summary>
 		/// <version> 	4.0</version>
-		public virtual System.Collections.Hashtable getModComTable()
+		public virtual java.util.Hashtable getModComTable()
 		{
 			return modComList;
 		}
         
         /// <summary> gets the notification type list</summary>
 		/// <version> 	4.0</version>
-		public virtual System.Collections.Hashtable getNotiTypeTable()
+		public virtual java.util.Hashtable getNotiTypeTable()
 		{
 			return notificationTypeList;
 		}
         
         /// <summary> gets the notification group list</summary>
 		/// <version> 	4.0</version>
-		public virtual System.Collections.Hashtable getNotiGrpTable()
+		public virtual java.util.Hashtable getNotiGrpTable()
 		{
 			return notificationGroupList;
 		}
         
         /// <summary> gets the object group table for the Mib</summary>
 		/// <version> 	4.0</version>
-		public virtual System.Collections.Hashtable getObjGrpTable()
+		public virtual java.util.Hashtable getObjGrpTable()
 		{
 			return objectGroupList;
 		}
