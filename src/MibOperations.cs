@@ -3026,7 +3026,8 @@ namespace zenvatix.snmp.mibs
 					// allNodeList is locked for each change, like in collectOids.
 					lock (allNodeList)
 					{
-						allNodeList.remove(oidStr);
+						if (allNodeList.get(oidStr) == node)
+							allNodeList.remove(oidStr);
 					}
 					mod.nodeList.remove(key);
 				}
@@ -5939,6 +5940,9 @@ namespace zenvatix.snmp.mibs
 				System.String key = (System.String) nListKeys.nextElement();
 				MibNode node = (MibNode) nList.get(key);
 				System.String oidStr = node.getNumberedOIDString();
+				// The copy of an imported node never hides the node of the module that defines it.
+				if (node.isImportedNode() && allNodeList.get(oidStr) != null)
+					continue;
 				lock (allNodeList)
 				{
 					allNodeList.put(oidStr, node);
