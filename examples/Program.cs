@@ -27,9 +27,12 @@ public static class Program
 		}
 		MibModule module = ops.loadMibModule(args[0]);
 		Console.WriteLine("Module " + module.getName());
+		java.util.Vector nodes = new java.util.Vector();
 		for (java.util.Enumeration e = module.getDefinedNodes(); e.hasMoreElements(); )
+			nodes.addElement(e.nextElement());
+		nodes.Sort(new OidOrder());
+		foreach (MibNode node in nodes)
 		{
-			MibNode node = (MibNode) e.nextElement();
 			LeafSyntax syntax = node.getSyntax();
 			Console.WriteLine(node.getLabel() + "\t" + node.getNumberedOIDString() + (syntax == null ? "" : "\t" + syntax.getName()));
 		}
@@ -40,5 +43,18 @@ public static class Program
 			Console.WriteLine(s + " = " + (oid == null ? "unknown" : oid + " = " + ops.toString(oid)));
 		}
 		return 0;
+	}
+}
+
+/// <summary>Orders nodes by their numeric OIDs, as in a MIB walk.</summary>
+class OidOrder : System.Collections.IComparer
+{
+	public int Compare(object a, object b)
+	{
+		int[] x = ((MibNode) a).getOID(), y = ((MibNode) b).getOID();
+		for (int i = 0; i < x.Length && i < y.Length; i++)
+			if (x[i] != y[i])
+				return ((uint) x[i]).CompareTo((uint) y[i]);
+		return x.Length.CompareTo(y.Length);
 	}
 }
