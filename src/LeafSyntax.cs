@@ -737,12 +737,8 @@ namespace zenvatix.snmp.mibs
 			sbyte[] octets;
 			try
 			{
-				if (value.StartsWith("'") && (value.EndsWith("'H") || value.EndsWith("'h")))
-				{
-					System.String hex = value.Substring(1, value.Length - 3);
-					octets = getByteArray(hex, hex.Length);
-				}
-				else
+				octets = quotedHexOctets(value);
+				if (octets == null)
 				{
 					System.String[] parts = value.Trim('\'').Split(new char[] { ':' });
 					octets = new sbyte[parts.Length];
@@ -774,30 +770,28 @@ namespace zenvatix.snmp.mibs
 			sbyte[] octets;
 			try
 			{
-				if (value.StartsWith("'") && (value.EndsWith("'H") || value.EndsWith("'h")))
-				{
-					System.String hex = value.Substring(1, value.Length - 3);
-					octets = new SnmpDateAndTime(getByteArray(hex, hex.Length)).byteValue();
-				}
-				else
-				{
-					octets = new SnmpDateAndTime(value).byteValue();
-				}
+				sbyte[] hex = quotedHexOctets(value);
+				octets = (hex != null ? new SnmpDateAndTime(hex) : new SnmpDateAndTime(value)).byteValue();
 			}
 			catch (System.Exception)
 			{
 				throw new SnmpException(SnmpUtils.GetString("Not a valid DateAndTime value :") + " " + value);
 			}
-			StringBuilder hexStr = new StringBuilder("'");
-			for (int i = 0; i < octets.Length; i++)
+			return new SnmpString(octets).ToByteString();
+		}
+		
+		/// <summary>
+		/// The octets of a value quoted in hex, e.g. '0A1B'H, or null when the value is not in that
+		/// form. Digits that are not hex throw an exception.
+		/// </summary>
+		private sbyte[] quotedHexOctets(System.String value)
+		{
+			if (!value.StartsWith("'") || !(value.EndsWith("'H") || value.EndsWith("'h")))
 			{
-				if (i > 0)
-				{
-					hexStr.Append(":");
-				}
-				hexStr.Append((octets[i] & 255).ToString("x2"));
+				return null;
 			}
-			return hexStr.Append("'").ToString();
+			System.String hex = value.Substring(1, value.Length - 3);
+			return getByteArray(hex, hex.Length);
 		}
 		
 		/// <summary>
@@ -806,24 +800,7 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public virtual sbyte[] createVarHexIpAddress(System.String value)
 		{
-			sbyte[] octets = null;
-			try
-			{
-				System.String hex = value.Substring(1, value.Length - 3);
-				if (hex.Length == 8)
-				{
-					octets = getByteArray(hex, 8);
-				}
-			}
-			catch (System.Exception)
-			{
-				octets = null;
-			}
-			if (octets == null)
-			{
-				throw new SnmpException(SnmpUtils.GetString("Not a valid IpAddress :") + " " + value);
-			}
-			return octets;
+			return quotedIpAddress(value, 16);
 		}
 		
 		/// <summary>
@@ -832,16 +809,26 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public virtual sbyte[] createVarBinIpAddress(System.String value)
 		{
+			return quotedIpAddress(value, 2);
+		}
+		
+		/// <summary>
+		/// The 4 octets of an address quoted in hex (radix 16) or binary (radix 2). Other text
+		/// throws SnmpException.
+		/// </summary>
+		private sbyte[] quotedIpAddress(System.String value, int radix)
+		{
 			sbyte[] octets = null;
+			int width = (radix == 16) ? 2 : 8;
 			try
 			{
-				System.String bin = value.Substring(1, value.Length - 3);
-				if (bin.Length == 32)
+				System.String digits = value.Substring(1, value.Length - 3);
+				if (digits.Length == 4 * width)
 				{
 					octets = new sbyte[4];
 					for (int i = 0; i < 4; i++)
 					{
-						octets[i] = (sbyte) Convert.ToInt32(bin.Substring(8 * i, 8), 2);
+						octets[i] = (sbyte) Convert.ToInt32(digits.Substring(width * i, width), radix);
 					}
 				}
 			}

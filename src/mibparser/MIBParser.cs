@@ -400,13 +400,14 @@ public static partial class MIBParser
 		return token;
 	}
 
-	/** Takes the comment that ends the line of the last token of a definition, before the
-	 * comments of the definition are taken. */
-	private static void takeTrailingComments()
+	/** Takes the comment that ends the line of the last token of a definition, then the
+	 * comments of the definition. */
+	private static string takeDefinitionComments()
 	{
 		Token t = peek(1);
 		appendComments(commentsOf(t, token.endLine, 2));
 		trailingTaken = t;
+		return takeComments();
 	}
 
 	private static void appendComments(string c)
@@ -528,56 +529,82 @@ public static partial class MIBParser
 		return s;
 	}
 
-	/** True if the token is a label added with MibOperations.addLabel. */
-	private static bool isUserLabel(Token t)
+	/** Skips a label added with MibOperations.addLabel and its value: a quoted string,
+	 * a {..} block or one token.
+	 * @param t the next token
+	 * @return false, skipping nothing, when the token is not a user label */
+	private static bool skipUserLabel(Token t)
 	{
-		return userLabel != null && t.kind != MIBParserConstants.EOF && userLabel.contains(t.image);
-	}
-
-	/** Skips a user label and its value: a quoted string, a {..} block or one token. */
-	private static void skipUserLabel()
-	{
+		if (userLabel == null || t.kind == MIBParserConstants.EOF || !userLabel.contains(t.image))
+			return false;
 		next();
 		int k = peekKind();
 		if (k == MIBParserConstants.LBRACE)
 			skipBraces();
 		else if (k != MIBParserConstants.EOF)
 			next();
+		return true;
 	}
 
 	/** Skips a {..} block, with the blocks it holds. */
 	private static void skipBraces()
 	{
-		expect(MIBParserConstants.LBRACE);
+		skipBlock(MIBParserConstants.LBRACE, MIBParserConstants.RBRACE);
+	}
+
+	/** Skips a block opened by the kind open and closed by the kind close, with the blocks it holds. */
+	private static void skipBlock(int open, int close)
+	{
+		expect(open);
 		int depth = 1;
 		while (depth > 0)
 		{
 			int k = peekKind();
 			if (k == MIBParserConstants.EOF)
-				throw error(MIBParserConstants.RBRACE);
+				throw error(close);
 			next();
-			if (k == MIBParserConstants.LBRACE)
+			if (k == open)
 				depth++;
-			else if (k == MIBParserConstants.RBRACE)
+			else if (k == close)
 				depth--;
 		}
 	}
 
-	/** Skips a (..) block, with the blocks it holds. */
-	private static void skipParens()
+	/** Consumes the comma after an item of a {..} list, unless the list ends there. */
+	private static void listComma()
 	{
-		expect(MIBParserConstants.LPAREN);
-		int depth = 1;
-		while (depth > 0)
-		{
-			int k = peekKind();
-			if (k == MIBParserConstants.EOF)
-				throw error(MIBParserConstants.RPAREN);
+		if (peekKind() == MIBParserConstants.COMMA)
 			next();
-			if (k == MIBParserConstants.LPAREN)
-				depth++;
-			else if (k == MIBParserConstants.RPAREN)
-				depth--;
+		else if (peekKind() != MIBParserConstants.RBRACE)
+			throw error(MIBParserConstants.COMMA, MIBParserConstants.RBRACE);
+	}
+
+	/** Reads a STATUS, DESCRIPTION or REFERENCE clause, the comments before its keyword
+	 * going to cc, or skips a user label.
+	 * @param t the next token
+	 * @return false, reading nothing, when the token starts none of them */
+	private static bool parseCommonClause(Token t, CommentClass cc, ref int status, ref string description, ref string reference)
+	{
+		string c;
+		switch (t.kind)
+		{
+			case MIBParserConstants.STATUS:
+				next(out c);
+				cc.status = c;
+				status = parseStatus();
+				return true;
+			case MIBParserConstants.DESCRIPTION:
+				next(out c);
+				cc.description = c;
+				description = expectString();
+				return true;
+			case MIBParserConstants.REFERENCE:
+				next(out c);
+				cc.reference = c;
+				reference = expectString();
+				return true;
+			default:
+				return skipUserLabel(t);
 		}
 	}
 
@@ -666,11 +693,7 @@ public static partial class MIBParser
 							tcs = new System.Collections.ArrayList();
 							importedTCTable[from] = tcs;
 						}
-						SyntaxTextualConvention stc = new SyntaxTextualConvention();
-						stc.setName(name);
-						stc.line = it.beginLine;
-						stc.col = it.beginColumn;
-						tcs.Add(stc);
+						tcs.Add(tcAt(it));
 					}
 				}
 				text.Append(" FROM " + from + "\n\t");
@@ -771,22 +794,29 @@ public static partial class MIBParser
 		}
 	}
 
-	/** Starts a definition: sets its name, position and descriptor comments. */
-	private static Token startDefinition(SyntaxOID node, out string nodeComments)
+	/** Starts a definition: sets its name, position and descriptor comments.
+	 * @param macro true to consume the macro keyword after the name too, with its comments */
+	private static void startDefinition(SyntaxOID node, bool macro)
 	{
-		Token nameTok = next(out nodeComments);
+		string c;
+		Token nameTok = next(out c);
 		node.setName(nameTok.image);
 		node.line = nameTok.beginLine;
 		node.col = nameTok.beginColumn;
-		node.commentObj.node = nodeComments;
-		return nameTok;
+		node.commentObj.node = c;
+		if (macro)
+		{
+			next(out c);
+			node.commentObj.objType = c;
+		}
 	}
 
-	/** Ends a tree definition: records its OID value to place it at the END. */
-	private static void endOidDefinition(SyntaxOID node, java.util.Vector parts)
+	/** Ends a tree definition at its ::= { oid }: records its OID value to place it at the END. */
+	private static void endOidDefinition(SyntaxOID node)
 	{
-		takeTrailingComments();
-		node.commentObj.commentStr = takeComments();
+		expect(MIBParserConstants.ASSIGN);
+		java.util.Vector parts = parseOidValue();
+		node.commentObj.commentStr = takeDefinitionComments();
 		OidDef d = new OidDef();
 		d.node = node;
 		d.parts = parts;
@@ -796,16 +826,31 @@ public static partial class MIBParser
 		definitions.addElement(node);
 	}
 
+	/** Adds a definition of the module; the table keeps the first of its name. */
+	private static void addDefinition(System.Collections.Hashtable table, string name, object def)
+	{
+		if (table[name] == null)
+			table[name] = def;
+		definitions.addElement(def);
+	}
+
+	/** A textual convention of the name the token gives, at the token's place. */
+	private static SyntaxTextualConvention tcAt(Token t)
+	{
+		SyntaxTextualConvention stc = new SyntaxTextualConvention();
+		stc.setName(t.image);
+		stc.line = t.beginLine;
+		stc.col = t.beginColumn;
+		return stc;
+	}
+
 	/** name OBJECT IDENTIFIER ::= { oid } */
 	private static void parseOidAssignment()
 	{
 		SyntaxOID node = new SyntaxOID();
-		string c;
-		startDefinition(node, out c);
+		startDefinition(node, false);
 		next();
-		expect(MIBParserConstants.ASSIGN);
-		java.util.Vector parts = parseOidValue();
-		endOidDefinition(node, parts);
+		endOidDefinition(node);
 	}
 
 	/** { component* }: each component is a NameNumber (number -1 when only a name is given). */
@@ -850,12 +895,14 @@ public static partial class MIBParser
 	{
 		string nodeComments;
 		Token nameTok = next(out nodeComments);
-		string name = nameTok.image;
+		SyntaxTextualConvention stc = tcAt(nameTok);
+		stc.commentObj = new CommentClass();
+		stc.commentObj.node = nodeComments;
 		next();
 		int k = peekKind();
 		if (k == MIBParserConstants.TEXTUAL_CONVENTION)
 		{
-			parseTextualConvention(nameTok, nodeComments);
+			parseTextualConvention(stc);
 			return;
 		}
 		if (k == MIBParserConstants.SEQUENCE)
@@ -871,32 +918,17 @@ public static partial class MIBParser
 			takeComments();
 			return;
 		}
-		SyntaxTextualConvention stc = new SyntaxTextualConvention();
-		stc.setName(name);
-		stc.line = nameTok.beginLine;
-		stc.col = nameTok.beginColumn;
-		stc.commentObj = new CommentClass();
-		stc.commentObj.node = nodeComments;
 		BaseSyntax syn = parseSyntax();
-		takeTrailingComments();
-		stc.commentObj.commentStr = takeComments();
+		stc.commentObj.commentStr = takeDefinitionComments();
 		if (syn == null)
 			return;
 		stc.setSyntax(syn);
-		if (tcTable[name] == null)
-			tcTable[name] = stc;
-		definitions.addElement(stc);
+		addDefinition(tcTable, stc.getName(), stc);
 	}
 
 	/** Name ::= TEXTUAL-CONVENTION [DISPLAY-HINT ".."] STATUS s DESCRIPTION ".." [REFERENCE ".."] SYNTAX type */
-	private static void parseTextualConvention(Token nameTok, string nodeComments)
+	private static void parseTextualConvention(SyntaxTextualConvention stc)
 	{
-		SyntaxTextualConvention stc = new SyntaxTextualConvention();
-		stc.setName(nameTok.image);
-		stc.line = nameTok.beginLine;
-		stc.col = nameTok.beginColumn;
-		stc.commentObj = new CommentClass();
-		stc.commentObj.node = nodeComments;
 		string c;
 		next(out c);
 		stc.commentObj.objType = c;
@@ -909,44 +941,19 @@ public static partial class MIBParser
 				next();
 				stc.setDisplayHint(expectString());
 			}
-			else if (k == MIBParserConstants.STATUS)
-			{
-				next(out c);
-				stc.commentObj.status = c;
-				stc.setStatus(parseStatus());
-			}
-			else if (k == MIBParserConstants.DESCRIPTION)
-			{
-				next(out c);
-				stc.commentObj.description = c;
-				stc.setDescription(expectString());
-			}
-			else if (k == MIBParserConstants.REFERENCE)
-			{
-				next(out c);
-				stc.commentObj.reference = c;
-				stc.setReference(expectString());
-			}
 			else if (k == MIBParserConstants.SYNTAX)
 			{
 				next();
 				stc.setSyntax(parseSyntax());
 				break;
 			}
-			else if (isUserLabel(t))
-			{
-				skipUserLabel();
-			}
-			else
+			else if (!parseCommonClause(t, stc.commentObj, ref stc.status, ref stc.description, ref stc.reference))
 			{
 				throw error(MIBParserConstants.DISPLAY_HINT, MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.SYNTAX);
 			}
 		}
-		takeTrailingComments();
-		stc.commentObj.commentStr = takeComments();
-		if (tcTable[stc.getName()] == null)
-			tcTable[stc.getName()] = stc;
-		definitions.addElement(stc);
+		stc.commentObj.commentStr = takeDefinitionComments();
+		addDefinition(tcTable, stc.getName(), stc);
 	}
 
 	/** Name ::= SEQUENCE { column Type, .. } */
@@ -976,7 +983,7 @@ public static partial class MIBParser
 			}
 			if (peekKind() == MIBParserConstants.LPAREN)
 			{
-				skipParens();
+				skipBlock(MIBParserConstants.LPAREN, MIBParserConstants.RPAREN);
 			}
 			else if (peekKind() == MIBParserConstants.LBRACE)
 			{
@@ -984,18 +991,12 @@ public static partial class MIBParser
 			}
 			items.addElement(col.image);
 			items.addElement(typeName);
-			if (peekKind() == MIBParserConstants.COMMA)
-				next();
-			else if (peekKind() != MIBParserConstants.RBRACE)
-				throw error(MIBParserConstants.COMMA, MIBParserConstants.RBRACE);
+			listComma();
 		}
 		next();
 		seq.setSequence(items);
-		takeTrailingComments();
-		seq.commentObj.commentStr = takeComments();
-		if (sequenceTable[seq.getName()] == null)
-			sequenceTable[seq.getName()] = seq;
-		definitions.addElement(seq);
+		seq.commentObj.commentStr = takeDefinitionComments();
+		addDefinition(sequenceTable, seq.getName(), seq);
 	}
 
 	/* ---------------- syntax ---------------- */
@@ -1068,10 +1069,7 @@ public static partial class MIBParser
 			if (!isName(t.kind))
 				throw error(MIBParserConstants.INTEGER, MIBParserConstants.OCTET_STRING, MIBParserConstants.OBJECT_IDENTIFIER, MIBParserConstants.BITS, MIBParserConstants.IDENTIFIER);
 			next();
-			SyntaxTextualConvention tc = new SyntaxTextualConvention();
-			tc.setName(t.image);
-			tc.line = t.beginLine;
-			tc.col = t.beginColumn;
+			SyntaxTextualConvention tc = tcAt(t);
 			if (peekKind() == MIBParserConstants.LBRACE)
 				tc.setRange(parseEnumeration());
 			else if (peekKind() == MIBParserConstants.LPAREN)
@@ -1117,10 +1115,7 @@ public static partial class MIBParser
 			long v = parseValue(64);
 			expect(MIBParserConstants.RPAREN);
 			rl.addEnum(label.image, v);
-			if (peekKind() == MIBParserConstants.COMMA)
-				next();
-			else if (peekKind() != MIBParserConstants.RBRACE)
-				throw error(MIBParserConstants.COMMA, MIBParserConstants.RBRACE);
+			listComma();
 		}
 		next();
 		return rl;
@@ -1277,10 +1272,7 @@ public static partial class MIBParser
 		{
 			Token t = expectName();
 			v.addElement(t.image);
-			if (peekKind() == MIBParserConstants.COMMA)
-				next();
-			else if (peekKind() != MIBParserConstants.RBRACE)
-				throw error(MIBParserConstants.COMMA, MIBParserConstants.RBRACE);
+			listComma();
 		}
 		next();
 		return v;
@@ -1333,10 +1325,7 @@ public static partial class MIBParser
 	private static void parseObjectType()
 	{
 		SyntaxObjectType o = new SyntaxObjectType();
-		string c;
-		startDefinition(o, out c);
-		next(out c);
-		o.commentObj.objType = c;
+		startDefinition(o, true);
 		while (peekKind() != MIBParserConstants.ASSIGN)
 		{
 			Token t = peek(1);
@@ -1363,21 +1352,6 @@ public static partial class MIBParser
 					next();
 					o.access = parseAccess();
 					break;
-				case MIBParserConstants.STATUS:
-					next(out c);
-					o.commentObj.status = c;
-					o.status = parseStatus();
-					break;
-				case MIBParserConstants.DESCRIPTION:
-					next(out c);
-					o.commentObj.description = c;
-					o.description = expectString();
-					break;
-				case MIBParserConstants.REFERENCE:
-					next(out c);
-					o.commentObj.reference = c;
-					o.reference = expectString();
-					break;
 				case MIBParserConstants.INDEX:
 					next();
 					expect(MIBParserConstants.LBRACE);
@@ -1392,17 +1366,14 @@ public static partial class MIBParser
 						Token it = expectName();
 						string item = image(it);
 						if (peekKind() == MIBParserConstants.LPAREN)
-							skipParens();
+							skipBlock(MIBParserConstants.LPAREN, MIBParserConstants.RPAREN);
 						o.indices.addElement(item);
 						if (implied)
 						{
 							o.implied = true;
 							o.impliedNode = item;
 						}
-						if (peekKind() == MIBParserConstants.COMMA)
-							next();
-						else if (peekKind() != MIBParserConstants.RBRACE)
-							throw error(MIBParserConstants.COMMA, MIBParserConstants.RBRACE);
+						listComma();
 					}
 					next();
 					break;
@@ -1421,16 +1392,12 @@ public static partial class MIBParser
 					o.defVal = parseDefVal();
 					break;
 				default:
-					if (isUserLabel(t))
-					{
-						skipUserLabel();
-						break;
-					}
-					throw error(MIBParserConstants.SYNTAX, MIBParserConstants.UNITS, MIBParserConstants.MAX_ACCESS, MIBParserConstants.ACCESS, MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.INDEX, MIBParserConstants.AUGMENTS, MIBParserConstants.DEFVAL, MIBParserConstants.ASSIGN);
+					if (!parseCommonClause(t, o.commentObj, ref o.status, ref o.description, ref o.reference))
+						throw error(MIBParserConstants.SYNTAX, MIBParserConstants.UNITS, MIBParserConstants.MAX_ACCESS, MIBParserConstants.ACCESS, MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.INDEX, MIBParserConstants.AUGMENTS, MIBParserConstants.DEFVAL, MIBParserConstants.ASSIGN);
+					break;
 			}
 		}
-		next();
-		endOidDefinition(o, parseOidValue());
+		endOidDefinition(o);
 	}
 
 	/** name MODULE-IDENTITY LAST-UPDATED ".." ORGANIZATION ".." CONTACT-INFO ".."
@@ -1439,9 +1406,7 @@ public static partial class MIBParser
 	{
 		SyntaxModuleIdentity m = new SyntaxModuleIdentity();
 		string c;
-		startDefinition(m, out c);
-		next(out c);
-		m.commentObj.objType = c;
+		startDefinition(m, true);
 		while (peekKind() != MIBParserConstants.ASSIGN)
 		{
 			Token t = peek(1);
@@ -1472,23 +1437,19 @@ public static partial class MIBParser
 					m.revisions.addElement(new string[] { date, desc });
 					break;
 				default:
-					if (isUserLabel(t))
-					{
-						skipUserLabel();
-						break;
-					}
-					throw error(MIBParserConstants.LAST_UPDATED, MIBParserConstants.ORGANIZATION, MIBParserConstants.CONTACT_INFO, MIBParserConstants.DESCRIPTION, MIBParserConstants.REVISION, MIBParserConstants.ASSIGN);
+					if (!skipUserLabel(t))
+						throw error(MIBParserConstants.LAST_UPDATED, MIBParserConstants.ORGANIZATION, MIBParserConstants.CONTACT_INFO, MIBParserConstants.DESCRIPTION, MIBParserConstants.REVISION, MIBParserConstants.ASSIGN);
+					break;
 			}
 		}
-		next();
-		endOidDefinition(m, parseOidValue());
+		endOidDefinition(m);
 	}
 
 	/** OBJECT-IDENTITY, NOTIFICATION-TYPE, OBJECT-GROUP and NOTIFICATION-GROUP:
 	 * [OBJECTS {..} | NOTIFICATIONS {..}] STATUS .. DESCRIPTION .. [REFERENCE ..] ::= { oid } */
 	private static void parseStatusMacro(int kind)
 	{
-		SyntaxOID node;
+		SyntaxDefinition node;
 		switch (kind)
 		{
 			case MIBParserConstants.OBJECT_IDENTITY: node = new SyntaxObjectIdentity(); break;
@@ -1496,71 +1457,30 @@ public static partial class MIBParser
 			case MIBParserConstants.OBJECT_GROUP: node = new SyntaxObjectGroup(); break;
 			default: node = new SyntaxNotificationGroup(); break;
 		}
-		string c;
-		startDefinition(node, out c);
-		next(out c);
-		node.commentObj.objType = c;
-		int status = 1;
-		string description = null, reference = null;
+		startDefinition(node, true);
 		java.util.Vector list = new java.util.Vector();
 		while (peekKind() != MIBParserConstants.ASSIGN)
 		{
 			Token t = peek(1);
 			int k = t.kind;
-			if (k == MIBParserConstants.STATUS)
-			{
-				next(out c);
-				node.commentObj.status = c;
-				status = parseStatus();
-			}
-			else if (k == MIBParserConstants.DESCRIPTION)
-			{
-				next(out c);
-				node.commentObj.description = c;
-				description = expectString();
-			}
-			else if (k == MIBParserConstants.REFERENCE)
-			{
-				next(out c);
-				node.commentObj.reference = c;
-				reference = expectString();
-			}
-			else if ((k == MIBParserConstants.OBJECTS && kind != MIBParserConstants.NOTIFICATION_GROUP && kind != MIBParserConstants.OBJECT_IDENTITY)
+			if ((k == MIBParserConstants.OBJECTS && kind != MIBParserConstants.NOTIFICATION_GROUP && kind != MIBParserConstants.OBJECT_IDENTITY)
 				|| (k == MIBParserConstants.NOTIFICATIONS && kind == MIBParserConstants.NOTIFICATION_GROUP))
 			{
 				next();
 				list = parseNameList();
 			}
-			else if (isUserLabel(t))
-			{
-				skipUserLabel();
-			}
-			else
+			else if (!parseCommonClause(t, node.commentObj, ref node.status, ref node.description, ref node.reference))
 			{
 				throw error(kind == MIBParserConstants.NOTIFICATION_GROUP ? MIBParserConstants.NOTIFICATIONS : MIBParserConstants.OBJECTS, MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.ASSIGN);
 			}
 		}
-		next();
 		switch (kind)
 		{
-			case MIBParserConstants.OBJECT_IDENTITY:
-				SyntaxObjectIdentity oi = (SyntaxObjectIdentity)node;
-				oi.status = status; oi.description = description; oi.reference = reference;
-				break;
-			case MIBParserConstants.NOTIFICATION_TYPE:
-				SyntaxNotification nt = (SyntaxNotification)node;
-				nt.status = status; nt.description = description; nt.reference = reference; nt.objects = list;
-				break;
-			case MIBParserConstants.OBJECT_GROUP:
-				SyntaxObjectGroup og = (SyntaxObjectGroup)node;
-				og.status = status; og.description = description; og.reference = reference; og.objects = list;
-				break;
-			default:
-				SyntaxNotificationGroup ng = (SyntaxNotificationGroup)node;
-				ng.status = status; ng.description = description; ng.reference = reference; ng.notifications = list;
-				break;
+			case MIBParserConstants.NOTIFICATION_TYPE: ((SyntaxNotification)node).objects = list; break;
+			case MIBParserConstants.OBJECT_GROUP: ((SyntaxObjectGroup)node).objects = list; break;
+			case MIBParserConstants.NOTIFICATION_GROUP: ((SyntaxNotificationGroup)node).notifications = list; break;
 		}
-		endOidDefinition(node, parseOidValue());
+		endOidDefinition(node);
 	}
 
 	/** name TRAP-TYPE ENTERPRISE e [VARIABLES {..}] [DESCRIPTION ..] [REFERENCE ..] ::= n */
@@ -1606,12 +1526,9 @@ public static partial class MIBParser
 					trap.setReference(expectString());
 					break;
 				default:
-					if (isUserLabel(t))
-					{
-						skipUserLabel();
-						break;
-					}
-					throw error(MIBParserConstants.ENTERPRISE, MIBParserConstants.VARIABLES, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.ASSIGN);
+					if (!skipUserLabel(t))
+						throw error(MIBParserConstants.ENTERPRISE, MIBParserConstants.VARIABLES, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.ASSIGN);
+					break;
 			}
 		}
 		if (trap.getEnterprise() == null)
@@ -1619,11 +1536,8 @@ public static partial class MIBParser
 		next();
 		Token n = expect(MIBParserConstants.NUMBER);
 		trap.setNumber((int)parseNumber(n));
-		takeTrailingComments();
-		trap.commentObj.commentStr = takeComments();
-		if (trapTable[trap.getName()] == null)
-			trapTable[trap.getName()] = trap;
-		definitions.addElement(trap);
+		trap.commentObj.commentStr = takeDefinitionComments();
+		addDefinition(trapTable, trap.getName(), trap);
 	}
 
 	/** name MODULE-COMPLIANCE STATUS .. DESCRIPTION .. [REFERENCE ..]
@@ -1632,31 +1546,13 @@ public static partial class MIBParser
 	private static void parseModuleCompliance()
 	{
 		SyntaxModuleCompliance mc = new SyntaxModuleCompliance();
-		string c;
-		startDefinition(mc, out c);
-		next(out c);
-		mc.commentObj.objType = c;
+		startDefinition(mc, true);
 		MCModule module = null;
 		while (peekKind() != MIBParserConstants.ASSIGN)
 		{
 			Token t = peek(1);
 			switch (t.kind)
 			{
-				case MIBParserConstants.STATUS:
-					next(out c);
-					mc.commentObj.status = c;
-					mc.status = parseStatus();
-					break;
-				case MIBParserConstants.DESCRIPTION:
-					next(out c);
-					mc.commentObj.description = c;
-					mc.description = expectString();
-					break;
-				case MIBParserConstants.REFERENCE:
-					next(out c);
-					mc.commentObj.reference = c;
-					mc.reference = expectString();
-					break;
 				case MIBParserConstants.MODULE:
 					next();
 					module = new MCModule();
@@ -1683,16 +1579,12 @@ public static partial class MIBParser
 					module.getGroupList().addElement(parseComplianceGroup(t.kind == MIBParserConstants.OBJECT));
 					break;
 				default:
-					if (isUserLabel(t))
-					{
-						skipUserLabel();
-						break;
-					}
-					throw error(MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.MODULE, MIBParserConstants.MANDATORY_GROUPS, MIBParserConstants.GROUP, MIBParserConstants.OBJECT, MIBParserConstants.ASSIGN);
+					if (!parseCommonClause(t, mc.commentObj, ref mc.status, ref mc.description, ref mc.reference))
+						throw error(MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.MODULE, MIBParserConstants.MANDATORY_GROUPS, MIBParserConstants.GROUP, MIBParserConstants.OBJECT, MIBParserConstants.ASSIGN);
+					break;
 			}
 		}
-		next();
-		endOidDefinition(mc, parseOidValue());
+		endOidDefinition(mc);
 	}
 
 	/** The GROUP or OBJECT clause of a MODULE-COMPLIANCE, after its keyword. */
@@ -1730,9 +1622,9 @@ public static partial class MIBParser
 				next();
 				g.setMinAccess(parseAccess());
 			}
-			else if (isUserLabel(t))
+			else if (skipUserLabel(t))
 			{
-				skipUserLabel();
+				continue;
 			}
 			else if (k == MIBParserConstants.GROUP || k == MIBParserConstants.OBJECT || k == MIBParserConstants.MODULE || k == MIBParserConstants.ASSIGN)
 			{
@@ -1753,10 +1645,7 @@ public static partial class MIBParser
 	private static void parseAgentCapabilities()
 	{
 		SyntaxAgentCapabilities ac = new SyntaxAgentCapabilities();
-		string c;
-		startDefinition(ac, out c);
-		next(out c);
-		ac.commentObj.objType = c;
+		startDefinition(ac, true);
 		ACModule module = null;
 		while (peekKind() != MIBParserConstants.ASSIGN)
 		{
@@ -1766,21 +1655,6 @@ public static partial class MIBParser
 				case MIBParserConstants.PRODUCT_RELEASE:
 					next();
 					ac.productRelease = expectString();
-					break;
-				case MIBParserConstants.STATUS:
-					next(out c);
-					ac.commentObj.status = c;
-					ac.status = parseStatus();
-					break;
-				case MIBParserConstants.DESCRIPTION:
-					next(out c);
-					ac.commentObj.description = c;
-					ac.description = expectString();
-					break;
-				case MIBParserConstants.REFERENCE:
-					next(out c);
-					ac.commentObj.reference = c;
-					ac.reference = expectString();
 					break;
 				case MIBParserConstants.SUPPORTS:
 					next();
@@ -1806,16 +1680,12 @@ public static partial class MIBParser
 					module.variation.Add(parseVariation());
 					break;
 				default:
-					if (isUserLabel(t))
-					{
-						skipUserLabel();
-						break;
-					}
-					throw error(MIBParserConstants.PRODUCT_RELEASE, MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.SUPPORTS, MIBParserConstants.VARIATION, MIBParserConstants.ASSIGN);
+					if (!parseCommonClause(t, ac.commentObj, ref ac.status, ref ac.description, ref ac.reference))
+						throw error(MIBParserConstants.PRODUCT_RELEASE, MIBParserConstants.STATUS, MIBParserConstants.DESCRIPTION, MIBParserConstants.REFERENCE, MIBParserConstants.SUPPORTS, MIBParserConstants.VARIATION, MIBParserConstants.ASSIGN);
+					break;
 			}
 		}
-		next();
-		endOidDefinition(ac, parseOidValue());
+		endOidDefinition(ac);
 	}
 
 	/** The VARIATION clause of an AGENT-CAPABILITIES, after its keyword. */
@@ -1861,11 +1731,7 @@ public static partial class MIBParser
 				next();
 				v.defVal = parseDefVal();
 			}
-			else if (isUserLabel(t))
-			{
-				skipUserLabel();
-			}
-			else
+			else if (!skipUserLabel(t))
 			{
 				throw error(MIBParserConstants.SYNTAX, MIBParserConstants.WRITE_SYNTAX, MIBParserConstants.ACCESS, MIBParserConstants.CREATION_REQUIRES, MIBParserConstants.DEFVAL, MIBParserConstants.DESCRIPTION);
 			}

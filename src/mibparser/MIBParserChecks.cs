@@ -327,10 +327,7 @@ public static partial class MIBParser
 			v = new java.util.Vector();
 			table.put(key, v);
 		}
-		for (int i = 0; i < values.Length; i++)
-		{
-			v.addElement(values[i] is int ? new java.lang.Integer((int) values[i]) : values[i]);
-		}
+		v.AddRange(vectorOf(values));
 	}
 
 	// ---------------------------------------------------------------- definitions
@@ -353,10 +350,10 @@ public static partial class MIBParser
 		return new int[]{0, 0};
 	}
 
-	/** Records a message at the position of a definition. */
+	/** Records a message at the position of a definition, or at an int[]{line, col}. */
 	private static void report(sbyte code, object d, string text)
 	{
-		int[] p = posOf(d);
+		int[] p = (d is int[]) ? (int[]) d : posOf(d);
 		addError(code, p[0], p[1], text);
 	}
 
@@ -1084,21 +1081,14 @@ public static partial class MIBParser
 				object at = g.line > 0 ? (object) new int[]{g.line, g.col} : mc;
 				if (!g.isException && mandatory != null && mandatory.contains(g.getName()))
 				{
-					reportAt(CHECK_MANDATORY_GROUPS, at, "The group '" + g.getName() + "' is also in the MANDATORY-GROUPS");
+					report(CHECK_MANDATORY_GROUPS, at, "The group '" + g.getName() + "' is also in the MANDATORY-GROUPS");
 				}
 				if (thisModule && findIn(defs, g.getName()) == null)
 				{
-					reportAt(CHECK_OBJECTS_IN_MC, at, "'" + g.getName() + "' is not defined in this module");
+					report(CHECK_OBJECTS_IN_MC, at, "'" + g.getName() + "' is not defined in this module");
 				}
 			}
 		}
-	}
-
-	/** Records a message at an int[]{line, col} or at a definition. */
-	private static void reportAt(sbyte code, object at, string text)
-	{
-		int[] p = (at is int[]) ? (int[]) at : posOf(at);
-		addError(code, p[0], p[1], text);
 	}
 
 	// ---------------------------------------------------------------- checks on tokens

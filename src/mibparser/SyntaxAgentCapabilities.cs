@@ -6,19 +6,10 @@ namespace zenvatix.snmp.mibs.mibparser
 /**
  * An AGENT-CAPABILITIES definition, as parsed: one ACModule per SUPPORTS clause.
  */
-public class SyntaxAgentCapabilities : SyntaxOID
+public class SyntaxAgentCapabilities : SyntaxDefinition
 {
 	/** The PRODUCT-RELEASE text. */
 	public string productRelease;
-
-	/** The STATUS code (0..4). */
-	public int status = 1;
-
-	/** The DESCRIPTION text. */
-	public string description;
-
-	/** The REFERENCE text, null when absent. */
-	public string reference;
 
 	/** The SUPPORTS clauses (ACModule). */
 	public Vector supportModule = new Vector();
@@ -27,24 +18,6 @@ public class SyntaxAgentCapabilities : SyntaxOID
 	public virtual string getProductRelease()
 	{
 		return productRelease;
-	}
-
-	/** Returns the STATUS code (0..4). */
-	public virtual int getStatus()
-	{
-		return status;
-	}
-
-	/** Returns the DESCRIPTION text. */
-	public virtual string getDescription()
-	{
-		return description;
-	}
-
-	/** Returns the REFERENCE text, or null. */
-	public virtual string getReference()
-	{
-		return reference;
 	}
 
 	/** Returns the SUPPORTS clauses (ACModule). */

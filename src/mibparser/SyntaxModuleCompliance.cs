@@ -6,37 +6,10 @@ namespace zenvatix.snmp.mibs.mibparser
 /**
  * A MODULE-COMPLIANCE definition, as parsed: one MCModule per MODULE clause.
  */
-public class SyntaxModuleCompliance : SyntaxOID
+public class SyntaxModuleCompliance : SyntaxDefinition
 {
-	/** The STATUS code (0..4). */
-	public int status = 1;
-
-	/** The DESCRIPTION text. */
-	public string description;
-
-	/** The REFERENCE text, null when absent. */
-	public string reference;
-
 	/** The MODULE clauses (MCModule). */
 	public Vector moduleList = new Vector();
-
-	/** Returns the STATUS code (0..4). */
-	public virtual int getStatus()
-	{
-		return status;
-	}
-
-	/** Returns the DESCRIPTION text. */
-	public virtual string getDescription()
-	{
-		return description;
-	}
-
-	/** Returns the REFERENCE text, or null. */
-	public virtual string getReference()
-	{
-		return reference;
-	}
 
 	/** Returns the MODULE clauses (MCModule). */
 	public virtual Vector getModuleList()

@@ -6,7 +6,7 @@ namespace zenvatix.snmp.mibs.mibparser
 /**
  * A MODULE-IDENTITY definition, as parsed.
  */
-public class SyntaxModuleIdentity : SyntaxOID
+public class SyntaxModuleIdentity : SyntaxDefinition
 {
 	/** The LAST-UPDATED text. */
 	public string lastUpdated;
@@ -16,9 +16,6 @@ public class SyntaxModuleIdentity : SyntaxOID
 
 	/** The CONTACT-INFO text. */
 	public string contactInfo;
-
-	/** The DESCRIPTION text. */
-	public string description;
 
 	/** The REVISION clauses: string[2] of date and description. */
 	public Vector revisions = new Vector();
@@ -39,12 +36,6 @@ public class SyntaxModuleIdentity : SyntaxOID
 	public virtual string getContactInfo()
 	{
 		return contactInfo;
-	}
-
-	/** Returns the DESCRIPTION text. */
-	public virtual string getDescription()
-	{
-		return description;
 	}
 
 	/** Returns the number of REVISION clauses. */

@@ -6,37 +6,10 @@ namespace zenvatix.snmp.mibs.mibparser
 /**
  * A NOTIFICATION-TYPE definition, as parsed.
  */
-public class SyntaxNotification : SyntaxOID
+public class SyntaxNotification : SyntaxDefinition
 {
-	/** The STATUS code (0..4). */
-	public int status = 1;
-
-	/** The DESCRIPTION text. */
-	public string description;
-
-	/** The REFERENCE text, null when absent. */
-	public string reference;
-
 	/** The names of the OBJECTS. */
 	public Vector objects = new Vector();
-
-	/** Returns the STATUS code (0..4). */
-	public virtual int getStatus()
-	{
-		return status;
-	}
-
-	/** Returns the DESCRIPTION text. */
-	public virtual string getDescription()
-	{
-		return description;
-	}
-
-	/** Returns the REFERENCE text, or null. */
-	public virtual string getReference()
-	{
-		return reference;
-	}
 
 	/** Get the type of this MIBElement object
 	 * @return a constant relating to the type

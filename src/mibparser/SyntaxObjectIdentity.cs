@@ -1,40 +1,11 @@
-using java.util;
-
 namespace zenvatix.snmp.mibs.mibparser
 {
 
 /**
  * An OBJECT-IDENTITY definition, as parsed.
  */
-public class SyntaxObjectIdentity : SyntaxOID
+public class SyntaxObjectIdentity : SyntaxDefinition
 {
-	/** The STATUS code (0..4). */
-	public int status = 1;
-
-	/** The DESCRIPTION text. */
-	public string description;
-
-	/** The REFERENCE text, null when absent. */
-	public string reference;
-
-	/** Returns the STATUS code (0..4). */
-	public virtual int getStatus()
-	{
-		return status;
-	}
-
-	/** Returns the DESCRIPTION text. */
-	public virtual string getDescription()
-	{
-		return description;
-	}
-
-	/** Returns the REFERENCE text, or null. */
-	public virtual string getReference()
-	{
-		return reference;
-	}
-
 	/** Get the type of this MIBElement object
 	 * @return a constant relating to the type
 	 */

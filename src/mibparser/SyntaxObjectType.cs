@@ -8,19 +8,10 @@ namespace zenvatix.snmp.mibs.mibparser
  * The SYNTAX is kept through setSyntax; a table has getSequence() set,
  * a row has its INDEX objects (or those of the row it AUGMENTS).
  */
-public class SyntaxObjectType : SyntaxOID
+public class SyntaxObjectType : SyntaxDefinition
 {
 	/** The ACCESS or MAX-ACCESS code (0..6). */
 	public int access = 0;
-
-	/** The STATUS code (0..4). */
-	public int status = 1;
-
-	/** The DESCRIPTION text. */
-	public string description;
-
-	/** The REFERENCE text, null when absent. */
-	public string reference;
 
 	/** The UNITS text, null when absent. */
 	public string units;
@@ -47,24 +38,6 @@ public class SyntaxObjectType : SyntaxOID
 	public virtual int getAccess()
 	{
 		return access;
-	}
-
-	/** Returns the STATUS code (0..4). */
-	public virtual int getStatus()
-	{
-		return status;
-	}
-
-	/** Returns the DESCRIPTION text. */
-	public virtual string getDescription()
-	{
-		return description;
-	}
-
-	/** Returns the REFERENCE text, or null. */
-	public virtual string getReference()
-	{
-		return reference;
 	}
 
 	/** Returns the UNITS text, or null. */
