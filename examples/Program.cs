@@ -21,15 +21,21 @@ public static class Program
 		for (int i = 1; i < args.Length; i++)
 		{
 			if (args[i] == "--path" && i + 1 < args.Length)
+			{
 				ops.setMibPath(args[++i]);
+			}
 			else
+			{
 				names.addElement(args[i]);
+			}
 		}
 		MibModule module = ops.loadMibModule(args[0]);
 		Console.WriteLine("Module " + module.getName());
 		java.util.Vector nodes = new java.util.Vector();
 		for (java.util.Enumeration e = module.getDefinedNodes(); e.hasMoreElements(); )
+		{
 			nodes.addElement(e.nextElement());
+		}
 		nodes.Sort(new OidOrder());
 		foreach (MibNode node in nodes)
 		{
@@ -53,8 +59,12 @@ class OidOrder : System.Collections.IComparer
 	{
 		int[] x = ((MibNode) a).getOID(), y = ((MibNode) b).getOID();
 		for (int i = 0; i < x.Length && i < y.Length; i++)
+		{
 			if (x[i] != y[i])
+			{
 				return ((uint) x[i]).CompareTo((uint) y[i]);
+			}
+		}
 		return x.Length.CompareTo(y.Length);
 	}
 }

@@ -20,10 +20,6 @@ namespace java.io
 
 	public class FileNotFoundException : IOException
 	{
-		public FileNotFoundException()
-		{
-		}
-
 		public FileNotFoundException(string message) : base(message)
 		{
 		}
@@ -33,10 +29,6 @@ namespace java.io
 	public class EOFException : IOException
 	{
 		public EOFException()
-		{
-		}
-
-		public EOFException(string message) : base(message)
 		{
 		}
 	}
@@ -102,11 +94,6 @@ namespace java.io
 			{
 				return error ? global::System.Console.Error : global::System.Console.Out;
 			}
-		}
-
-		public virtual void print(string s)
-		{
-			writer.Write(s != null ? s : "null");
 		}
 
 		public virtual void println(string s)

@@ -1,5 +1,5 @@
-// Stands in for the J# runtime (java.lang), which can't be had here: the number wrappers Integer,
-// Long and Byte (equal by value, printed in decimal) and the static Character tests.
+// Stands in for the J# runtime (java.lang), which can't be had here: the number wrappers Integer and
+// Byte (equal by value, printed in decimal), Long's parsing, and the static Character tests.
 using CultureInfo = global::System.Globalization.CultureInfo;
 
 namespace java.lang
@@ -7,9 +7,6 @@ namespace java.lang
 	/// <summary> An int value as an object.</summary>
 	public class Integer
 	{
-		public const int MAX_VALUE = int.MaxValue;
-		public const int MIN_VALUE = int.MinValue;
-
 		private readonly int value;
 
 		public Integer(int value)
@@ -32,24 +29,7 @@ namespace java.lang
 		/// <exception cref="NumberFormatException">If the text is not a number that fits an int.</exception>
 		public static int parseInt(string s)
 		{
-			return parseInt(s, 10);
-		}
-
-		/// <summary> Parses a signed integer in the given radix.</summary>
-		/// <exception cref="NumberFormatException">If the text is not a number that fits an int.</exception>
-		public static int parseInt(string s, int radix)
-		{
-			return (int) Long.parse(s, radix, MIN_VALUE, MAX_VALUE);
-		}
-
-		public static Integer valueOf(int i)
-		{
-			return new Integer(i);
-		}
-
-		public static Integer valueOf(string s)
-		{
-			return new Integer(parseInt(s, 10));
+			return (int) Long.parse(s, 10, int.MinValue, int.MaxValue);
 		}
 
 		/// <summary> Parses decimal, hexadecimal ("0x", "0X" or "#") or octal (leading "0") text, with an
@@ -99,7 +79,7 @@ namespace java.lang
 			}
 			long result = Long.parse(nm.Substring(index), radix, long.MinValue, long.MaxValue);
 			result = negative ? -result : result;
-			if (result < MIN_VALUE || result > MAX_VALUE)
+			if (result < int.MinValue || result > int.MaxValue)
 			{
 				throw new NumberFormatException("For input string: \"" + nm + "\"");
 			}
@@ -116,7 +96,28 @@ namespace java.lang
 		/// </summary>
 		public static string toString(int i, int radix)
 		{
-			return Long.toString(i, radix);
+			if (radix < 2 || radix > 36 || radix == 10)
+			{
+				return toString(i);
+			}
+			char[] buf = new char[33];
+			int pos = buf.Length;
+			bool negative = i < 0;
+			if (!negative)
+			{
+				i = -i;
+			}
+			do
+			{
+				buf[--pos] = "0123456789abcdefghijklmnopqrstuvwxyz"[-(i % radix)];
+				i = i / radix;
+			}
+			while (i != 0);
+			if (negative)
+			{
+				buf[--pos] = '-';
+			}
+			return new string(buf, pos, buf.Length - pos);
 		}
 
 		/// <summary> The unsigned 32-bit pattern in base 16, lower case, without padding.</summary>
@@ -156,26 +157,13 @@ namespace java.lang
 	/// <summary> A long value as an object.</summary>
 	public class Long
 	{
-		public const long MAX_VALUE = long.MaxValue;
-		public const long MIN_VALUE = long.MinValue;
-
 		private readonly long value;
-
-		public Long(long value)
-		{
-			this.value = value;
-		}
 
 		/// <summary> Parses a signed decimal long.</summary>
 		/// <exception cref="NumberFormatException">If the text is not a number that fits a long.</exception>
 		public Long(string s)
 		{
-			this.value = parseLong(s, 10);
-		}
-
-		public virtual long longValue()
-		{
-			return value;
+			this.value = parse(s, 10, long.MinValue, long.MaxValue);
 		}
 
 		/// <summary> The low 32 bits of the value.</summary>
@@ -184,48 +172,9 @@ namespace java.lang
 			return unchecked((int) value);
 		}
 
-		public static long parseLong(string s)
-		{
-			return parseLong(s, 10);
-		}
-
-		public static long parseLong(string s, int radix)
-		{
-			return parse(s, radix, MIN_VALUE, MAX_VALUE);
-		}
-
 		public static string toString(long i)
 		{
 			return i.ToString(CultureInfo.InvariantCulture);
-		}
-
-		/// <summary> The signed value in the given radix, with lower-case digits (radix 10 if the radix
-		/// is outside 2..36).
-		/// </summary>
-		public static string toString(long i, int radix)
-		{
-			if (radix < 2 || radix > 36 || radix == 10)
-			{
-				return toString(i);
-			}
-			char[] buf = new char[65];
-			int pos = buf.Length;
-			bool negative = i < 0;
-			if (!negative)
-			{
-				i = -i;
-			}
-			do
-			{
-				buf[--pos] = "0123456789abcdefghijklmnopqrstuvwxyz"[(int) -(i % radix)];
-				i = i / radix;
-			}
-			while (i != 0);
-			if (negative)
-			{
-				buf[--pos] = '-';
-			}
-			return new string(buf, pos, buf.Length - pos);
 		}
 
 		/// <summary> Parses an optionally signed number in the given radix that lies within min..max.</summary>
@@ -234,10 +183,6 @@ namespace java.lang
 			if (s == null)
 			{
 				throw new NumberFormatException("null");
-			}
-			if (radix < 2 || radix > 36)
-			{
-				throw new NumberFormatException("radix " + radix + " out of range");
 			}
 			int i = 0;
 			bool negative = false;
@@ -269,21 +214,6 @@ namespace java.lang
 				result -= digit;
 			}
 			return negative ? result : -result;
-		}
-
-		public override bool Equals(object obj)
-		{
-			return obj is Long && ((Long) obj).value == value;
-		}
-
-		public override int GetHashCode()
-		{
-			return unchecked((int) (value ^ (long) ((ulong) value >> 32)));
-		}
-
-		public override string ToString()
-		{
-			return toString(value);
 		}
 	}
 
@@ -326,37 +256,9 @@ namespace java.lang
 			return char.IsDigit(ch);
 		}
 
-		public static bool isLetter(char ch)
-		{
-			return char.IsLetter(ch);
-		}
-
-		public static bool isLetterOrDigit(char ch)
-		{
-			return char.IsLetterOrDigit(ch);
-		}
-
 		public static bool isUpperCase(char ch)
 		{
 			return char.IsUpper(ch);
-		}
-
-		public static bool isLowerCase(char ch)
-		{
-			return char.IsLower(ch);
-		}
-
-		/// <summary> Java's white space: the Unicode space, line and paragraph separators other than the
-		/// no-break spaces, and the control characters 9-13 and 28-31.
-		/// </summary>
-		public static bool isWhitespace(char ch)
-		{
-			if ((ch >= '\t' && ch <= '\r') || (ch >= '\u001C' && ch <= '\u001F'))
-			{
-				return true;
-			}
-			global::System.Globalization.UnicodeCategory c = char.GetUnicodeCategory(ch);
-			return (c == global::System.Globalization.UnicodeCategory.SpaceSeparator || c == global::System.Globalization.UnicodeCategory.LineSeparator || c == global::System.Globalization.UnicodeCategory.ParagraphSeparator) && ch != '\u00A0' && ch != '\u2007' && ch != '\u202F';
 		}
 
 		/// <summary> The value of the digit in the given radix, or -1.</summary>

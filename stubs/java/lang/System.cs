@@ -16,29 +16,12 @@ namespace java.lang
 			return global::System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 		}
 
-		/// <summary> The value of a system property, or null when it is not known.</summary>
-		public static string getProperty(string key)
-		{
-			switch (key)
-			{
-				case "line.separator":
-					return global::System.Environment.NewLine;
-				case "file.separator":
-					return global::System.IO.Path.DirectorySeparatorChar.ToString();
-				case "path.separator":
-					return global::System.IO.Path.PathSeparator.ToString();
-				case "user.dir":
-					return global::System.IO.Directory.GetCurrentDirectory();
-				default:
-					return null;
-			}
-		}
-
-		/// <summary> The value of a system property, or def when it is not known.</summary>
+		/// <summary> The value of a system property, or def when it is not known. The one property known
+		/// is "line.separator".
+		/// </summary>
 		public static string getProperty(string key, string def)
 		{
-			string value = getProperty(key);
-			return value != null ? value : def;
+			return key == "line.separator" ? global::System.Environment.NewLine : def;
 		}
 
 		/// <summary> Ends the process with the given status.</summary>

@@ -103,10 +103,6 @@ namespace java.lang
 
 	public class NumberFormatException : IllegalArgumentException
 	{
-		public NumberFormatException()
-		{
-		}
-
 		public NumberFormatException(string message) : base(message)
 		{
 		}
@@ -117,18 +113,10 @@ namespace java.lang
 		public NegativeArraySizeException()
 		{
 		}
-
-		public NegativeArraySizeException(string message) : base(message)
-		{
-		}
 	}
 
 	public class CloneNotSupportedException : Exception
 	{
-		public CloneNotSupportedException()
-		{
-		}
-
 		public CloneNotSupportedException(string message) : base(message)
 		{
 		}

@@ -7,10 +7,6 @@ namespace java.net
 	/// <summary> Thrown for URL text without a protocol, with an unknown protocol, or that does not parse.</summary>
 	public class MalformedURLException : java.io.IOException
 	{
-		public MalformedURLException()
-		{
-		}
-
 		public MalformedURLException(string message) : base(message)
 		{
 		}
@@ -28,7 +24,7 @@ namespace java.net
 		{
 			if (spec == null)
 			{
-				throw new MalformedURLException();
+				throw new MalformedURLException(null);
 			}
 			this.spec = spec.Trim();
 			int colon = this.spec.IndexOf(':');
@@ -72,7 +68,7 @@ namespace java.net
 			{
 				return new java.io.FileInputStream(uri.LocalPath);
 			}
-			return openConnection().getInputStream();
+			return new HttpURLConnection(this).getInputStream();
 		}
 
 		/// <summary> The URL text as given.</summary>
@@ -90,12 +86,6 @@ namespace java.net
 		protected internal URLConnection(URL url)
 		{
 			this.url = url;
-		}
-
-		/// <exception cref="java.io.IOException">If the resource cannot be opened.</exception>
-		public virtual java.io.InputStream getInputStream()
-		{
-			return url.openStream();
 		}
 	}
 
@@ -140,7 +130,7 @@ namespace java.net
 		/// <summary> The body of the response; closing it closes the connection.</summary>
 		/// <exception cref="java.io.FileNotFoundException">If the status is 404 or 410.</exception>
 		/// <exception cref="java.io.IOException">If the server cannot be reached or the status is another error.</exception>
-		public override java.io.InputStream getInputStream()
+		public virtual java.io.InputStream getInputStream()
 		{
 			global::System.Net.Http.HttpResponseMessage r = connect();
 			int code = (int) r.StatusCode;

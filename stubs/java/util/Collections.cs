@@ -19,10 +19,6 @@ namespace java.util
 		public NoSuchElementException()
 		{
 		}
-
-		public NoSuchElementException(string message) : base(message)
-		{
-		}
 	}
 
 	/// <summary> An enumeration over a copy of a collection's elements.</summary>
@@ -74,19 +70,9 @@ namespace java.util
 			Add(obj);
 		}
 
-		public virtual void insertElementAt(object obj, int index)
-		{
-			Insert(index, obj);
-		}
-
 		public virtual object elementAt(int index)
 		{
 			return this[index];
-		}
-
-		public virtual object firstElement()
-		{
-			return this[0];
 		}
 
 		public virtual object lastElement()
@@ -97,11 +83,6 @@ namespace java.util
 		public virtual void setElementAt(object obj, int index)
 		{
 			this[index] = obj;
-		}
-
-		public virtual void removeElementAt(int index)
-		{
-			RemoveAt(index);
 		}
 
 		/// <summary> Removes the first element equal to obj.</summary>
@@ -140,11 +121,6 @@ namespace java.util
 		public virtual int indexOf(object elem)
 		{
 			return IndexOf(elem);
-		}
-
-		public virtual void copyInto(object[] anArray)
-		{
-			CopyTo(anArray);
 		}
 
 		/// <summary> The elements in index order, as they are now.</summary>
@@ -191,11 +167,6 @@ namespace java.util
 		public virtual bool containsKey(object key)
 		{
 			return ContainsKey(key);
-		}
-
-		public virtual bool contains(object value)
-		{
-			return ContainsValue(value);
 		}
 
 		public virtual int size()

@@ -14,10 +14,6 @@ namespace java.util
 		private int newPosition = -1;
 		private bool delimsChanged;
 
-		public StringTokenizer(string str) : this(str, " \t\n\r\f", false)
-		{
-		}
-
 		public StringTokenizer(string str, string delim) : this(str, delim, false)
 		{
 		}

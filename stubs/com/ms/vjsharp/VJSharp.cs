@@ -1,16 +1,6 @@
 // Stands in for the J# runtime (com.ms.vjsharp.*), which can't be had here: the helpers that the
 // J# compiler's output calls for java.lang.Object and java.lang.String behaviour, and the attributes
 // it writes on converted members.
-namespace com.ms.vjsharp
-{
-	/// <summary> Present only so that the namespace exists for the code's using directives; nothing of
-	/// it is used.
-	/// </summary>
-	public static class NamespaceAnchor
-	{
-	}
-}
-
 namespace com.ms.vjsharp.util
 {
 	/// <summary> Present only so that the namespace exists for the code's using directives; nothing of
@@ -31,10 +21,7 @@ namespace com.ms.vjsharp.cor
 	{
 		public JavaFlagsAttribute(int flags)
 		{
-			Flags = flags;
 		}
-
-		public int Flags { get; }
 	}
 
 	/// <summary> The Java interfaces of a converted class, e.g. "1;java/io/Serializable;"; nothing reads them.</summary>
@@ -43,10 +30,7 @@ namespace com.ms.vjsharp.cor
 	{
 		public JavaInterfacesAttribute(string interfaces)
 		{
-			Interfaces = interfaces;
 		}
-
-		public string Interfaces { get; }
 	}
 
 	/// <summary> The checked exceptions a converted method declares; nothing reads them.</summary>
@@ -55,10 +39,7 @@ namespace com.ms.vjsharp.cor
 	{
 		public JavaThrownExceptionsAttribute(string exceptions)
 		{
-			Exceptions = exceptions;
 		}
-
-		public string Exceptions { get; }
 	}
 }
 
