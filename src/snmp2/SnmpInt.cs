@@ -26,11 +26,6 @@ namespace zenvatix.snmp.snmp2
 			}
 		}
 
-		public override sbyte[] ToBytes()
-		{
-			return integerBytes(value);
-		}
-
 		/// <summary> The plain decimal value, e.g. "-5".</summary>
 		public override System.String ToString()
 		{
@@ -64,11 +59,6 @@ namespace zenvatix.snmp.snmp2
 			{
 				return "UNSIGNED32";
 			}
-		}
-
-		public override sbyte[] ToBytes()
-		{
-			return integerBytes(value);
 		}
 
 		/// <summary> The plain decimal value.</summary>
@@ -129,24 +119,19 @@ namespace zenvatix.snmp.snmp2
 		}
 	}
 
-	/// <summary> A Counter64 value, unsigned 64-bit.</summary>
+	/// <summary> A Counter64 value, 0 to long.MaxValue (the bound LeafSyntax gives Counter64).</summary>
 	public class SnmpCounter64 : SnmpVar
 	{
-		private ulong value;
-
-		public SnmpCounter64(ulong value)
-		{
-			this.value = value;
-		}
+		private long value;
 
 		/// <exception cref="SnmpException">If value is negative.</exception>
 		public SnmpCounter64(long value)
 		{
 			if (value < 0)
 			{
-				throw new SnmpException("Value out of range 0..18446744073709551615: " + value);
+				throw new SnmpException("Value out of range 0..9223372036854775807: " + value);
 			}
-			this.value = (ulong) value;
+			this.value = value;
 		}
 
 		public override System.String TypeString
@@ -155,11 +140,6 @@ namespace zenvatix.snmp.snmp2
 			{
 				return "Counter64";
 			}
-		}
-
-		public override sbyte[] ToBytes()
-		{
-			return integerBytes(value);
 		}
 
 		/// <summary> The plain decimal value.</summary>

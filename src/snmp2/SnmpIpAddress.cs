@@ -5,14 +5,14 @@ namespace zenvatix.snmp.snmp2
 	/// <summary> An IpAddress value: the 4 octets of an IPv4 address.</summary>
 	public class SnmpIpAddress : SnmpString
 	{
-		/// <summary> Reads a dotted quad such as "10.0.0.1", or the 4 octets in the form 'hh:hh:hh:hh'.</summary>
+		/// <summary> Reads a dotted quad such as "10.0.0.1".</summary>
 		/// <exception cref="SnmpException">If the text is not an IPv4 address.</exception>
 		public SnmpIpAddress(System.String address) : base(parseAddress(address))
 		{
 		}
 
-		/// <exception cref="SnmpException">If address is not 4 octets.</exception>
-		public SnmpIpAddress(sbyte[] address) : base(checkLength(address))
+		/// <summary> The 4 octets of the address.</summary>
+		public SnmpIpAddress(sbyte[] address) : base(address)
 		{
 		}
 
@@ -32,42 +32,18 @@ namespace zenvatix.snmp.snmp2
 
 		private static sbyte[] parseAddress(System.String address)
 		{
-			if (address == null)
-			{
-				throw new SnmpException("Invalid IP address: null");
-			}
-			sbyte[] octets = hexOctets(address);
 			System.String[] parts = address.Split('.');
-			if (octets == null && parts.Length == 4)
+			sbyte[] octets = new sbyte[4];
+			for (int i = 0; i < 4; i++)
 			{
-				octets = new sbyte[4];
-				for (int i = 0; i < 4 && octets != null; i++)
+				int n;
+				if (parts.Length != 4 || !System.Int32.TryParse(parts[i], System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out n) || n > 255)
 				{
-					int n;
-					if (System.Int32.TryParse(parts[i], System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out n) && n <= 255)
-					{
-						octets[i] = unchecked((sbyte) n);
-					}
-					else
-					{
-						octets = null;
-					}
+					throw new SnmpException("Invalid IP address: " + address);
 				}
-			}
-			if (octets == null || octets.Length != 4)
-			{
-				throw new SnmpException("Invalid IP address: " + address);
+				octets[i] = unchecked((sbyte) n);
 			}
 			return octets;
-		}
-
-		private static sbyte[] checkLength(sbyte[] address)
-		{
-			if (address == null || address.Length != 4)
-			{
-				throw new SnmpException("An IP address needs 4 octets");
-			}
-			return address;
 		}
 	}
 

@@ -25,13 +25,10 @@ namespace zenvatix.snmp.snmp2
 			subids = parse(oid);
 		}
 
-		/// <summary> An OID of the given sub-ids. A null array gives an OID with no value.</summary>
+		/// <summary> An OID of the given sub-ids.</summary>
 		public SnmpOID(int[] subids)
 		{
-			if (subids != null)
-			{
-				this.subids = (int[]) subids.Clone();
-			}
+			this.subids = (int[]) subids.Clone();
 		}
 
 		/// <summary> A copy of the sub-ids as int[], or null when this OID has no value.</summary>
@@ -61,37 +58,6 @@ namespace zenvatix.snmp.snmp2
 				sb.Append('.').Append(unchecked((uint) subids[i]).ToString(CultureInfo.InvariantCulture));
 			}
 			return sb.ToString();
-		}
-
-		/// <summary> The BER content octets: the first two sub-ids as one (40 * x + y), then each in base 128.</summary>
-		public override sbyte[] ToBytes()
-		{
-			System.Collections.Generic.List<sbyte> octets = new System.Collections.Generic.List<sbyte>();
-			if (subids == null || subids.Length == 0)
-			{
-				return octets.ToArray();
-			}
-			ulong first = 40UL * unchecked((uint) subids[0]);
-			if (subids.Length > 1)
-			{
-				first += unchecked((uint) subids[1]);
-			}
-			appendBase128(octets, first);
-			for (int i = 2; i < subids.Length; i++)
-			{
-				appendBase128(octets, unchecked((uint) subids[i]));
-			}
-			return octets.ToArray();
-		}
-
-		private static void appendBase128(System.Collections.Generic.List<sbyte> octets, ulong v)
-		{
-			int start = octets.Count;
-			octets.Insert(start, (sbyte) (v & 0x7F));
-			for (v >>= 7; v != 0; v >>= 7)
-			{
-				octets.Insert(start, unchecked((sbyte) (0x80 | (int) (v & 0x7F))));
-			}
 		}
 
 		private static int[] parse(System.String oid)

@@ -16,14 +16,12 @@ namespace zenvatix.snmp.snmp2
 		public virtual SnmpOID ObjectID
 		{
 			get;
-			set;
 		}
 
 		/// <summary> The value of this binding, or null.</summary>
 		public virtual SnmpVar Variable
 		{
 			get;
-			set;
 		}
 
 		/// <summary>

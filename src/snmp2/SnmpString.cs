@@ -16,13 +16,9 @@ namespace zenvatix.snmp.snmp2
 		/// Text in the form 'hh:hh:..' gives those octets. Other text is encoded with the named
 		/// encoding, or with one byte per char (ISO-8859-1) when encoding is null.
 		/// </summary>
-		/// <exception cref="SnmpException">If value is null or the encoding is unknown.</exception>
+		/// <exception cref="SnmpException">If the encoding is unknown.</exception>
 		public SnmpString(System.String value, System.String encoding)
 		{
-			if (value == null)
-			{
-				throw new SnmpException("Could not create a string from null");
-			}
 			this.value = hexOctets(value);
 			if (this.value == null)
 			{
@@ -47,13 +43,8 @@ namespace zenvatix.snmp.snmp2
 			}
 		}
 
-		/// <exception cref="SnmpException">If value is null.</exception>
 		public SnmpString(sbyte[] value)
 		{
-			if (value == null)
-			{
-				throw new SnmpException("Could not create a string from null");
-			}
 			this.value = (sbyte[]) value.Clone();
 		}
 
@@ -122,7 +113,6 @@ namespace zenvatix.snmp.snmp2
 	/// <summary> An Opaque value: octets, given as text like SnmpString and shown as 'hh:hh:..'.</summary>
 	public class SnmpOpaque : SnmpString
 	{
-		/// <exception cref="SnmpException">If value is null.</exception>
 		public SnmpOpaque(System.String value) : base(value, null)
 		{
 		}
@@ -144,7 +134,6 @@ namespace zenvatix.snmp.snmp2
 	/// <summary> An NsapAddress value: octets, given as text like SnmpString and shown as 'hh:hh:..'.</summary>
 	public class SnmpNsap : SnmpString
 	{
-		/// <exception cref="SnmpException">If value is null.</exception>
 		public SnmpNsap(System.String value) : base(value, null)
 		{
 		}
@@ -166,7 +155,6 @@ namespace zenvatix.snmp.snmp2
 	/// <summary> An SMIv1 BIT STRING value: octets, given as text like SnmpString and shown as 'hh:hh:..'.</summary>
 	public class SnmpBitstring : SnmpString
 	{
-		/// <exception cref="SnmpException">If value is null.</exception>
 		public SnmpBitstring(System.String value) : base(value, null)
 		{
 		}

@@ -13,23 +13,18 @@ namespace zenvatix.snmp.snmp2
 			get;
 		}
 
-		/// <summary> The content octets of this value as BER writes them, without tag and length.</summary>
-		public abstract sbyte[] ToBytes();
+		/// <summary> The octets of this value. Only the octet string values (SnmpString and its
+		/// kinds) have them; the others throw NotSupportedException.</summary>
+		public virtual sbyte[] ToBytes()
+		{
+			throw new System.NotSupportedException(TypeString + " has no octets");
+		}
 
 		/// <summary> The value as text.</summary>
 		public abstract override System.String ToString();
-
-		/// <summary> The shortest two's complement octets of an integer, the most significant first.</summary>
-		protected static sbyte[] integerBytes(System.Numerics.BigInteger value)
-		{
-			byte[] b = value.ToByteArray(false, true);
-			sbyte[] octets = new sbyte[b.Length];
-			System.Buffer.BlockCopy(b, 0, octets, 0, b.Length);
-			return octets;
-		}
 	}
 
-	/// <summary> The NULL value. It has no octets, and adds nothing to an instance.</summary>
+	/// <summary> The NULL value. It adds nothing to an instance.</summary>
 	public class SnmpNull : SnmpVar
 	{
 		public SnmpNull()
@@ -42,11 +37,6 @@ namespace zenvatix.snmp.snmp2
 			{
 				return "NULL";
 			}
-		}
-
-		public override sbyte[] ToBytes()
-		{
-			return new sbyte[0];
 		}
 
 		public override System.String ToString()

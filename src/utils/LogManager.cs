@@ -1,45 +1,31 @@
 using System;
-using System.IO;
 
 namespace zenvatix.utils
 {
-	/// <summary> Hands the library's log messages to the log client a caller has registered.</summary>
+	/// <summary> Hands the library's log messages to the log clients a caller has registered.</summary>
 	public class LogManager
 	{
-		/// <summary> The registered log client: a <CODE>System.IO.TextWriter</CODE>, which gets each
-		/// message as a line, or an <CODE>Action&lt;string&gt;</CODE>, which is called with each message.
-		/// It is null until a caller sets it, and while it is null the library prints its messages to the
-		/// console instead.
+		/// <summary> The registered log clients, each called with the type of a message (1 for
+		/// information or debug, 2 for an error, as in MibOperations.printLogMessage) and the message.
+		/// A client is added with +=. It is null while no client is registered, and the library then
+		/// prints its messages to the console instead.
 		/// </summary>
-		public static Object LogClients = null;
+		public static Action<int, String> LogClients = null;
 
-		/// <summary> Hands an information or debug message to the log client.</summary>
+		/// <summary> Hands an information or debug message to the log clients.</summary>
 		/// <param name="message">The message.
 		/// </param>
 		public static void LogInfoMessage(String message)
 		{
-			Send(message);
+			LogClients(1, message);
 		}
 
-		/// <summary> Hands an error message to the log client.</summary>
+		/// <summary> Hands an error message to the log clients.</summary>
 		/// <param name="message">The message.
 		/// </param>
 		public static void LogErrorMessage(String message)
 		{
-			Send(message);
-		}
-
-		private static void Send(String message)
-		{
-			Object client = LogClients;
-			if (client is TextWriter)
-			{
-				((TextWriter) client).WriteLine(message);
-			}
-			else if (client is Action<String>)
-			{
-				((Action<String>) client)(message);
-			}
+			LogClients(2, message);
 		}
 	}
 }
