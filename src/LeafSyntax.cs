@@ -682,20 +682,21 @@ namespace zenvatix.snmp.mibs
 			{
 				System.String digits = value.Substring(1, value.Length - 3);
 				char radix = System.Char.ToUpper(value[value.Length - 1]);
-				try
+				bits = digits;
+				if (radix == 'H')
 				{
-					for (int i = 0; i < digits.Length && radix == 'H'; i++)
+					bits = "";
+					try
 					{
-						bits += Convert.ToString(Convert.ToInt32(digits.Substring(i, 1), 16), 2).PadLeft(4, '0');
+						for (int i = 0; i < digits.Length; i++)
+						{
+							bits += Convert.ToString(Convert.ToInt32(digits.Substring(i, 1), 16), 2).PadLeft(4, '0');
+						}
 					}
-				}
-				catch (System.Exception)
-				{
-					throw new SnmpException(SnmpUtils.GetString("Not a valid BITS value :") + " " + value);
-				}
-				if (radix == 'B')
-				{
-					bits = digits;
+					catch (System.Exception)
+					{
+						throw new SnmpException(SnmpUtils.GetString("Not a valid BITS value :") + " " + value);
+					}
 				}
 				if ((radix != 'H' && radix != 'B') || !getBITSRange(bits))
 				{
@@ -1065,10 +1066,9 @@ namespace zenvatix.snmp.mibs
                                     else
                                     {
                                         bool Is_Implied = false;
-                                        // For string indexes the IMPLIED flag is read from the
-                                        // node's parent, while the OID branch below asks the node
-                                        // itself.
-                                        if (((MibNode)m).getParent().isImplied())
+                                        // Only the index that its row names IMPLIED drops the
+                                        // length, as in the OID branch below.
+                                        if (((MibNode)m).isImplied())
                                             Is_Implied = true;
                                         // A length prefix is written for variable-size strings
                                         // (min differs from max) and for strings sized 0..0.

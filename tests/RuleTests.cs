@@ -19,7 +19,20 @@ public class RuleTests
 		ops.unloadMibModule("ZX-EXT-MIB");
 		Assert.Equal("zxObjects", ops.getMibNode(objects).getLabel());
 	}
+	[Fact]
+	public void OnlyTheImpliedIndexDropsItsLength()
+	{
+		MibOperations ops = Mibs.Ops();
+		ops.loadMibModule(Mibs.Data("ZX-IMPLIED-MIB.mib"));
+		java.util.Vector nodes = ops.getNodesFromString("zxNameGroup zxNameKey");
+		java.util.Vector vars = new java.util.Vector();
+		vars.addElement(new SnmpString("ab", null));
+		vars.addElement(new SnmpString("cd", null));
+		Assert.Equal(new int[] { 2, 97, 98, 99, 100 }, ops.getMibNode("zxNameGroup").getSyntax().encodeInstanceString(vars, nodes));
+		Assert.Equal(".1.3.6.1.4.1.99991.1.1.3.2.97.98.99.100", ops.createVariableBinding("zxNameValue", new string[] { "ab", "cd" }, "1").ObjectID.ToString());
+	}
 }
+
 
 public class LoadRuleTests
 {
