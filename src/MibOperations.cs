@@ -1095,30 +1095,27 @@ namespace zenvatix.snmp.mibs
 				{
 					dh = tcSyntax.getDisplayHint();
 				}
-				if (dh != null && dh.StartsWith("\"") && dh.EndsWith("\"") && dh.Length > 1)
-				{
-					dh = dh.Substring(1, dh.Length - 2);
-				}
 				bool hint = displayHintFlag && dh != null && !String.Equals(dh.Trim(), "");
 				sbyte type = nodeSyntax.getType();
-				long value;
-				if (var is SnmpInt && type == 2 && System.Int64.TryParse(var.ToString(), out value) && value > System.Int32.MinValue && value <= System.Int32.MaxValue)
+				if (var is SnmpInt && type == 2)
 				{
+					int value = ((SnmpInt) var).IntValue();
 					System.String label = null;
 					if (nodeSyntax.isEnumerated())
 					{
-						label = nodeSyntax.getLabel((int) value);
+						label = nodeSyntax.getLabel(value);
 					}
 					if (label != null)
 					{
 						retVal = label + "(" + value + ")";
 					}
-					else if (hint)
+					else if (hint && value != System.Int32.MinValue)
 					{
 						try
 						{
-							// integerDisplay places the decimal point among the digits, so a
-							// negative value is formatted without its sign.
+							// integerDisplay places the decimal point among the digits of an int,
+							// so a negative value is formatted without its sign (which
+							// -2147483648 cannot lose; it is shown as it is).
 							if (value < 0 && dh.StartsWith("d"))
 							{
 								retVal = "-" + integerDisplay(var.ToString().Substring(1), dh);
@@ -3269,10 +3266,6 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String findFileNameFromSearchPath(System.String fileName)
 		{
-			if (fileName.StartsWith("\"") && fileName.EndsWith("\""))
-			{
-				fileName = fileName.Substring(1, fileName.Length - 2);
-			}
 			System.String retFile = getexistingfilename(fileName);
 			if (retFile == null)
 			{
@@ -3830,6 +3823,11 @@ namespace zenvatix.snmp.mibs
 				for (java.util.Enumeration e = globalImports.keys(); e.hasMoreElements(); )
 				{
 					System.String key = (System.String) e.nextElement();
+					// globalImports holds the imports of every file of this load, and a nested load
+					// moves mibFileDir: each import is looked for beside a file that imports it.
+					java.util.Vector readers = (java.util.Vector) globalImports.get(key);
+					System.String readerFile = readers == null ? fileName : ((MibModule) readers.elementAt(0)).filename;
+					mibFileDir = readerFile.Substring(0, readerFile.LastIndexOf("/") + 1);
 					try
 					{
 						// An import is loaded only if it is neither registered nor already held by
@@ -3941,7 +3939,6 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.Object[] findFile(System.Object[] obj)
 		{
-			bool debugFlag = isDebugLog(1);
 			System.String fileName = (System.String) obj[0];
 			System.String foundName = null;
 			setExtensionName();
@@ -3972,11 +3969,6 @@ namespace zenvatix.snmp.mibs
 			}
 			if (foundName == null)
 			{
-				if (debugFlag)
-				{
-					System.String debugStr = SnmpUtils.GetString("Invalid fileName");
-					debugLogging("findFile", "MibOps", debugStr);
-				}
 				obj[0] = "";
 			}
 			return obj;
