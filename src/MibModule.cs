@@ -475,6 +475,12 @@ namespace zenvatix.snmp.mibs
 				tc.readElements(s, this);
 				this.nonDefnStdTCs[tc.getName()] = tc;
 			}
+			// Conventions that name a convention of this module read after them take its
+			// syntax now.
+			for (java.util.Enumeration e = unResolvedTCList.keys(); e.hasMoreElements(); )
+			{
+				resolveTC(this, (System.String) e.nextElement());
+			}
 
 			ienum = trapTable.Keys.GetEnumerator();
 			while (ienum.MoveNext())
@@ -688,32 +694,20 @@ namespace zenvatix.snmp.mibs
 					last = i;
 				}
 			}
-			int[] subids;
-			if (last == - 1)
-			{
-				subids = new int[oid.Count];
-				for (int i = 0; i < oid.Count; i++)
-				{
-					subids[i] = (int) System.Int64.Parse((System.String) oid[i]);
-				}
-				return getMibNode(subids);
-			}
-			System.String nodeLabel = (System.String) oid[last];
-			MibNode node = (MibNode) nodeList[nodeLabel];
+			MibNode node = (last == - 1)?null:(MibNode) nodeList[oid[last]];
 			if (node == null)
 			{
-				// A starter node not defined in this module: the numbers after it are looked up
-				// in the tree of this module.
-				MibNode starter = mibOps.getStarterNode(nodeLabel);
-				if (starter == null || last != 0)
+				// Numbers alone, or a starter node not defined in this module and the numbers
+				// after it, are looked up in the tree of this module.
+				MibNode starter = (last == 0)?mibOps.getStarterNode((System.String) oid[0]):null;
+				if (last != - 1 && starter == null)
 				{
 					return null;
 				}
-				subids = new int[oid.Count];
-				subids[0] = starter.subid;
-				for (int i = 1; i < oid.Count; i++)
+				int[] subids = new int[oid.Count];
+				for (int i = 0; i < oid.Count; i++)
 				{
-					subids[i] = (int) System.Int64.Parse((System.String) oid[i]);
+					subids[i] = (i == last)?starter.subid:(int) System.Int64.Parse((System.String) oid[i]);
 				}
 				return getMibNode(subids);
 			}
@@ -1191,37 +1185,7 @@ namespace zenvatix.snmp.mibs
 			}
 			for (int i = 0; i < importsObj.tcList.Count; i++)
 			{
-				System.String tcName = (System.String) importsObj.tcList[i];
-				java.util.Vector users = (java.util.Vector) unResolvedTCList.get(tcName);
-				LeafSyntax tc = provider.getMibTC(tcName);
-				if (tc == null)
-				{
-					tc = provider.getNonDefinedStdTC(tcName);
-				}
-				if (users == null || tc == null)
-				{
-					continue;
-				}
-				// Each user holds a placeholder syntax named after the convention, which now
-				// takes the convention's syntax.
-				for (int j = 0; j < users.size(); j++)
-				{
-					System.Object user = users.elementAt(j);
-					if (user is MibTC)
-					{
-						((MibTC) user).updateSyntax(tc);
-					}
-					else if (user is MibNode)
-					{
-						updateTCSyntax(((MibNode) user).syntax, tcName, tc);
-					}
-					else if (user is ACVariation)
-					{
-						updateTCSyntax(((ACVariation) user).syntax, tcName, tc);
-						updateTCSyntax(((ACVariation) user).writeSyntax, tcName, tc);
-					}
-				}
-				unResolvedTCList.remove(tcName);
+				resolveTC(provider, (System.String) importsObj.tcList[i]);
 			}
 			resolveAugments(provider);
 			removeImportsClass(provName);
@@ -1232,22 +1196,61 @@ namespace zenvatix.snmp.mibs
 		}
         
         /// <summary> Links each AUGMENTS row not yet linked to the row it augments, if the given
-        /// module defines that row. The row then shares the INDEX names of the augmented row.
+        /// module defines that row (an imported copy does not count). The row then shares the
+        /// INDEX names of the augmented row.
         /// </summary>
 		private void  resolveAugments(MibModule definer)
 		{
 			for (int i = 0; i < augList.size(); i++)
 			{
 				MibNode node = (MibNode) augList.elementAt(i);
-				if (node.augmentNode == null)
+				MibNode augNode = definer.getMibNodeByName(node.augmentStr);
+				if (node.indexNames == null && augNode != null && !augNode.isImportedNode())
 				{
-					node.augmentNode = definer.getMibNodeByName(node.augmentStr);
-					if (node.augmentNode != null && node.indexNames == null)
-					{
-						node.indexNames = node.augmentNode.indexNames;
-					}
+					node.augmentNode = augNode;
+					node.indexNames = augNode.indexNames;
 				}
 			}
+		}
+        
+        /// <summary> Gives the objects waiting for the textual convention tcName its syntax, if
+        /// the given module defines it.
+        /// </summary>
+		private void  resolveTC(MibModule definer, System.String tcName)
+		{
+			java.util.Vector users = (java.util.Vector) unResolvedTCList.get(tcName);
+			LeafSyntax tc = definer.getMibTC(tcName);
+			if (tc == null)
+			{
+				tc = definer.getNonDefinedStdTC(tcName);
+			}
+			if (users == null || tc == null)
+			{
+				return ;
+			}
+			// Each user holds a placeholder syntax named after the convention, which now
+			// takes the convention's syntax.
+			for (int j = 0; j < users.size(); j++)
+			{
+				System.Object user = users.elementAt(j);
+				if (user is MibTC)
+				{
+					// The objects of the convention read before now hold copies of it, which
+					// share its placeholder.
+					updateTCSyntax(((MibTC) user).syntax, tcName, tc);
+					((MibTC) user).updateSyntax(tc);
+				}
+				else if (user is MibNode)
+				{
+					updateTCSyntax(((MibNode) user).syntax, tcName, tc);
+				}
+				else if (user is ACVariation)
+				{
+					updateTCSyntax(((ACVariation) user).syntax, tcName, tc);
+					updateTCSyntax(((ACVariation) user).writeSyntax, tcName, tc);
+				}
+			}
+			unResolvedTCList.remove(tcName);
 		}
         
         /// <summary> Links a placeholder syntax named tcName to the textual convention.</summary>
@@ -1755,19 +1758,24 @@ namespace zenvatix.snmp.mibs
         
         /// <summary> gets the root node of the module, the one node under which the module's
         /// nodes are searched. A module whose nodes hang off iso (or ccitt, joint-iso-ccitt)
-        /// alone has that node as its root.
+        /// alone has that node as its root; when it also has imported roots, that node is
+        /// searched as one of them.
         /// </summary>
         /// <returns> the root node, or null when the roots are those of getRootNodes
         /// </returns>
 		public virtual MibNode getRootNode()
 		{
-			if (root == null && rootNodes.Count == 0)
+			if (root == null)
 			{
-				root = (MibNode) nodeList["iso"];
-				if (root == null)
-					root = (MibNode) nodeList["ccitt"];
-				if (root == null)
-					root = (MibNode) nodeList["joint-iso-ccitt"];
+				MibNode starter = (MibNode) nodeList["iso"];
+				if (starter == null)
+					starter = (MibNode) nodeList["ccitt"];
+				if (starter == null)
+					starter = (MibNode) nodeList["joint-iso-ccitt"];
+				if (rootNodes.Count == 0)
+					root = starter;
+				else if (starter != null && !rootNodes.Contains(starter))
+					rootNodes.Add(starter);
 			}
 			return root;
 		}

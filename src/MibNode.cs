@@ -113,22 +113,9 @@ namespace zenvatix.snmp.mibs
 			this.parent = parent;
 			moduleName = module.getName();
 			macroType = s.getType();
-			// A root named in the IMPORTS of the module stands for a node of another module.
-			if (parent == null)
-			{
-				System.Collections.IEnumerator impEnum = module.imports.Values.GetEnumerator();
-				while (impEnum.MoveNext())
-				{
-					System.Collections.ArrayList importOids = ((MibModule.ImportsClass) impEnum.Current).importOids;
-					for (int i = 0; i < importOids.Count; i++)
-					{
-						if (((MibModule.ImportOid) importOids[i]).getOidName().Equals(label))
-						{
-							imported = true;
-						}
-					}
-				}
-			}
+			// A root other than iso, ccitt and joint-iso-ccitt is an OID named in the IMPORTS of
+			// the module, and stands for a node of another module.
+			imported = (parent == null && !module.mibOps.isStarterNode(this));
 			if (module.nodeList[label] == null)
 			{
 				module.nodeList[label] = this;
@@ -200,20 +187,10 @@ namespace zenvatix.snmp.mibs
 			return null;
 		}
 		
-		/// <summary> Adds a child to this node, which becomes its parent. A child with the same
-		/// label is replaced.
-		/// </summary>
+		/// <summary> Adds a child to this node, which becomes its parent.</summary>
 		public virtual void  addChild(MibNode node)
 		{
 			node.parent = this;
-			for (int i = 0; i < childList.Count; i++)
-			{
-				if (((MibNode) childList[i]).label.Equals(node.label))
-				{
-					childList[i] = node;
-					return ;
-				}
-			}
 			childList.Add(node);
 		}
 		
@@ -275,13 +252,6 @@ namespace zenvatix.snmp.mibs
 			return syntax;
 		}
 		
-		/// <returns> the access value (see MibModule.getAccess)
-		/// </returns>
-		public virtual int getAccess()
-		{
-			return access;
-		}
-		
 		/// <returns> the ACCESS text, e.g. "read-only", or null when there is none
 		/// </returns>
 		public virtual System.String getNodeAccessStr()
@@ -303,11 +273,6 @@ namespace zenvatix.snmp.mibs
 		public virtual System.String getDescription()
 		{
 			return description;
-		}
-		
-		public virtual System.String getReference()
-		{
-			return reference;
 		}
 		
 		public virtual System.String getUnits()
@@ -334,13 +299,6 @@ namespace zenvatix.snmp.mibs
 		public virtual bool isScalar()
 		{
 			return syntax != null && (parent == null || !parent.isTableEntry());
-		}
-		
-		/// <returns> true for a table (SEQUENCE OF)
-		/// </returns>
-		public virtual bool isTable()
-		{
-			return tableSequence != null;
 		}
 		
 		/// <returns> true for a row of a table (INDEX or AUGMENTS)
@@ -407,32 +365,12 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual java.util.Vector getIndexes(MibOperations ops)
 		{
-			MibNode row = this;
-			if (!row.isTableEntry())
-			{
-				row = parent;
-			}
-			if (row == null || !row.isTableEntry())
+			MibNode row = isTableEntry()?this:parent;
+			if (row == null || row.indexNames == null)
 			{
 				return null;
 			}
-			java.util.Vector names = row.indexNames;
-			if (names == null)
-			{
-				if (row.augmentNode == null)
-				{
-					row.augmentNode = ops.getMibNode(row.augmentStr);
-				}
-				if (row.augmentNode != null)
-				{
-					names = row.augmentNode.indexNames;
-				}
-			}
-			if (names == null)
-			{
-				return null;
-			}
-			return ops.getNodesFromNames(names);
+			return ops.getNodesFromNames(row.indexNames);
 		}
 		
 		/// <summary> Makes the variable binding of an instance of this node.</summary>
