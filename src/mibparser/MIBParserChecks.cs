@@ -24,7 +24,10 @@ public static partial class MIBParser
 	/** The MibOperations that parses; the post checks look names up through it. */
 	private static MibOperations checkOps;
 
-	/** The codes that remove a module even at the LENIENT parsing level. */
+	/** The codes that remove a module even at the LENIENT parsing level (printed CRT-). The code
+	 * names none; these are the faults that leave the loaded module's own nodes inconsistent: a
+	 * descriptor defined twice, a row that is not a child of its table, a SEQUENCE that differs
+	 * from the columns of its row. */
 	private static sbyte[] veryCriticalChecks = new sbyte[]{(sbyte) (115), (sbyte) (120), unchecked((sbyte) - (95))};
 
 	/** The group codes (unsigned), largest first. 144..224 are groups inside OBJECT-TYPE (128). */
@@ -45,9 +48,8 @@ public static partial class MIBParser
 	private static java.util.Hashtable dispHintTable = new java.util.Hashtable();
 	private static java.util.Hashtable octetStringTable = new java.util.Hashtable();
 
-	/** Module name to the Vector of its imported names, and to its SMI version, kept for the post checks. */
+	/** Module name to the Vector of its imported names, kept for the post checks. */
 	private static System.Collections.Hashtable moduleImportedNames = new System.Collections.Hashtable();
-	private static System.Collections.Hashtable moduleIsV2 = new System.Collections.Hashtable();
 
 	/** The reserved words of check 113. */
 	private static string[] reservedWords = new string[]{"ABSENT", "ACCESS", "AGENT-CAPABILITIES", "ANY", "APPLICATION", "AUGMENTS", "BEGIN", "BIT", "BITS", "BOOLEAN", "BY", "CHOICE", "COMPONENT", "COMPONENTS", "CONTACT-INFO", "CREATION-REQUIRES", "Counter32", "Counter64", "DEFAULT", "DEFINED", "DEFINITIONS", "DEFVAL", "DESCRIPTION", "DISPLAY-HINT", "END", "ENUMERATED", "ENTERPRISE", "EXPLICIT", "EXPORTS", "EXTERNAL", "FALSE", "FROM", "GROUP", "Gauge32", "IDENTIFIER", "IMPLICIT", "IMPLIED", "IMPORTS", "INCLUDES", "INDEX", "INTEGER", "Integer32", "IpAddress", "LAST-UPDATED", "MANDATORY-GROUPS", "MAX", "MAX-ACCESS", "MIN", "MIN-ACCESS", "MINUS-INFINITY", "MODULE", "MODULE-COMPLIANCE", "MODULE-IDENTITY", "NOTIFICATION-GROUP", "NOTIFICATION-TYPE", "NOTIFICATIONS", "NULL", "OBJECT", "OBJECT-GROUP", "OBJECT-IDENTITY", "OBJECT-TYPE", "OBJECTS", "OCTET", "OF", "OPTIONAL", "ORGANIZATION", "Opaque", "PLUS-INFINITY", "PRESENT", "PRIVATE", "PRODUCT-RELEASE", "REAL", "REFERENCE", "REVISION", "SEQUENCE", "SET", "SIZE", "STATUS", "STRING", "SUPPORTS", "SYNTAX", "TAGS", "TEXTUAL-CONVENTION", "TRAP-TYPE", "TRUE", "TimeTicks", "UNITS", "UNIVERSAL", "Unsigned32", "VARIABLES", "VARIATION", "WITH", "WRITE-SYNTAX"};
@@ -77,22 +79,22 @@ public static partial class MIBParser
 	 */
 	public static void setChecks(sbyte[] checks)
 	{
-		ensureMessages();
 		activeChecks = checks;
-		if (checkOps != null)
-		{
-			removedCheckCodes = checkOps.removedChecks;
-		}
 	}
 
 	/** Sets the checks of the module to be parsed and resets the per-module check state.
 	 * parseMibModule calls it before it reads the first token of each module.
 	 * @param checks the codes of the parsing level, null for none
 	 * @param removedChecks the codes removed from the parsing levels, or null
+	 * @param ops the MibOperations that parses, kept for the post checks
 	 */
-	internal static void setParseChecks(sbyte[] checks, sbyte[] removedChecks)
+	internal static void setParseChecks(sbyte[] checks, sbyte[] removedChecks, MibOperations ops)
 	{
-		ensureMessages();
+		if (ParserErrorMessage.genErrMsg == null)
+		{
+			ParserErrorMessage.setGenErrMsg();
+		}
+		checkOps = ops;
 		activeChecks = checks;
 		removedCheckCodes = removedChecks;
 		pendingErrors.removeAllElements();
@@ -107,21 +109,6 @@ public static partial class MIBParser
 		tkKeywordUses.Clear();
 		tkDefinedKinds.Clear();
 		tkFromPos.Clear();
-	}
-
-	/** As setParseChecks(checks, removedChecks), also keeping the MibOperations for the post checks. */
-	internal static void setParseChecks(sbyte[] checks, sbyte[] removedChecks, MibOperations ops)
-	{
-		checkOps = ops;
-		setParseChecks(checks, removedChecks);
-	}
-
-	private static void ensureMessages()
-	{
-		if (ParserErrorMessage.genErrMsg == null)
-		{
-			ParserErrorMessage.setGenErrMsg();
-		}
 	}
 
 	/** Returns true if the check is on: the active level holds it or a group above it,
@@ -198,7 +185,6 @@ public static partial class MIBParser
 	 */
 	public static void addErrMsgVect(string module, sbyte check, string text)
 	{
-		ensureMessages();
 		java.util.Vector v = (java.util.Vector) errMsgTable.get(module);
 		if (v == null)
 		{
@@ -254,7 +240,6 @@ public static partial class MIBParser
 			tables[i].clear();
 		}
 		moduleImportedNames.Clear();
-		moduleIsV2.Clear();
 		pendingErrors.removeAllElements();
 	}
 
@@ -364,11 +349,7 @@ public static partial class MIBParser
 		{
 			return null;
 		}
-		object d = findIn(moduleDefinitions[module ?? ""] as java.util.Vector, name);
-		if (d == null && module == moduleName)
-		{
-			d = findIn(definitions, name);
-		}
+		object d = findIn(defsOf(module), name);
 		foreach (object m in moduleDefinitions.Keys)
 		{
 			if (d != null)
@@ -397,8 +378,7 @@ public static partial class MIBParser
 
 	private static java.util.Vector defsOf(string module)
 	{
-		java.util.Vector v = moduleDefinitions[module ?? ""] as java.util.Vector;
-		return (v == null && module == moduleName) ? definitions : v;
+		return moduleDefinitions[module ?? ""] as java.util.Vector;
 	}
 
 	private static bool isRow(SyntaxObjectType ot)
@@ -460,6 +440,10 @@ public static partial class MIBParser
 		return type == 69 || type == 70 || type == 72;
 	}
 
+	/** The access codes an object of an OBJECT-GROUP may have (check 10): read-only,
+	 * read-write, read-create, accessible-for-notify. */
+	private static int[] groupAccess = new int[]{1, 2, 4, 5};
+
 	/** The order of the access codes by level of access: not-accessible, not-implemented,
 	 * accessible-for-notify, read-only, write-only, read-write, read-create. */
 	private static int accessRank(int access)
@@ -489,11 +473,10 @@ public static partial class MIBParser
 		string mod = moduleName;
 		bool v2 = isV2;
 		java.util.Vector defs = definitions;
-		moduleImportedNames[mod] = importedNames == null ? new java.util.Vector() : new java.util.Vector(importedNames);
-		moduleIsV2[mod] = v2;
+		moduleImportedNames[mod] = importedNames;
 		checkModuleTokens(v2);
 		checkModuleName(mod);
-		checkModuleIdentity(defs, v2);
+		checkModuleIdentity(defs);
 		System.Collections.Hashtable names = new System.Collections.Hashtable();
 		for (int i = 0; i < defs.size(); i++)
 		{
@@ -548,9 +531,9 @@ public static partial class MIBParser
 					{
 						report(CHECK_OBJECTS_IN_THIS_MODULE, d, "The object '" + o + "' of the OBJECT-GROUP '" + name + "' is not defined in this module");
 					}
-					else if (od is SyntaxObjectType && accessRank(((SyntaxObjectType) od).getAccess()) == 0)
+					else if (od is SyntaxObjectType && Array.IndexOf(groupAccess, ((SyntaxObjectType) od).getAccess()) < 0)
 					{
-						report(CHECK_OBJECTS_ACCESS, d, "The object '" + o + "' of the OBJECT-GROUP '" + name + "' is not accessible");
+						report(CHECK_OBJECTS_ACCESS, d, "The object '" + o + "' of the OBJECT-GROUP '" + name + "' has an access that is not allowed");
 					}
 				}
 			}
@@ -577,15 +560,15 @@ public static partial class MIBParser
 		for (int i = 0; i < importKinds.Length; i++)
 		{
 			int[] p = (int[]) tkKeywordUses[importKinds[i]];
-			if (p != null && !tkDefinedKinds.ContainsKey(importKinds[i]) && (importedNames == null || !importedNames.contains(importKindNames[i])))
+			if (p != null && !tkDefinedKinds.ContainsKey(importKinds[i]) && !importedNames.contains(importKindNames[i]))
 			{
 				addError(CHECK_CONSTRUCT_IN_IMPORTS, p[0], p[1], "'" + importKindNames[i] + "' is used but not imported");
 			}
 		}
 		int[] from = (int[]) tkFromPos["RFC1155-SMI"];
-		if (v2 && (from != null || (importsByModule != null && importsByModule.ContainsKey("RFC1155-SMI"))))
+		if (v2 && from != null)
 		{
-			addError(INVALID_IMPORTS_IN_V2, from == null ? 0 : from[0], from == null ? 0 : from[1], "An SMIv2 module imports from RFC1155-SMI");
+			addError(INVALID_IMPORTS_IN_V2, from[0], from[1], "An SMIv2 module imports from RFC1155-SMI");
 		}
 	}
 
@@ -612,7 +595,7 @@ public static partial class MIBParser
 	}
 
 	/** Checks 25 to 29 on the MODULE-IDENTITY of the module. */
-	private static void checkModuleIdentity(java.util.Vector defs, bool v2)
+	private static void checkModuleIdentity(java.util.Vector defs)
 	{
 		SyntaxModuleIdentity mi = null;
 		for (int i = 0; i < defs.size(); i++)
@@ -633,10 +616,6 @@ public static partial class MIBParser
 		}
 		if (mi == null)
 		{
-			if (v2)
-			{
-				addError(CHECK_MODULE_IDENTITY_INVOCATION, modLine, modCol, "The SMIv2 module has no MODULE-IDENTITY");
-			}
 			return;
 		}
 		string last = utcTime(mi.getLastUpdated());
@@ -694,7 +673,8 @@ public static partial class MIBParser
 		return (month < 1 || month > 12 || day < 1 || day > 31 || hour > 23 || min > 59) ? null : s;
 	}
 
-	/** Checks 97, 98, 99, 101, 113 on the descriptor of a definition. */
+	/** Checks 97, 98, 99, 101, 113 on the descriptor of a definition. 113 is on descriptors
+	 * (names of values) only: the names of types, such as SNMPv2-SMI's Counter32, are not. */
 	private static void checkDescriptor(object d, string name, bool v2)
 	{
 		if (v2 && name.IndexOf('-') >= 0)
@@ -706,7 +686,7 @@ public static partial class MIBParser
 		{
 			report(CHECK_LC_NAME, d, "The descriptor '" + name + "' starts with an upper case letter");
 		}
-		if (Array.IndexOf(reservedWords, name) >= 0)
+		if ((d is SyntaxOID || d is SyntaxTrapType) && Array.IndexOf(reservedWords, name) >= 0)
 		{
 			report(CHECK_RESERVED_WORDS, d, "The descriptor '" + name + "' is a reserved word");
 		}
@@ -804,11 +784,11 @@ public static partial class MIBParser
 		{
 			entryTable.put(mod + "#" + name, vectorOf(seqName, table.line, table.col));
 		}
-		if (containsCheck(CHECK_TABLE_NAMING_CONVENTION) && name.Length > 0)
+		if (containsCheck(CHECK_TABLE_NAMING_CONVENTION))
 		{
 			string key = name + "$" + mod;
 			tableAndSequence.put(key, vectorOf(name, table.line, table.col));
-			if (row != null && seq != null && row.getName().Length > 0 && seqName.Length > 0)
+			if (row != null && seq != null)
 			{
 				entryAndSequence.put(key, vectorOf(row.getName(), row.line, row.col, seqName, seq.line, seq.col));
 			}
@@ -865,10 +845,6 @@ public static partial class MIBParser
 				}
 			}
 			string implied = row.getImpliedNode();
-			if (row.isImplied() && implied == null && indices.size() > 0)
-			{
-				implied = (string) indices.lastElement();
-			}
 			if (implied != null && containsCheck(CHECK_IMPLIED_NODE_TYPE))
 			{
 				addTo(impliedIndexTable, mod, row.line, row.col, implied);
@@ -1303,10 +1279,6 @@ public static partial class MIBParser
 			tkInIndex = false;
 			tkBraces = Math.Max(0, tkBraces - 1);
 		}
-		else if (k == MIBParserConstants.END && tkBraces == 0)
-		{
-			tkStart = true;
-		}
 		shiftToken(k);
 		tkPrevImage = image;
 	}
@@ -1607,7 +1579,7 @@ public static partial class MIBParser
 			{
 				under = "enterprises".Equals(p.getName());
 			}
-			if (!under && checkOps != null)
+			if (!under)
 			{
 				try
 				{
@@ -1619,7 +1591,7 @@ public static partial class MIBParser
 				{
 				}
 			}
-			if (!under && (known || checkOps == null))
+			if (!under && known)
 			{
 				postError(module, CHECK_ENTERPRISE_VALUE, trap.line, trap.col, "The ENTERPRISE '" + ent.getName() + "' of the trap '" + trap.getName() + "' is not under enterprises");
 			}
