@@ -178,7 +178,7 @@ namespace zenvatix.snmp.mibs
 			}
 
 			// The parser's error table is shared and static. It is reset here so only messages
-			// from this load are reported, and cleared again by MIBParser.clearAll below.
+			// from this load are reported; it stays until the next load for getErrorMessages.
 			MIBParser.errMsgTable = new java.util.Hashtable();
 			MibModule retValue = loadModules(fileName);
 			System.String thisName = null;

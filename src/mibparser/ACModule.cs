@@ -16,9 +16,6 @@ public class ACModule
 	/** The VARIATION clauses (ACVariation), null when there is none. */
 	public System.Collections.ArrayList variation;
 
-	/** Line and column of the module name in the MIB file. */
-	public int line, col;
-
 	/** Returns the name of the supported module. */
 	public virtual string getSupports()
 	{

@@ -10,7 +10,6 @@ namespace zenvatix.snmp.mibs.mibparser
 	/// </summary>
 	public class ASCII_UCodeESC_CharStream
 	{
-		public const bool staticFlag = true;
 		/// <summary>
 		/// Position of the last character read in buffer, or -1 before the first one.
 		/// </summary>
@@ -260,50 +259,33 @@ namespace zenvatix.snmp.mibs.mibparser
 				bufpos += bufsize;
 		}
 
-		/// <summary> Constructor. A second call throws: use ReInit to read another stream. </summary>
-		public ASCII_UCodeESC_CharStream(System.IO.Stream dstream, int startline, int startcolumn, int buffersize)
+		/// <summary> Constructor, with a buffer of 4096 characters. A second call throws: use ReInit
+		/// to read another stream. </summary>
+		public ASCII_UCodeESC_CharStream(System.IO.Stream dstream, int startline, int startcolumn)
 		{
 			if (inputStream != null)
 				throw new java.lang.Error("\n   ERROR: Second call to the constructor of a static ASCII_UCodeESC_CharStream.  You must\n       either use ReInit() or set the JavaCC option STATIC to false\n       during the generation of this class.");
-			inputStream = dstream;
-			line = startline;
-			column = startcolumn - 1;
-
-			available = bufsize = buffersize;
-			buffer = new char[buffersize];
-			bufline = new int[buffersize];
-			bufcolumn = new int[buffersize];
-			nextCharBuf = new byte[4096];
-		}
-
-		/// <summary> Constructor with a buffer of 4096 characters. </summary>
-		public ASCII_UCodeESC_CharStream(System.IO.Stream dstream, int startline, int startcolumn) : this(dstream, startline, startcolumn, 4096)
-		{
+			ReInit(dstream, startline, startcolumn);
 		}
 
 		/// <summary> Starts reading dstream from the beginning, with empty buffers. </summary>
-		public static void ReInit(System.IO.Stream dstream, int startline, int startcolumn, int buffersize)
+		public static void ReInit(System.IO.Stream dstream, int startline, int startcolumn)
 		{
 			inputStream = dstream;
 			line = startline;
 			column = startcolumn - 1;
 
-			if (buffer == null || buffersize != buffer.Length)
+			if (buffer == null)
 			{
-				available = bufsize = buffersize;
-				buffer = new char[buffersize];
-				bufline = new int[buffersize];
-				bufcolumn = new int[buffersize];
+				available = bufsize = 4096;
+				buffer = new char[bufsize];
+				bufline = new int[bufsize];
+				bufcolumn = new int[bufsize];
 				nextCharBuf = new byte[4096];
 			}
 			prevCharIsLF = prevCharIsCR = false;
 			tokenBegin = inBuf = maxNextCharInd = 0;
 			nextCharInd = bufpos = - 1;
-		}
-
-		public static void ReInit(System.IO.Stream dstream, int startline, int startcolumn)
-		{
-			ReInit(dstream, startline, startcolumn, 4096);
 		}
 
 		/// <summary>
@@ -315,35 +297,6 @@ namespace zenvatix.snmp.mibs.mibparser
 				return new string(buffer, tokenBegin, bufpos - tokenBegin + 1);
 			else
 				return new string(buffer, tokenBegin, bufsize - tokenBegin) + new string(buffer, 0, bufpos + 1);
-		}
-
-		/// <summary>
-		/// The last len characters read.
-		/// </summary>
-		public static char[] GetSuffix(int len)
-		{
-			char[] ret = new char[len];
-
-			if ((bufpos + 1) >= len)
-				Array.Copy(buffer, bufpos - len + 1, ret, 0, len);
-			else
-			{
-				Array.Copy(buffer, bufsize - (len - bufpos - 1), ret, 0, len - bufpos - 1);
-				Array.Copy(buffer, 0, ret, len - bufpos - 1, bufpos + 1);
-			}
-
-			return ret;
-		}
-
-		/// <summary>
-		/// Frees the buffers. The stream is not closed.
-		/// </summary>
-		public static void Done()
-		{
-			nextCharBuf = null;
-			buffer = null;
-			bufline = null;
-			bufcolumn = null;
 		}
 	}
 }

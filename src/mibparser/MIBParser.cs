@@ -14,7 +14,7 @@ namespace zenvatix.snmp.mibs.mibparser
  */
 public static partial class MIBParser
 {
-	/** Name to SyntaxOID of the OIDs known in the current module. */
+	/** Name to SyntaxOID of the roots iso, ccitt and joint-iso-ccitt of the current module's tree. */
 	public static java.util.Hashtable oidList = new java.util.Hashtable();
 
 	/** Roots made for parent names that are neither defined nor imported in the module. */
@@ -44,9 +44,6 @@ public static partial class MIBParser
 
 	/** The names imported into this module. */
 	internal static java.util.Vector importedNames = new java.util.Vector();
-
-	/** FROM-module name to a Vector of the names imported from it (this module). */
-	internal static System.Collections.Hashtable importsByModule = new System.Collections.Hashtable();
 
 	/** The user labels given to the last parseMibModule. */
 	internal static java.util.Vector userLabel;
@@ -108,7 +105,6 @@ public static partial class MIBParser
 	/** The stream the lexer reads, and true if its next module may follow. */
 	private static System.IO.Stream currentStream;
 	private static bool moduleEnded;
-	private static bool lexerCreated;
 	private static ASCII_UCodeESC_CharStream charStream;
 
 	/** An OID definition waiting to be placed in the tree at the end of the module. */
@@ -153,7 +149,7 @@ public static partial class MIBParser
 		if (istr != currentStream || !moduleEnded)
 		{
 			// A new stream (or one left in the middle of a module) is read from its start.
-			if (lexerCreated)
+			if (charStream != null)
 			{
 				ASCII_UCodeESC_CharStream.ReInit(istr, 1, 1);
 				MIBParserTokenManager.ReInit(charStream);
@@ -162,7 +158,6 @@ public static partial class MIBParser
 			{
 				charStream = new ASCII_UCodeESC_CharStream(istr, 1, 1);
 				new MIBParserTokenManager(charStream);
-				lexerCreated = true;
 			}
 			token = new Token();
 			currentStream = istr;
@@ -239,10 +234,6 @@ public static partial class MIBParser
 		{
 			return false;
 		}
-		catch (ParseException)
-		{
-			return false;
-		}
 	}
 
 	/** Returns the table FROM-module name to ArrayList of the SyntaxOID imported and
@@ -259,8 +250,8 @@ public static partial class MIBParser
 		return importedTCTable;
 	}
 
-	/** Returns the table name to SyntaxOID of this module; it holds the roots
-	 * iso, ccitt and joint-iso-ccitt when the module uses them. */
+	/** Returns the table name to SyntaxOID of the roots iso, ccitt and joint-iso-ccitt
+	 * of this module's tree, those the module uses. */
 	public static System.Collections.Hashtable getOIDTable()
 	{
 		return oidList;
@@ -327,7 +318,8 @@ public static partial class MIBParser
 		tcRefs = new java.util.Vector();
 	}
 
-	/** Clears everything the parser keeps, once all the modules are loaded. */
+	/** Clears everything the parser keeps, once all the modules of a load are checked; only
+	 * errMsgTable stays, for getErrorModuleNames and getErrorMessages after the load. */
 	public static void clearAll()
 	{
 		resetModule();
@@ -345,7 +337,6 @@ public static partial class MIBParser
 		definitions = new java.util.Vector();
 		isV2 = false;
 		importedNames = new java.util.Vector();
-		importsByModule = new System.Collections.Hashtable();
 		importModuleOf = new System.Collections.Hashtable();
 		importAsInMIB = "";
 		moduleName = null;
@@ -400,8 +391,8 @@ public static partial class MIBParser
 		return token;
 	}
 
-	/** Takes the comment that ends the line of the last token of a definition, then the
-	 * comments of the definition. */
+	/** Takes the comment that ends the line of the last token consumed (the end of a definition,
+	 * or of the module's header and IMPORTS), then the comments gathered since the last take. */
 	private static string takeDefinitionComments()
 	{
 		Token t = peek(1);
@@ -657,7 +648,6 @@ public static partial class MIBParser
 	{
 		next();
 		System.Text.StringBuilder text = new System.Text.StringBuilder();
-		java.util.Vector items = new java.util.Vector();
 		java.util.Vector itemToks = new java.util.Vector();
 		while (peekKind() != MIBParserConstants.SEMICOLON)
 		{
@@ -669,17 +659,10 @@ public static partial class MIBParser
 				string from = m.image;
 				if (from.Equals("SNMPv2-SMI"))
 					isV2 = true;
-				java.util.Vector names = (java.util.Vector)importsByModule[from];
-				if (names == null)
+				for (int i = 0; i < itemToks.size(); i++)
 				{
-					names = new java.util.Vector();
-					importsByModule[from] = names;
-				}
-				for (int i = 0; i < items.size(); i++)
-				{
-					string name = (string)items.elementAt(i);
 					Token it = (Token)itemToks.elementAt(i);
-					names.addElement(name);
+					string name = image(it);
 					importedNames.addElement(name);
 					if (importModuleOf[name] == null)
 						importModuleOf[name] = from;
@@ -697,7 +680,6 @@ public static partial class MIBParser
 					}
 				}
 				text.Append(" FROM " + from + "\n\t");
-				items = new java.util.Vector();
 				itemToks = new java.util.Vector();
 				// FROM Module { oid }
 				if (peekKind() == MIBParserConstants.LBRACE)
@@ -711,18 +693,16 @@ public static partial class MIBParser
 			else if (isName(k))
 			{
 				Token it = next();
-				string name = image(it);
-				items.addElement(name);
 				itemToks.addElement(it);
-				text.Append(items.size() == 1 ? "" : " ");
-				text.Append(name);
+				text.Append(itemToks.size() == 1 ? "" : " ");
+				text.Append(image(it));
 			}
 			else
 			{
 				throw error(MIBParserConstants.IDENTIFIER, MIBParserConstants.COMMA, MIBParserConstants.FROM, MIBParserConstants.SEMICOLON);
 			}
 		}
-		if (items.size() > 0)
+		if (itemToks.size() > 0)
 			throw error(MIBParserConstants.FROM);
 		next();
 		importAsInMIB = text.ToString().Trim();
@@ -733,6 +713,15 @@ public static partial class MIBParser
 	{
 		Token t1 = peek(1);
 		int k2 = peek(2).kind;
+		if (!inDefinitions)
+		{
+			inDefinitions = true;
+			preModuleComments = takeDefinitionComments();
+		}
+		else
+		{
+			takeComments();
+		}
 		if (k2 == MIBParserConstants.MACRO)
 		{
 			// MACRO definitions are skipped to their END.
@@ -747,15 +736,6 @@ public static partial class MIBParser
 			next();
 			takeComments();
 			return;
-		}
-		if (!inDefinitions)
-		{
-			inDefinitions = true;
-			preModuleComments = takeComments();
-		}
-		else
-		{
-			takeComments();
 		}
 		if (!isName(t1.kind))
 			throw error(MIBParserConstants.IDENTIFIER, MIBParserConstants.END);
@@ -1079,27 +1059,9 @@ public static partial class MIBParser
 		}
 		next();
 		if (peekKind() == MIBParserConstants.LBRACE)
-		{
 			s.setRange(parseEnumeration());
-			s.enumerationFlag = true;
-		}
 		else if (peekKind() == MIBParserConstants.LPAREN)
-		{
-			RangeList rl = parseSubtype(s.getType());
-			s.setRange(rl);
-			s.rangeFlag = true;
-			if (rl.isSize && rl.rangecount > 0)
-			{
-				long mn = long.MaxValue, mx = long.MinValue;
-				for (int i = 0; i < rl.rangecount; i++)
-				{
-					mn = System.Math.Min(mn, rl.min[i]);
-					mx = System.Math.Max(mx, rl.max[i]);
-				}
-				s.sizemin = (int)System.Math.Max(int.MinValue, System.Math.Min(int.MaxValue, mn));
-				s.sizemax = (int)System.Math.Max(int.MinValue, System.Math.Min(int.MaxValue, mx));
-			}
-		}
+			s.setRange(parseSubtype(s.getType()));
 		return s;
 	}
 
@@ -1223,7 +1185,8 @@ public static partial class MIBParser
 		return (long)d;
 	}
 
-	/** The value of a '..'H or '..'B string, kept within the range of a long. */
+	/** The value of a '..'H or '..'B string, kept within the range of a long; a character that
+	 * is not a digit of its base counts as 0 (checks 145 and 146 report it). */
 	private static long parseQuotedNumber(Token t)
 	{
 		string s = t.image;
@@ -1233,7 +1196,7 @@ public static partial class MIBParser
 		decimal d = 0;
 		foreach (char ch in digits)
 		{
-			int v = hex ? System.Convert.ToInt32(ch.ToString(), 16) : (ch == '1' ? 1 : 0);
+			int v = hex ? (System.Uri.IsHexDigit(ch) ? System.Uri.FromHex(ch) : 0) : (ch == '1' ? 1 : 0);
 			d = d * (hex ? 16 : 2) + v;
 			if (d > long.MaxValue)
 				return long.MaxValue;
@@ -1384,8 +1347,9 @@ public static partial class MIBParser
 					expect(MIBParserConstants.RBRACE);
 					o.augments = new SyntaxOID();
 					o.augments.setName(aug.image);
-					o.augments.line = aug.beginLine;
-					o.augments.col = aug.beginColumn;
+					// MibMacro reads a row as a leaf when its INDEX is empty: the row it augments
+					// stands in it, until the row takes the INDEX of that row.
+					o.indices.addElement(aug.image);
 					break;
 				case MIBParserConstants.DEFVAL:
 					next();
@@ -1507,8 +1471,6 @@ public static partial class MIBParser
 					Token e = expectName();
 					SyntaxOID ent = new SyntaxOID();
 					ent.setName(e.image);
-					ent.line = e.beginLine;
-					ent.col = e.beginColumn;
 					trap.setEnterprise(ent);
 					break;
 				case MIBParserConstants.VARIABLES:
@@ -1659,16 +1621,11 @@ public static partial class MIBParser
 				case MIBParserConstants.SUPPORTS:
 					next();
 					module = new ACModule();
-					Token m = expectName();
-					module.supports = m.image;
-					module.line = m.beginLine;
-					module.col = m.beginColumn;
+					module.supports = expectName().image;
 					if (peekKind() == MIBParserConstants.LBRACE)
 						skipBraces();
 					expect(MIBParserConstants.INCLUDES);
-					java.util.Vector groups = parseNameList();
-					for (int i = 0; i < groups.size(); i++)
-						module.groups.Add(groups.elementAt(i));
+					module.groups.AddRange(parseNameList());
 					ac.supportModule.addElement(module);
 					break;
 				case MIBParserConstants.VARIATION:
@@ -1753,7 +1710,7 @@ public static partial class MIBParser
 		for (int i = 0; i < importedNames.size(); i++)
 		{
 			string name = (string)importedNames.elementAt(i);
-			if (System.Char.IsLower(name[0]) && name.IndexOf(' ') < 0 && oidDefsByName[name] == null && !name.Equals("iso") && !name.Equals("ccitt") && !name.Equals("joint-iso-ccitt"))
+			if (System.Char.IsLower(name[0]) && oidDefsByName[name] == null && !name.Equals("iso") && !name.Equals("ccitt") && !name.Equals("joint-iso-ccitt"))
 				importedRoot(name);
 		}
 		for (int i = 0; i < definitions.size(); i++)
@@ -1767,25 +1724,6 @@ public static partial class MIBParser
 				if (d != null && d.placed)
 				{
 					trap.setEnterprise(d.node);
-				}
-			}
-			else if (o is SyntaxObjectType)
-			{
-				// A row that AUGMENTS another takes the INDEX of that row.
-				SyntaxObjectType ot = (SyntaxObjectType)o;
-				if (ot.augments != null && ot.indices.size() == 0)
-				{
-					OidDef d = (OidDef)oidDefsByName[ot.augments.getName()];
-					if (d != null && d.node is SyntaxObjectType && ((SyntaxObjectType)d.node).indices.size() > 0)
-					{
-						java.util.Vector ind = ((SyntaxObjectType)d.node).indices;
-						for (int j = 0; j < ind.size(); j++)
-							ot.indices.addElement(ind.elementAt(j));
-					}
-					else
-					{
-						ot.indices.addElement(ot.augments.getName());
-					}
 				}
 			}
 		}
@@ -1841,16 +1779,8 @@ public static partial class MIBParser
 			case "TDomain": s = primitive(1, "OBJECT IDENTIFIER"); break;
 			default: return null;
 		}
-		if (rl.isEnumerated())
-		{
+		if (rl.isEnumerated() || rl.isRanged())
 			s.setRange(rl);
-			s.enumerationFlag = true;
-		}
-		else if (rl.isRanged())
-		{
-			s.setRange(rl);
-			s.rangeFlag = true;
-		}
 		SyntaxTextualConvention tc = new SyntaxTextualConvention();
 		tc.setName(name);
 		tc.setSyntax(s);
@@ -1879,16 +1809,8 @@ public static partial class MIBParser
 			if (nn.number < 0)
 				throw error(nn.tok, "A number is expected in the OBJECT IDENTIFIER value of " + d.node.getName() + ".");
 			SyntaxOID child = parent.addChild((int)nn.number);
-			if (nn.name != null && child.getName() == null)
-			{
-				child.setName(nn.name);
-				if (oidList.get(nn.name) == null)
-					oidList.put(nn.name, child);
-			}
-			else if (child.getName() == null)
-			{
-				child.setName(System.Convert.ToString(nn.number));
-			}
+			if (child.getName() == null)
+				child.setName(nn.name != null ? nn.name : System.Convert.ToString(nn.number));
 			parent = child;
 		}
 		NameNumber last = (NameNumber)parts.elementAt(n - 1);
@@ -1897,8 +1819,6 @@ public static partial class MIBParser
 		attach(parent, (int)last.number, d.node);
 		d.placed = true;
 		d.placing = false;
-		if (oidList.get(d.node.getName()) == null || !placedNodes.ContainsKey(oidList.get(d.node.getName())))
-			oidList.put(d.node.getName(), d.node);
 	}
 
 	/** The node the first component of an OID value stands for. */
@@ -1984,8 +1904,6 @@ public static partial class MIBParser
 	 * by an OID value (e.g. org(3)) is replaced and its children taken over. */
 	private static void attach(SyntaxOID parent, int value, SyntaxOID node)
 	{
-		if (parent.childOIDList == null) parent.childOIDList = new java.util.Vector();
-		if (parent.childoids == null) parent.childoids = new java.util.Vector();
 		int idx = parent.childoids.indexOf(new java.lang.Integer(value));
 		SyntaxOID existing = idx < 0 ? null : (SyntaxOID)parent.childOIDList.elementAt(idx);
 		node.parentOIDSyntax = parent;
@@ -2000,8 +1918,6 @@ public static partial class MIBParser
 			for (int i = 0; i < node.childOIDList.size(); i++)
 				((SyntaxOID)node.childOIDList.elementAt(i)).parentOIDSyntax = node;
 			parent.childOIDList.setElementAt(node, idx);
-			if (existing.getName() != null && oidList.get(existing.getName()) == existing)
-				oidList.remove(existing.getName());
 		}
 		else
 		{

@@ -174,7 +174,7 @@ namespace zenvatix.snmp.mibs.mibparser
 		const int APPLICATION = 85;
 		/// <summary> The literal 'UNIVERSAL'. </summary>
 		const int UNIVERSAL = 86;
-		/// <summary> The literal 'NsapAddres; NsapAddress itself is read as an IDENTIFIER'. </summary>
+		/// <summary> The literal 'NsapAddres'; NsapAddress itself is read as an IDENTIFIER. </summary>
 		const int NSAPADDRESS = 87;
 		/// <summary> The literal 'UInteger32'. </summary>
 		const int UINTEGER32 = 88;

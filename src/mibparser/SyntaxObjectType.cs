@@ -6,7 +6,7 @@ namespace zenvatix.snmp.mibs.mibparser
 /**
  * An OBJECT-TYPE definition, as parsed.
  * The SYNTAX is kept through setSyntax; a table has getSequence() set,
- * a row has its INDEX objects (or those of the row it AUGMENTS).
+ * a row has its INDEX objects (or the name of the row it AUGMENTS).
  */
 public class SyntaxObjectType : SyntaxDefinition
 {
@@ -22,7 +22,7 @@ public class SyntaxObjectType : SyntaxDefinition
 	/** The name X of a SYNTAX SEQUENCE OF X, null otherwise. */
 	public string sequence;
 
-	/** The names of the INDEX objects. */
+	/** The names of the INDEX objects; for a row that AUGMENTS another, the name of that row. */
 	public Vector indices = new Vector();
 
 	/** True if the last INDEX object is IMPLIED. */
@@ -58,7 +58,7 @@ public class SyntaxObjectType : SyntaxDefinition
 		return sequence;
 	}
 
-	/** Returns the names of the INDEX objects. */
+	/** Returns the names of the INDEX objects, or the name of the row this row AUGMENTS. */
 	public virtual Vector getIndices()
 	{
 		return indices;
