@@ -189,3 +189,32 @@ public class LexerRuleTests
 		Assert.Equal(MIBParserConstants.COMMENT, comment.kind);
 	}
 }
+
+public class ModuleRuleTests
+{
+	[Fact]
+	public void CommentsStayWithTheModuleAndTheNode()
+	{
+		MibOperations ops = Mibs.Loaded();
+		Assert.Equal("-- A made-up module for the tests: every construct a caller looks up.", ops.getMibModule("ZX-TEST-MIB").getPreModuleComments());
+		Assert.Equal("-- a trailing comment", ops.getMibNode("zxName").commentObj.commentStr);
+	}
+
+	[Fact]
+	public void UserLabelsAreSkippedOnlyWhenAdded()
+	{
+		MibOperations ops = Mibs.Ops();
+		Assert.Contains("Could not parse the file", Assert.Throws<MibException>(() => ops.loadMibModule(Mibs.Data("ZX-LABEL-MIB.mib"))).Message);
+		ops.addLabel("ZX-NOTE");
+		Assert.Equal(".1.3.6.1.4.1.99990", ops.loadMibModule(Mibs.Data("ZX-LABEL-MIB.mib")).getMibNode("zxLabelled").getNumberedOIDString());
+	}
+
+	[Fact]
+	public void TheSmiModulesPassEveryCheck()
+	{
+		MibOperations ops = Mibs.Ops();
+		ops.setParsingLevel(MibOperations.CRITICAL);
+		Assert.Equal("SNMPv2-SMI", ops.loadMibModule("SNMPv2-SMI").getName());
+		Assert.Equal("RFC1155-SMI", ops.loadMibModule("RFC1155-SMI").getName());
+	}
+}
