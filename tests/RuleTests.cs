@@ -94,6 +94,7 @@ public class ValueRuleTests
 		Assert.Equal(".1.3.6.1.4.1.99999.1.6.1.3.5", ops.getSnmpOID("zxPortTable.zxPortEntry.3.5").ToString());
 		Assert.Equal(".1.3.6.1.4.1.99999", ops.getSnmpOID(".iso.org.dod.internet.private.enterprises.zxTestMIB").ToString());
 		Assert.Null(ops.getSnmpOID("nope"));
+		Assert.Null(ops.getSnmpOID("ccitt.iso.org"));
 	}
 
 	[Fact]
@@ -207,6 +208,23 @@ public class ModuleRuleTests
 		Assert.Contains("Could not parse the file", Assert.Throws<MibException>(() => ops.loadMibModule(Mibs.Data("ZX-LABEL-MIB.mib"))).Message);
 		ops.addLabel("ZX-NOTE");
 		Assert.Equal(".1.3.6.1.4.1.99990", ops.loadMibModule(Mibs.Data("ZX-LABEL-MIB.mib")).getMibNode("zxLabelled").getNumberedOIDString());
+	}
+
+	[Fact]
+	public void WhatResolvesAfterReadingResolves()
+	{
+		MibOperations ops = Mibs.Ops();
+		MibModule module = ops.loadMibModule(Mibs.Data("ZX-RESOLVE-MIB.mib"));
+		LeafSyntax later = ops.getMibNode("zxLaterValue").getSyntax();
+		Assert.Equal(9L, later.getMax());
+		Assert.Throws<SnmpException>(() => later.createVariable("10"));
+		MibNode count = ops.getMibNode("zxIfExtCount");
+		Assert.Equal("ifEntry", count.getParent().getAugments().getLabel());
+		Assert.Equal("ifIndex", ((MibNode) count.getIndexes(ops).elementAt(0)).getLabel());
+		Assert.Equal(".1.3.6.1.4.1.99989.2.1.1.7", ops.createVariableBinding("zxIfExtCount", new string[] { "7" }, "3").ObjectID.ToString());
+		Assert.Equal("zxIsoNode", module.getMibNode(new SnmpOID(".1.3.6.1.4.1.99988")).getLabel());
+		ops.enableDisplayHint(true);
+		Assert.Equal("1234", ops.toString(new SnmpInt(1234), new SnmpOID(".1.3.6.1.4.1.99989.2.1.1.7")));
 	}
 
 	[Fact]
