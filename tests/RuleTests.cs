@@ -236,3 +236,19 @@ public class ModuleRuleTests
 		Assert.Equal("RFC1155-SMI", ops.loadMibModule("RFC1155-SMI").getName());
 	}
 }
+
+public class CheckRuleTests
+{
+	[Fact]
+	public void ASingleCheckAddedToALevelTurnsOnlyItOn()
+	{
+		MibOperations ops = Mibs.Ops();
+		Assert.Empty(ops.getChecks(MibOperations.LENIENT));
+		Assert.Null(ops.getChecks((sbyte) 9));
+		ops.addChecks(new sbyte[] { 100 }, MibOperations.LENIENT);
+		Assert.Contains("ERR-100", Assert.Throws<MibException>(() => ops.loadMibModule(Mibs.Data("ZX-BADNAMES-MIB.mib"))).Message);
+		ops.removeChecks(new sbyte[] { 100 }, MibOperations.LENIENT);
+		ops.addChecks(new sbyte[] { 99 }, MibOperations.LENIENT);
+		Assert.Equal("ZX-BADNAMES-MIB", ops.loadMibModule(Mibs.Data("ZX-BADNAMES-MIB.mib")).getName());
+	}
+}
