@@ -13,15 +13,18 @@ public class CheckTests
 	}
 
 	[Theory]
+	[InlineData("ZX-CHK-TRAPNUM-MIB", MibOperations.SERIOUS, 0, "ERR-1")]
 	[InlineData("ZX-CHK-TRAP-MIB", MibOperations.SERIOUS, 0, "ERR-2")]
 	[InlineData("ZX-CHK-GROUP-MIB", MibOperations.CRITICAL, 8, "ERR-10")]
 	[InlineData("ZX-CHK-IMPORTS-MIB", MibOperations.SERIOUS, 16, "ERR-19")]
 	[InlineData("ZX-CHK-IDENTITY-MIB", MibOperations.SERIOUS, 24, "ERR-27")]
 	[InlineData("ZX-CHK-MISC-MIB", MibOperations.CRITICAL, 32, "ERR-34")]
+	[InlineData("ZX-CHK-BRACES-MIB", MibOperations.CRITICAL, 32, "ERR-37")]
 	[InlineData("ZX-CHK-TC-MIB", MibOperations.SERIOUS, 48, "ERR-51")]
 	[InlineData("ZX-CHK-NOTIF-MIB", MibOperations.SERIOUS, 56, "ERR-57")]
 	[InlineData("ZX-CHK-COMPLIANCE-MIB", MibOperations.CRITICAL, 64, "ERR-66")]
 	[InlineData("ZX-CHK-CAPS-MIB", MibOperations.CRITICAL, 72, "ERR-73")]
+	[InlineData("ZX-CHK-SUBOID-MIB", MibOperations.NORMAL, 80, "ERR-81")]
 	[InlineData("ZX-CHK-OID-MIB", MibOperations.NORMAL, 80, "ERR-82")]
 	[InlineData("ZX-CHK-NAMES-MIB", MibOperations.CRITICAL, 96, "ERR-99")]
 	[InlineData("ZX-CHK-DEFAULT-MIB", MibOperations.NORMAL, 112, "ERR-117")]

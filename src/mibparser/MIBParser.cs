@@ -1241,10 +1241,17 @@ public static partial class MIBParser
 		return v;
 	}
 
-	/** DEFVAL { value }: a quoted string without its quotes, a single value as written,
+	/** DEFVAL { value } or DEFVAL value: a quoted string without its quotes, a single value as written,
 	 * or the text of a {..} value with its braces. */
 	private static string parseDefVal()
 	{
+		Token v = peek(1);
+		if (v.kind == MIBParserConstants.NUMBER || v.kind == MIBParserConstants.NEGATIVE_NUMBER || v.kind == MIBParserConstants.IDENTIFIER || v.kind == MIBParserConstants.QUOTED_STRING || v.kind == MIBParserConstants.HEX_STRING || v.kind == MIBParserConstants.BIN_STRING)
+		{
+			// A single value without braces (check 37).
+			next();
+			return v.kind == MIBParserConstants.QUOTED_STRING ? unquote(v.image) : v.image;
+		}
 		expect(MIBParserConstants.LBRACE);
 		java.util.Vector toks = new java.util.Vector();
 		int depth = 1;
@@ -1496,8 +1503,12 @@ public static partial class MIBParser
 		if (trap.getEnterprise() == null)
 			throw error(MIBParserConstants.ENTERPRISE);
 		next();
-		Token n = expect(MIBParserConstants.NUMBER);
-		trap.setNumber((int)parseNumber(n));
+		Token n = peekKind() == MIBParserConstants.NEGATIVE_NUMBER ? next() : expect(MIBParserConstants.NUMBER);
+		long number = parseNumber(n);
+		// A number an int can't hold is kept as -1, and as written for check 1.
+		trap.setNumber(number < int.MinValue || number > int.MaxValue ? -1 : (int)number);
+		if (number != trap.getNumber())
+			trapNumberImages.put(trap, n.image);
 		trap.commentObj.commentStr = takeDefinitionComments();
 		addDefinition(trapTable, trap.getName(), trap);
 	}
@@ -1806,6 +1817,12 @@ public static partial class MIBParser
 		for (int i = 1; i < n - 1; i++)
 		{
 			NameNumber nn = (NameNumber)parts.elementAt(i);
+			if (nn.number < 0 && i == 1)
+			{
+				// A second sub-identifier of a name alone (check 81) stands for the node of that name.
+				parent = resolveFirst(nn, d);
+				continue;
+			}
 			if (nn.number < 0)
 				throw error(nn.tok, "A number is expected in the OBJECT IDENTIFIER value of " + d.node.getName() + ".");
 			SyntaxOID child = parent.addChild((int)nn.number);

@@ -48,6 +48,9 @@ public static partial class MIBParser
 	private static java.util.Hashtable dispHintTable = new java.util.Hashtable();
 	private static java.util.Hashtable octetStringTable = new java.util.Hashtable();
 
+	/** A trap to its number as written, when an int can't hold it (check 1). */
+	private static java.util.Hashtable trapNumberImages = new java.util.Hashtable();
+
 	/** Module name to the Vector of its imported names, kept for the post checks. */
 	private static System.Collections.Hashtable moduleImportedNames = new System.Collections.Hashtable();
 
@@ -234,7 +237,7 @@ public static partial class MIBParser
 	 * errMsgTable is kept: it is read after the load and reset by the next one. */
 	internal static void resetChecksData()
 	{
-		java.util.Hashtable[] tables = new java.util.Hashtable[]{entryTable, impliedIndexTable, errTrapNumber, indexTable, augmentsTable, recAugTable, tableAndSequence, entryAndSequence, dispHintTable, octetStringTable};
+		java.util.Hashtable[] tables = new java.util.Hashtable[]{entryTable, impliedIndexTable, errTrapNumber, indexTable, augmentsTable, recAugTable, tableAndSequence, entryAndSequence, dispHintTable, octetStringTable, trapNumberImages};
 		for (int i = 0; i < tables.Length; i++)
 		{
 			tables[i].clear();
@@ -1020,7 +1023,7 @@ public static partial class MIBParser
 		string name = trap.getName();
 		if (trap.getNumber() < 0)
 		{
-			report(CHECK_TRAP_NUMBER, trap, "The trap '" + name + "' has the number " + trap.getNumber());
+			report(CHECK_TRAP_NUMBER, trap, "The trap '" + name + "' has the number " + (trapNumberImages.containsKey(trap) ? trapNumberImages.get(trap) : trap.getNumber()));
 		}
 		if (v2)
 		{
