@@ -1663,6 +1663,9 @@ namespace zenvatix.snmp.mibs
 				lsyn = mNode.getSyntax();
 				if (lsyn != null)
 				{
+					// An instance used up before this node is not one of these indexes.
+					if (index == len)
+						return false;
 					int cType = lsyn.getType();
 					if (cType == 6)
 					{
@@ -1693,9 +1696,11 @@ namespace zenvatix.snmp.mibs
 					{
 						long ind = inst[index];
 						// Fixed-size strings use getSize instead of the number found at this
-						// position.
+						// position; any other string is preceded by its length, which is counted.
 						if (lsyn.isFixedLen())
 							ind = lsyn.getSize();
+						else
+							index++;
 						index += (int)ind;
 						if (index > inst.Length)
 						{

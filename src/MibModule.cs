@@ -1614,6 +1614,7 @@ namespace zenvatix.snmp.mibs
 			{
 				node = (MibNode) impVect[i];
 				node = (MibNode) nodeList[node.label];
+				parent = node.parent;
 				// The walk climbs while the parent has this node as its only child, or the parent
 				// is a table entry. It then detaches the highest such ancestor from its own
 				// parent.
@@ -1622,8 +1623,7 @@ namespace zenvatix.snmp.mibs
 					node = node.parent;
 					parent = node.parent;
 				}
-				// parent keeps its value from earlier iterations and is not reset per node. When
-				// the climb is skipped, the detach uses the previous node's parent.
+				// When the climb is skipped, the node itself is detached from its parent.
 				if (parent != null)
 				{
 					child_cnt = parent.childList.Count;
@@ -1974,11 +1974,11 @@ namespace zenvatix.snmp.mibs
                             // hold to the descendent move to the next node
                             // and restart
                             v.RemoveAt(j);
-                            // The descendant was dropped, so indexes shifted. j is set to 0 to
-                            // restart the scan, and temp is pushed past Count so this pass does
-                            // nothing further.
+                            // The descendant was dropped, so indexes shifted. j is set to -1 so
+                            // the scan restarts at index 0, and temp is pushed past Count so this
+                            // pass does nothing further.
                             temp = v.Count + 1;
-                            j = 0;
+                            j = -1;
                         }
                         else if (tempNode == r)
                         {
@@ -2002,7 +2002,7 @@ namespace zenvatix.snmp.mibs
                                 v.RemoveAt(j);
                                 v.Add(r);
                                 temp = v.Count + 1;
-                                j = 0;
+                                j = -1;
                             }
                         }
                     } // end else
@@ -2073,9 +2073,12 @@ namespace zenvatix.snmp.mibs
                         }
                         else if (tempRoot.isDescendentOf(nextRoot))
                         {
-                            if (localnode) 
+                            // The descendant is dropped and the ancestor stays. The descendant
+                            // stands before j, so j is decremented to keep nextRoot's new slot.
+                            if (localnode && v.Contains(tempRoot)) 
                             { 
-								v.RemoveAt(j--); 
+								v.Remove(tempRoot); 
+								j--; 
                             }
                             tempRoot = nextRoot;
                         }

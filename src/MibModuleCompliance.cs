@@ -19,8 +19,8 @@ namespace zenvatix.snmp.mibs
 	///@version 1.0 1999/08/25 
 	///</summary>
 
-	[JavaInterfaces("1;java/io/Serializable;")]
-	public class MibModuleCompliance : java.io.Serializable
+	[JavaInterfaces("2;java/io/Serializable;java/lang/Cloneable;")]
+	public class MibModuleCompliance : java.io.Serializable, ICloneable
 	{
 		/// <summary>
 		///The name of the Module which is specified for compliance.
@@ -199,6 +199,14 @@ namespace zenvatix.snmp.mibs
 		{
 			java.util.Vector lVec = objectDescription;
 			return lVec;
+		}
+
+		/// <summary>
+		///Returns MemberwiseClone(), the shallow copy below.
+		///</summary>
+		public virtual System.Object Clone()
+		{
+			return this.MemberwiseClone();
 		}
 
 		/// <summary>

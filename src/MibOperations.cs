@@ -4906,9 +4906,9 @@ namespace zenvatix.snmp.mibs
 		{
 			System.String retVal = "";
 			long tot = 0;
-			int prev = 1;
+			long prev = 1;
 			// The bytes are read as one unsigned big-endian number, so { 1, 2 } gives 258. The
-			// running multiplier is an int and grows by 256 per byte.
+			// running multiplier is a long and grows by 256 per byte.
 			for (int decCount = bt.Length - 1; decCount >= 0; decCount--)
 			{
 				tot += (prev * (bt[decCount] & 0xff));

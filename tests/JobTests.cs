@@ -177,6 +177,9 @@ public class JobTests
 		vars.addElement(new SnmpInt(5));
 		vars.addElement(new SnmpString("ab", null));
 		Assert.Equal(new int[] { 5, 2, 97, 98 }, ops.getMibNode("zxPortIndex").getSyntax().encodeInstanceString(vars, nodes));
+		// A string index counts its length; an instance used up too early is not one of the row's.
+		Assert.True(ops.getMibNode("zxPortIndex").getSyntax().isFixedLength(new long[] { 5, 2, 97, 98 }, nodes));
+		Assert.False(ops.getMibNode("zxPortIndex").getSyntax().isFixedLength(new long[] { 5 }, nodes));
 		values.setElementAt("x", 0);
 		Assert.ThrowsAny<Exception>(() => ops.encodeInstanceString(values, nodes));
 	}
@@ -223,6 +226,8 @@ public class JobTests
 		Assert.Equal("123", ops.toString(new SnmpInt(123), temp));
 		ops.enableDisplayHint(true);
 		Assert.Equal("12.3", ops.toString(new SnmpInt(123), temp));
+		ops.loadMibModule(Mibs.Data("ZX-EXT-MIB.mib"));
+		Assert.Equal("4294967295", ops.toString(new SnmpString("'ff:ff:ff:ff'", null), new SnmpOID(".1.3.6.1.4.1.99999.1.10.0")));
 		MibOperations strict = Mibs.Ops();
 		strict.setParsingLevel(MibOperations.SERIOUS);
 		MibException e = Assert.Throws<MibException>(() => strict.loadMibModule(Mibs.Data("ZX-BADHINT-MIB.mib")));
@@ -281,6 +286,10 @@ public class JobTests
 		Assert.Equal("First revision.", identity.getRevisionDescription("202501010000Z"));
 		Assert.Equal(".1.3.6.1.4.1.99999", identity.getNumberedOIDString());
 		Assert.Null(ops.getMibModule("NO-SUCH-MIB"));
+		// A root below another root gives way to it.
+		module.rootNodes = new System.Collections.ArrayList { ops.getMibNode("zxLevel"), ops.getMibNode("zxObjects") };
+		Assert.Equal("zxObjects", module.getCurrentRoot().getLabel());
+		Assert.Equal(new object[] { ops.getMibNode("zxObjects") }, module.rootNodes.ToArray());
 	}
 
 	[Fact]
@@ -295,6 +304,8 @@ public class JobTests
 		Assert.Contains("zxPortMac", module.getObjectGroup("zxObjectGroup").getObjects().ToArray());
 		Assert.Contains("zxAlarm", module.getNotificationGroup("zxNotifGroup").getNotifications().ToArray());
 		Assert.Null(module.getModuleCompliance("nope"));
+		MibModuleCompliance clause = (MibModuleCompliance) ops.getMibNode("zxCompliance").moduleCompliance.elementAt(0);
+		Assert.Same(clause.getGroup(), ((MibModuleCompliance) clause.MemberwiseClone()).getGroup());
 	}
 
 	[Fact]

@@ -202,6 +202,16 @@ public class ModuleRuleTests
 	}
 
 	[Fact]
+	public void AMergedSubtreeTakesItsNewPathAllTheWayDown()
+	{
+		SyntaxOID target = SyntaxOID.getInstance(null, "target", 1);
+		SyntaxOID moved = SyntaxOID.getInstance(null, "moved", 2);
+		SyntaxOID grandchild = moved.addChild(3).addChild(4);
+		target.merge(moved);
+		Assert.Equal(".1.3.4", grandchild.ToString());
+	}
+
+	[Fact]
 	public void UserLabelsAreSkippedOnlyWhenAdded()
 	{
 		MibOperations ops = Mibs.Ops();

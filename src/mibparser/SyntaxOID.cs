@@ -274,11 +274,12 @@ public class SyntaxOID : BaseSyntax, MIBConstants
 			temp = (SyntaxOID)enumeration.nextElement();
 			childOIDList.addElement(temp);
 			temp.parentOIDSyntax = this;
-			// Each moved child's path is rebuilt from this node's path, but only one level down;
-			// grandchildren keep their old paths.
+			// Each moved child's path is rebuilt from this node's path, and so is the path of
+			// every node below it.
 			temp.oid_tree = new int [oid_tree.Length + 1];
 			System.Array.Copy (oid_tree, 0, temp.oid_tree, 0, oid_tree.Length);
 			temp.oid_tree[temp.oid_tree.Length - 1] = temp.value;
+			temp.rebuildChildPaths();
 		}
 		// Values are appended in the same order as the nodes above so the two lists stay
 		// index-aligned, but no duplicate check is made against existing children.
@@ -290,6 +291,20 @@ public class SyntaxOID : BaseSyntax, MIBConstants
 		}
     }
  
+
+    /** Rebuilds the path of every node below this one from this node's path. */
+    private void rebuildChildPaths()
+    {
+		if (childOIDList == null) return;
+		for(Enumeration e = childOIDList.elements(); e.hasMoreElements();)
+		{
+			SyntaxOID child = (SyntaxOID)e.nextElement();
+			child.oid_tree = new int [oid_tree.Length + 1];
+			System.Array.Copy (oid_tree, 0, child.oid_tree, 0, oid_tree.Length);
+			child.oid_tree[oid_tree.Length] = child.value;
+			child.rebuildChildPaths();
+		}
+    }
 
     /** @see zenvatix.snmp.mibs.mibparser.BaseSyntax#setRange 
 	  */
