@@ -281,12 +281,7 @@ namespace zenvatix.snmp.mibs
 			nt.reference = node.reference = synoid.getReference();
 			
 			int objectsCount = synoid.objects.size();
-			// With no objects the method returns here. node.objects, objectNames and commentObj
-			// then keep whatever they held before, although the entry is already registered in
-			// both module lists.
-			if (objectsCount == 0)
-				return ;
-			
+			// With no objects, both lists are left empty and objectNames is not set.
 			node.objects = new java.util.Vector(objectsCount);
 			nt.objects = new java.util.Vector(objectsCount);
 			System.Text.StringBuilder objectList = new System.Text.StringBuilder();

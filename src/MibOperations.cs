@@ -768,6 +768,7 @@ namespace zenvatix.snmp.mibs
 		{
 			toBytes = true;
 			System.String ret = toString(pdu);
+			toBytes = false;
 			return ret;
 		}
 
@@ -779,6 +780,7 @@ namespace zenvatix.snmp.mibs
 		{
 			toBytes = true;
 			System.String ret = toString(varBind);
+			toBytes = false;
 			return ret;
 		}
 
@@ -792,6 +794,7 @@ namespace zenvatix.snmp.mibs
 		{
 			toBytes = true;
 			System.String ret = toString(var, oid);
+			toBytes = false;
 			return ret;
 		}
 
@@ -2830,7 +2833,7 @@ namespace zenvatix.snmp.mibs
 				throw new java.io.FileNotFoundException(SnmpUtils.GetString(errorMessage));
 			}
 			MibModule thisMod = loadmibmodule(objArray);
-			if (!loadedModules.contains(thisMod))
+			if (!loadedModules.contains(thisMod.getName()))
 			{
 				loadedModules.addElement(thisMod.getName());
 			}
@@ -2850,7 +2853,7 @@ namespace zenvatix.snmp.mibs
 					if (!justParse && !overWrite && (!modules.containsKey(tempModName)))
 					{
 						/* fileName is filePath and not the module name */
-						thisMod = loadMibModule(mibFileDir + tempModName + ".cmi");
+						thisMod = loadModules(mibFileDir + tempModName + ".cmi");
 					}
 					if (!loadedModules.contains(tempModName))
 					{
@@ -3058,11 +3061,10 @@ namespace zenvatix.snmp.mibs
 			sbyte[] bytes;
 			int i, len;
 			
-			// toBytes is a one-shot flag set by the toByteString overloads. It is cleared here, so
-			// only the first SnmpString rendered after the call is shown in bytes.
+			// toBytes is set by the toByteString overloads for the length of their call, so every
+			// SnmpString they render is shown in bytes.
 			if (toBytes == true || displayHintFlag == true)
 			{
-				toBytes = false;
 				retVal = ss.ToByteString();
 			}
 			else
@@ -4073,7 +4075,7 @@ namespace zenvatix.snmp.mibs
 			// The last three characters of "cmi" are swapped for "cds".
 			descString = cmiString.Substring(0, cmiString.Length - 3);
 			descString = descString + "cds";
-			java.net.URL cdsUrl = java.lang.Class.FromType(GetType()).getResource(descString);
+			java.net.URL cdsUrl = new java.net.URL(descString);
 			
 			java.io.InputStream descFile = cdsUrl.openStream();
 			obj[2] = descFile;
@@ -4084,14 +4086,14 @@ namespace zenvatix.snmp.mibs
 		private System.Object[] loadCMIFromClasspath(System.Object[] obj)
 		{
 			System.String fileName = (System.String) obj[0];
-			System.String newFileName = "";
+			System.String newFileName = fileName;
 			java.net.URL url = null;
 			
 			if (!endsWithCMI)
 			{
 				newFileName = fileName + ".cmi";
 			}
-			url = java.lang.Class.FromType(GetType()).getResource(fileName);
+			url = java.lang.Class.FromType(GetType()).getResource(newFileName);
 			
 			if (url == null)
 			{
@@ -4151,6 +4153,7 @@ namespace zenvatix.snmp.mibs
 			java.io.InputStream compiledMib = null;
 			java.io.InputStream descFile = null;
 			java.io.InputStream mibStream = url.openStream();
+			mibStream.Close();
 			mibStream = null;
 			System.String fName = MIBParser.parseMibModule(url, userLabel, checks, removedChecks, this);
 			System.String tempDir = "./tmp/";
@@ -5278,6 +5281,7 @@ namespace zenvatix.snmp.mibs
 						dispHint = dispHint.Substring(1, dispHint.Length - 2);
 					}
 					dispHint = dispHint.Trim();
+					syneumVal = 0;
 					sWalk = getSyntaxByName(tcName);
 					if (sWalk != null)
 					{
