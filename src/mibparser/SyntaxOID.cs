@@ -276,10 +276,7 @@ public class SyntaxOID : BaseSyntax, MIBConstants
 			temp.parentOIDSyntax = this;
 			// Each moved child's path is rebuilt from this node's path, and so is the path of
 			// every node below it.
-			temp.oid_tree = new int [oid_tree.Length + 1];
-			System.Array.Copy (oid_tree, 0, temp.oid_tree, 0, oid_tree.Length);
-			temp.oid_tree[temp.oid_tree.Length - 1] = temp.value;
-			temp.rebuildChildPaths();
+			temp.rebuildPath();
 		}
 		// Values are appended in the same order as the nodes above so the two lists stay
 		// index-aligned, but no duplicate check is made against existing children.
@@ -292,18 +289,16 @@ public class SyntaxOID : BaseSyntax, MIBConstants
     }
  
 
-    /** Rebuilds the path of every node below this one from this node's path. */
-    private void rebuildChildPaths()
+    /** Rebuilds this node's path from its parent's path, then the path of every node below it. */
+    private void rebuildPath()
     {
+		int[] parentTree = parentOIDSyntax.oid_tree;
+		oid_tree = new int [parentTree.Length + 1];
+		System.Array.Copy (parentTree, 0, oid_tree, 0, parentTree.Length);
+		oid_tree[parentTree.Length] = value;
 		if (childOIDList == null) return;
 		for(Enumeration e = childOIDList.elements(); e.hasMoreElements();)
-		{
-			SyntaxOID child = (SyntaxOID)e.nextElement();
-			child.oid_tree = new int [oid_tree.Length + 1];
-			System.Array.Copy (oid_tree, 0, child.oid_tree, 0, oid_tree.Length);
-			child.oid_tree[oid_tree.Length] = child.value;
-			child.rebuildChildPaths();
-		}
+			((SyntaxOID)e.nextElement()).rebuildPath();
     }
 
     /** @see zenvatix.snmp.mibs.mibparser.BaseSyntax#setRange 
