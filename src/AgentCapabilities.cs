@@ -25,50 +25,42 @@ namespace zenvatix.snmp.mibs
 		}
 		public virtual System.String getName()
 		{
-			System.String newName = name;
-			return newName;
+			return name;
 		}
 		
 		public virtual System.String getProductRelease()
 		{
-			System.String newProductRelease = productrelease;
-			return newProductRelease;
+			return productrelease;
 		}
         
 		public virtual System.Collections.ArrayList getACModules()
 		{
 			// Returns the live list, not a copy, so callers that add or remove entries change this
 			// object.
-			System.Collections.ArrayList newAgentCap = agentCap;
-			return newAgentCap;
+			return agentCap;
 		}
 		public virtual System.String getStatus()
 		{
-			System.String newStatus = status;
-			return newStatus;
+			return status;
 		}
 		public virtual System.String getDescription()
 		{
-			System.String newDescription = description;
-			return newDescription;
+			return description;
 		}
 		public virtual System.String getReference()
 		{
-			System.String newReference = reference;
-			return newReference;
+			return reference;
 		}
 		/// <summary>
 		/// Returns the statement name, which is null until the name field is set.
 		/// </summary>
 		public override System.String ToString()
 		{
-            System.String nModule = name;
-			return nModule;
+			return name;
 		}
 		public new virtual System.Object MemberwiseClone()
 		{
-			System.Object tempObject = base.MemberwiseClone();
-			return tempObject;
+			return base.MemberwiseClone();
 		}
 	}
 }

@@ -49,13 +49,11 @@ namespace zenvatix.snmp.mibs
 		}
 		public virtual System.Collections.ArrayList getACVariations()
 		{
-			System.Collections.ArrayList newAcVariation = acVariation;
-			return newAcVariation;
+			return acVariation;
 		}
 		public virtual System.String getSupports()
 		{
-			System.String newSupports = supports;
-			return newSupports;
+			return supports;
 		}
 		/// <summary>
 		/// Copies the supported module name, the group names and the variations from the parsed
@@ -64,13 +62,13 @@ namespace zenvatix.snmp.mibs
 		public virtual void  readElements(ACModule synoid, MibNode node, MibModule module)
 		{
 			supports = synoid.getSupports();
-			int noOfvariations;
+			int noOfGroups;
 			string s_temp;
-			noOfvariations = synoid.groups.Count;
+			noOfGroups = synoid.groups.Count;
 			// Sized from the parsed count and refilled on each call, so a second call replaces the
 			// groups.
-			groups = new System.Collections.ArrayList(noOfvariations);
-			for(int i = 0; i < noOfvariations; i++)
+			groups = new System.Collections.ArrayList(noOfGroups);
+			for(int i = 0; i < noOfGroups; i++)
 			{
 				s_temp = (string)synoid.groups[i];
 				groups.Add(s_temp);
@@ -95,8 +93,7 @@ namespace zenvatix.snmp.mibs
 		}
 		public new virtual System.Object MemberwiseClone()
 		{
-			System.Object tempObject = base.MemberwiseClone();
-			return tempObject;
+			return base.MemberwiseClone();
 		}
 		public override System.String ToString()
 		{

@@ -28,26 +28,22 @@ namespace zenvatix.snmp.mibs
 
         public virtual int getLineNo()
         {
-            int newLine = lineNo;
-            return newLine;
+            return lineNo;
         }
 
         public virtual int getColumnNo()
         {
-            int newCol = colNo;
-            return newCol;
+            return colNo;
         }
 
         public virtual System.String getError()
         {
-            System.String newError = error;
-            return newError;
+            return error;
         }
 
         public new virtual System.Object MemberwiseClone()
         {
-            System.Object tempObject = base.MemberwiseClone();
-            return tempObject;
+            return base.MemberwiseClone();
         }
 
         public override System.String ToString()

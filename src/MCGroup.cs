@@ -20,18 +20,15 @@ namespace zenvatix.snmp.mibs
 		}
 		public virtual System.String getName()
 		{
-			System.String gName = name;
-			return gName;
+			return name;
 		}
 		public virtual System.String getDescription()
 		{
-			System.String gDescription = descr;
-			return gDescription;
+			return descr;
 		}
 		public new virtual System.Object MemberwiseClone()
 		{
-			System.Object tempObject = base.MemberwiseClone();
-			return tempObject;
+			return base.MemberwiseClone();
 		}
 		public override System.String ToString()
 		{

@@ -28,33 +28,27 @@ namespace zenvatix.snmp.mibs
 		}
 		public virtual System.String getName()
 		{
-			System.String objName = name;
-			return objName;
+			return name;
 		}
 		public virtual System.String getSyntax()
 		{
-			System.String objSyntax = syntax;
-			return objSyntax;
+			return syntax;
 		}
 		public virtual System.String getWriteSyntax()
 		{
-			System.String objWriteSyntax = writeSyntax;
-			return objWriteSyntax;
+			return writeSyntax;
 		}
 		public virtual System.String getMinAccess()
 		{
-			System.String objMinAccess = minAccess;
-			return objMinAccess;
+			return minAccess;
 		}
 		public virtual System.String getDescription()
 		{
-			System.String objDescription = descr;
-			return objDescription;
+			return descr;
 		}
 		public new virtual System.Object MemberwiseClone()
 		{
-			System.Object tempObject = base.MemberwiseClone();
-			return tempObject;
+			return base.MemberwiseClone();
 		}
 		public override System.String ToString()
 		{

@@ -23,24 +23,21 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public MibErrorMessages(sbyte errNo, System.String errorMsg) 
 		{
-			MibErrorMessages temp = this;
 			errMsgVect = new System.Collections.ArrayList();
 			errorNo = errNo;
 			errorMessage = errorMsg;
-			temp.initErrorMessages();
+			initErrorMessages();
 		}
 
 		public virtual int getErrorNo()
 		{
 			// Masks the signed code to 0 through 255, so -1 gives 255.
-			int err = errorNo & 255;
-			return err;
+			return errorNo & 255;
 		}
 
 		public virtual sbyte getErrorCode()
 		{
-			sbyte err = errorNo;
-			return err;
+			return errorNo;
 		}
 
 		public virtual void  setErrorNo(sbyte error)
@@ -51,19 +48,16 @@ namespace zenvatix.snmp.mibs
 		public virtual System.String getErrorMessage()
 		{
 			// The text comes from the parser table for the code, not from errorMessage.
-			System.String err = mibparser.ParserErrorMessage.getMessage(errorNo);
-			return err;
+			return mibparser.ParserErrorMessage.getMessage(errorNo);
 		}
 
 		public virtual System.String getType()
 		{
-			System.String type = mibparser.ParserErrorMessage.getType(errorNo);
-			return type;
+			return mibparser.ParserErrorMessage.getType(errorNo);
 		}
         
 		private void  initErrorMessages()
 		{
-			MibErrorMessages temp = this;
 			System.String line = "";
 			System.String col = "";
 			System.String token = "";
@@ -80,7 +74,7 @@ namespace zenvatix.snmp.mibs
 				token = tok.nextToken();
 				// A first field that is not numeric is dropped and the next field is taken as the
 				// line.
-				if(temp.isNumber(token))
+				if(isNumber(token))
 				{
 					line = token;
 				}
@@ -124,14 +118,12 @@ namespace zenvatix.snmp.mibs
 
 		public virtual System.Collections.ArrayList getErrorObjects()
 		{
-			System.Collections.ArrayList eObjs = errMsgVect;
-			return eObjs;
+			return errMsgVect;
 		}
 
 		public new virtual System.Object MemberwiseClone()
 		{
-			System.Object tempObject = base.MemberwiseClone();
-			return tempObject;
+			return base.MemberwiseClone();
 		}
 
 		public override System.String ToString()

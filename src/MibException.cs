@@ -26,8 +26,7 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public new virtual System.Object MemberwiseClone()
 		{
-			System.Object tempObject = base.MemberwiseClone();
-			return tempObject;
+			return base.MemberwiseClone();
 		}
 	}
 }

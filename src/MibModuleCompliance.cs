@@ -103,8 +103,7 @@ namespace zenvatix.snmp.mibs
 		public virtual System.String getModule()
 		{
 			// This is null until module is assigned, because the constructor leaves it unset.
-			System.String lStr = module;
-			return lStr;
+			return module;
 		}
 
 		/// <summary>
@@ -116,8 +115,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// This returns the single mandatoryGroups string as stored. The getter name is
 			// singular, but the value comes from the plural field and is not split here.
-			System.String lStr = mandatoryGroups;
-			return lStr;
+			return mandatoryGroups;
 		}
 
 		/// <summary>
@@ -129,8 +127,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// This returns the live field, not a copy. Callers that add to or remove from the
 			// returned Vector change this instance's state directly.
-			java.util.Vector lVec = group;
-			return lVec;
+			return group;
 		}
 
 		/// <summary>
@@ -140,8 +137,7 @@ namespace zenvatix.snmp.mibs
 		///</returns>
 		public virtual java.util.Vector getGroupDescription()
 		{
-			java.util.Vector lVec = groupDescription;
-			return lVec;
+			return groupDescription;
 		}
 
 		/// <summary>
@@ -153,8 +149,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// Like the other Vector getters, this hands out the field itself. Replacing the public
 			// field later does not affect a reference a caller already holds.
-			java.util.Vector lVec = @object;
-			return lVec;
+			return @object;
 		}
 
 		/// <summary>
@@ -164,8 +159,7 @@ namespace zenvatix.snmp.mibs
 		///</returns>
 		public virtual java.util.Vector getObjectSyntax()
 		{
-			java.util.Vector lVec = objectSyntax;
-			return lVec;
+			return objectSyntax;
 		}
 
 		/// <summary>
@@ -175,8 +169,7 @@ namespace zenvatix.snmp.mibs
 		///</returns>
 		public virtual java.util.Vector getObjectWriteSyntax()
 		{
-			java.util.Vector lVec = objectWriteSyntax;
-			return lVec;
+			return objectWriteSyntax;
 		}
 
 		/// <summary>
@@ -186,8 +179,7 @@ namespace zenvatix.snmp.mibs
 		///</returns>
 		public virtual java.util.Vector getObjectAccess()
 		{
-			java.util.Vector lVec = objectAccess;
-			return lVec;
+			return objectAccess;
 		}
 
 		/// <summary>
@@ -197,8 +189,7 @@ namespace zenvatix.snmp.mibs
 		///</returns>
 		public virtual java.util.Vector getObjectDescription()
 		{
-			java.util.Vector lVec = objectDescription;
-			return lVec;
+			return objectDescription;
 		}
 
 		/// <summary>
@@ -223,8 +214,7 @@ namespace zenvatix.snmp.mibs
 			// base.MemberwiseClone copies field references only, so the clone and this instance
 			// share the same seven Vector objects. An element added to getGroup() on one shows up
 			// on the other as well.
-			System.Object lObj1 = base.MemberwiseClone();
-			return lObj1;
+			return base.MemberwiseClone();
 		}
 
 		/// <summary>
@@ -237,8 +227,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// The text comes from the J# runtime's default object formatting, not from the module,
 			// group or object values held here.
-			System.String lStr = ObjectImpl.jloToString(this);
-			return lStr;
+			return ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -75,10 +75,10 @@ namespace zenvatix.snmp.mibs
 			System.String descr = null;
 			// A missing name gives null from the Hashtable, but a null name throws. Stored values
 			// must be MCGroup.
-			MCGroup group_Renamed = (MCGroup) groupTable[groupName];
-			if (group_Renamed != null)
+			MCGroup mcGroup = (MCGroup) groupTable[groupName];
+			if (mcGroup != null)
 			{
-				descr = group_Renamed.getDescription();
+				descr = mcGroup.getDescription();
 			}
 			return descr;
 		}

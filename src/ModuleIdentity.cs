@@ -64,7 +64,7 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public virtual System.String getRevisionDescription(System.String revision)
 		{
-			System.String description_Renamed = null;
+			System.String revisionDescription = null;
 			System.String tmp;
 			int i;
 			for (i = 0; i < revisions.Count; i++)
@@ -73,11 +73,11 @@ namespace zenvatix.snmp.mibs
 				if (System.String.Equals(tmp, revision))
 				{
 					// Throws if revisionDescriptions holds fewer entries than revisions.
-					description_Renamed = (System.String) revisionDescriptions[i];
+					revisionDescription = (System.String) revisionDescriptions[i];
 					break;
 				}
 			}
-			return description_Renamed;
+			return revisionDescription;
 		}
 		
 		public virtual System.String getLastUpdated()

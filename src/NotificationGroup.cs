@@ -43,8 +43,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getName()
 		{
-			System.String tempString = name;
-			return tempString;
+			return name;
 		}
 		
 		/// <summary> Returns the notifications.</summary>
@@ -54,8 +53,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// Returns the live Vector, not a copy; adding or removing entries here changes this
 			// group's notifications.
-			java.util.Vector tempArrayList = notifications;
-			return tempArrayList;
+			return notifications;
 		}
 		
 		/// <summary> Returns the status of the group.</summary>
@@ -63,8 +61,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getStatus()
 		{
-			System.String tempString = status;
-			return tempString;
+			return status;
 		}
 		
 		/// <summary> Returns the description of the group.</summary>
@@ -72,8 +69,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getDescription()
 		{
-			System.String tempString = description;
-			return tempString;
+			return description;
 		}
 		
 		/// <summary> Returns the reference for the group.</summary>
@@ -88,8 +84,7 @@ namespace zenvatix.snmp.mibs
 			{
 				reference = null;
 			}
-			System.String tempString = reference;
-			return tempString;
+			return reference;
 		}
 		
 		/// <summary> Returns the name of the group.</summary>
@@ -98,8 +93,7 @@ namespace zenvatix.snmp.mibs
 		public  override System.String ToString()
 		{
 			// Gives only the name, so a group with no name set yields null.
-			System.String aStr = name;
-			return aStr;
+			return name;
 		}
 		
 		/// <summary> Returns the OIDString.
@@ -109,8 +103,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getOIDString()
 		{
-			System.String tempString = OIDString;
-			return tempString;
+			return OIDString;
 		}
 		
 		/// <summary> Returns the numerical oid String.
@@ -120,8 +113,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getNumberedOIDString()
 		{
-			System.String tempString = numOid;
-			return tempString;
+			return numOid;
 		}
 
 		/// <summary>

@@ -43,8 +43,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getName()
 		{
-			System.String tempString = name;
-			return tempString;
+			return name;
 		}
 		
 		/// <summary> Returns the objects included in this notification type.</summary>
@@ -56,8 +55,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// Returns the live Vector, not a copy; callers changing it change this notification
 			// type's objects.
-			java.util.Vector tempArrayList = objects;
-			return tempArrayList;
+			return objects;
 		}
 		
 		/// <summary> Returns the status of the notification type.</summary>
@@ -65,8 +63,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getStatus()
 		{
-			System.String tempString = status;
-			return tempString;
+			return status;
 		}
 		
 		/// <summary> Returns the description of the notification type.</summary>
@@ -74,8 +71,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getDescription()
 		{
-			System.String tempString = description;
-			return tempString;
+			return description;
 		}
 		
 		/// <summary> Returns the reference for the notification type.</summary>
@@ -91,8 +87,7 @@ namespace zenvatix.snmp.mibs
 				reference = null;
 			}
             
-			System.String tempString = reference;
-			return tempString;
+			return reference;
 		}
 		
 		/// <summary> Returns the name of the notification type.</summary>
@@ -111,8 +106,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getOIDString()
 		{
-			System.String tempString = OIDString;
-			return tempString;
+			return OIDString;
 		}
 		
 		/// <summary> Returns the numerical oid string
@@ -122,8 +116,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getNumberedOIDString()
 		{
-			System.String tempString = numOid;
-			return tempString;
+			return numOid;
 		}
 		
 		/// <summary>

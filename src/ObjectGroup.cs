@@ -52,8 +52,7 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public virtual string getName()
 		{
-			string name_Renamed = name;
-			return name_Renamed;
+			return name;
 		}
 		
 		/// <summary> Returns the Vector containing the Objects that are represented 
@@ -62,56 +61,49 @@ namespace zenvatix.snmp.mibs
 		public virtual java.util.Vector getObjects()
 		{
 			// The live Vector is returned, so callers that change it change this group.
-			java.util.Vector objects_Renamed = objects;
-			return objects_Renamed;
+			return objects;
 		}
 		
 		/// <summary> Returns the Status of the Group.
 		/// </summary>
 		public virtual string getStatus()
 		{
-			string status_Renamed = status;
-			return status_Renamed;
+			return status;
 		}
 		
 		/// <summary> Returns the Description of the Group.
 		/// </summary>
 		public virtual string getDescription()
 		{
-			string description_Renamed = description;
-			return description_Renamed;
+			return description;
 		}
 		
 		/// <summary> Returns the Reference of the Group.
 		/// </summary>
 		public virtual string getReference()
 		{
-			string reference_Renamed = reference;
-			return reference_Renamed;
+			return reference;
 		}
 		
 		/// <summary> Returns the Group name.
 		/// </summary>
 		public override string ToString()
 		{
-			string name_Renamed = name;
-			return name_Renamed;
+			return name;
 		}
 		
 		/// <summary> Returns the Symbolic representation of the complete OID
 		/// </summary>
 		public virtual string getOIDString()
 		{
-			string oid = OIDString;
-			return oid;
+			return OIDString;
 		}
 		
 		/// <summary> Returns the numerical representation of the complete numeric OID
 		/// </summary>
 		public virtual string getNumberedOIDString()
 		{
-			string oid = numOid;
-			return oid;
+			return numOid;
 		}
 		/// <summary>
 		/// This is a shallow copy, so the clone shares the same objects Vector. Adding to one

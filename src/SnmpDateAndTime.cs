@@ -51,12 +51,12 @@ namespace zenvatix.snmp.mibs
 				dateStr = dateTime;
 				System.String hVal;
 				
-				string[] hexArr = dateTime.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-				if (hexArr.Length < 2)
+				string[] dateTimeParts = dateTime.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+				if (dateTimeParts.Length < 2)
 					throw new System.ArgumentException("Invalid DateAndTime value: the date, time and optional UTC direction values should be present in the DateAndTime value :" + dateTime);
-				if (hexArr.Length > 3)
+				if (dateTimeParts.Length > 3)
 					throw new System.ArgumentException("Invalid DateAndTime value: only the date, time and utc direction values are allowed :" + dateTime);
-				System.String strDate = hexArr[0];
+				System.String strDate = dateTimeParts[0];
 				string[] hDate = strDate.Split(new char[] { '-' }, StringSplitOptions.RemoveEmptyEntries);
 				if (hDate.Length != 3)
 					throw new System.ArgumentException("Wrong number of Date arguments: The year, month and day values should be present in the DateAndTime value :" + strDate);
@@ -85,7 +85,7 @@ namespace zenvatix.snmp.mibs
 				for (int j = 0; j < 2 - hDate1.Length; j++)
 					tDate.Insert(0, 0);
 				hDate1 = tDate.ToString();
-				System.String strTime = hexArr[1];
+				System.String strTime = dateTimeParts[1];
 				// Splitting on both ':' and '.' turns "13:30:15.0" into four fields, so the
 				// decisecond must always be given.
 				string[] hTime = strTime.Split(new char[] { ':', '.' }, StringSplitOptions.RemoveEmptyEntries);
@@ -122,10 +122,10 @@ namespace zenvatix.snmp.mibs
 				
 				System.String hUtc = null;
 				
-				if (hexArr.Length > 2)
+				if (dateTimeParts.Length > 2)
 				{
 					// contains UTC
-					System.String strUtc = hexArr[2];
+					System.String strUtc = dateTimeParts[2];
 					string[] hUtcArr = strUtc.Split(new char[] { ':' }, StringSplitOptions.RemoveEmptyEntries);
 					if (hUtcArr.Length != 2)
 						throw new System.ArgumentException("Wrong number of UTC arguments : the hour and minutes values should be present in the DateAndTime value :" + strUtc);
@@ -218,8 +218,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// This returns the stored array itself, so changes made through it are not reflected
 			// in the string form.
-			sbyte[] temp = byteArr;
-			return temp;
+			return byteArr;
 		}
 		/// <summary> Returns the String representation of the Date And Time value</summary>
 		/// <returns> The String representation of the Date And Time value 
@@ -227,8 +226,7 @@ namespace zenvatix.snmp.mibs
 		
 		public override string ToString()
 		{
-			string temp = dateStr;
-			return temp;
+			return dateStr;
 		}
 		/// <summary> Splits each octet into its two hex digits, the high digit first, so that 8
 		/// octets give the 16 elements and 11 octets the 22 elements that convBytesToString reads.
