@@ -19,8 +19,7 @@ namespace zenvatix.snmp.mibs.mibparser
 
         public virtual System.String getName()
         {
-            System.String returnValue = name;
-            return returnValue;
+            return name;
         }
 
         /// <summary>
@@ -42,8 +41,7 @@ namespace zenvatix.snmp.mibs.mibparser
 
         public virtual java.util.Vector getGroups()
         {
-            java.util.Vector returnValue = groups;
-            return returnValue;
+            return groups;
         }
 
         /// <summary>
@@ -52,8 +50,7 @@ namespace zenvatix.snmp.mibs.mibparser
         /// </summary>
         public virtual java.util.Vector getGroupList()
         {
-            java.util.Vector returnValue = groupList;
-            return returnValue;
+            return groupList;
         }
 
 		/// <summary> The module name of MCMODULE macro.</summary>

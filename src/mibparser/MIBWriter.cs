@@ -121,13 +121,11 @@ namespace zenvatix.snmp.mibs.mibparser
 		public new virtual System.Object MemberwiseClone()
 		{
 			com.ms.vjsharp.lang.ObjectImpl.clone(this);
-			System.Object o = base.MemberwiseClone();
-			return o;
+			return base.MemberwiseClone();
 		}
 		override public System.String ToString()
 		{
-			System.String s = com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
-			return s;
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

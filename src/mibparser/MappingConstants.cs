@@ -22,12 +22,12 @@ namespace zenvatix.snmp.mibs.mibparser
 		/// The constants are found in the Vector.Only the corresponding byte values are returned
 		/// in a sbyte array.
 		/// </summary>
-		/// <param name="name">The Vector which holds the constants.
+		/// <param name="names">The Vector which holds the constants.
 		/// </param>
 		/// <returns> sbyte[] The Sbyte[] which holds the byte values for the corresponding Strings.
 		/// Names not found in MappingConstants are skipped.
 		/// </returns>
-		public static sbyte[] getCheckByteValue(System.Collections.ArrayList name)
+		public static sbyte[] getCheckByteValue(System.Collections.ArrayList names)
 		{
 			// A null list yields a null result rather than an empty array, so callers must handle
 			// both.
@@ -35,9 +35,9 @@ namespace zenvatix.snmp.mibs.mibparser
 			int size;
 			sbyte checkByteValue;
 			
-			if (name != null)
+			if (names != null)
 			{
-				size = name.Count;
+				size = names.Count;
 				// Sized for the worst case where every name is known; unknown names leave unused
 				// slots at the end.
 				checks = new sbyte[size];
@@ -47,7 +47,7 @@ namespace zenvatix.snmp.mibs.mibparser
 				{
 					// Each element is cast to String, so a non-string element throws
 					// InvalidCastException instead of being skipped.
-					checkByteValue = getCheckByteValue((System.String) name[i]);
+					checkByteValue = getCheckByteValue((System.String) names[i]);
 					// -1 is the "not found" marker, so no check may ever be mapped to -1. A name
 					// mapped to -1 would be dropped silently.
 					if (checkByteValue != (sbyte) - 1)
@@ -63,8 +63,7 @@ namespace zenvatix.snmp.mibs.mibparser
 				checks = copyBytes(checks, j);
 			}
 			
-			sbyte[] returnValue = checks;
-			return returnValue;
+			return checks;
 		}
 		
 		/// <summary> Method to return a byte value for a String name from the MappingConstants checkTable.

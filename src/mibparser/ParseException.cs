@@ -196,8 +196,7 @@ namespace zenvatix.snmp.mibs.mibparser
         public override System.Object MemberwiseClone()
         {
             com.ms.vjsharp.lang.ObjectImpl.clone(this);
-            System.Object o = base.MemberwiseClone();
-            return o;
+            return base.MemberwiseClone();
         }
 	}
 }

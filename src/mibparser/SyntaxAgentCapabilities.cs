@@ -31,7 +31,7 @@ public class SyntaxAgentCapabilities : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 33;
+		return MIBConstants.AGENT_CAPABILITIES;
 	}
 }
 }

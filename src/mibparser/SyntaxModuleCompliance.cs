@@ -22,7 +22,7 @@ public class SyntaxModuleCompliance : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 38;
+		return MIBConstants.MODULE_COMPLIANCE;
 	}
 }
 }

@@ -57,7 +57,7 @@ public class SyntaxModuleIdentity : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 34;
+		return MIBConstants.MODULE_IDENTITY;
 	}
 }
 }

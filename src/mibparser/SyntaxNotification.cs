@@ -16,7 +16,7 @@ public class SyntaxNotification : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 36;
+		return MIBConstants.NOTIFICATION_TYPE;
 	}
 }
 }

@@ -16,7 +16,7 @@ public class SyntaxNotificationGroup : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 39;
+		return MIBConstants.NOTIFICATION_GROUP;
 	}
 }
 }

@@ -88,10 +88,10 @@ public class SyntaxOID : BaseSyntax, MIBConstants
     }
 
     /** Set the Value of this Oid
-	 * @param identifier The  identity of this OID node */
-    public virtual void setValue(int identifier)
+	 * @param oidValue The  value of this OID node */
+    public virtual void setValue(int oidValue)
     {
-		value = identifier;
+		value = oidValue;
     }
 
     /** Get the Value of this Oid
@@ -155,7 +155,7 @@ public class SyntaxOID : BaseSyntax, MIBConstants
      * @return a constant relating to the type
      */
     public virtual int getType(){
-	return 1;
+	return MIBConstants.OBJECT_IDENTIFIER;
     }
 
     /** Add a child within this Node
@@ -170,12 +170,12 @@ public class SyntaxOID : BaseSyntax, MIBConstants
 		// on demand here.
 		if (childOIDList == null) childOIDList = new Vector();
 		if (childoids == null) childoids = new Vector();
-		java.lang.Integer INT = new java.lang.Integer(oid);
+		java.lang.Integer childValue = new java.lang.Integer(oid);
 		// A value lookup rather than a node lookup: asking for the same number twice yields the
 		// same child and never a duplicate.
-		if(childoids.contains(INT))
+		if(childoids.contains(childValue))
 		{
-			return ((SyntaxOID)childOIDList.elementAt(childoids.indexOf(INT)));
+			return ((SyntaxOID)childOIDList.elementAt(childoids.indexOf(childValue)));
 		}
 		SyntaxOID synoid;
 		// Requires oid_tree to be set, which holds for nodes built by getInstance or addChild but
@@ -192,7 +192,7 @@ public class SyntaxOID : BaseSyntax, MIBConstants
 		synoid.value = oid;
 
 		childOIDList.addElement(synoid);
-		childoids.addElement(INT);
+		childoids.addElement(childValue);
 		return synoid;
     }
 
@@ -283,8 +283,8 @@ public class SyntaxOID : BaseSyntax, MIBConstants
 		Enumeration e = oid.childoids.elements();
 		while(e.hasMoreElements())
 		{
-			java.lang.Integer R0 = (java.lang.Integer)e.nextElement();
-			childoids.addElement(R0);
+			java.lang.Integer childValue = (java.lang.Integer)e.nextElement();
+			childoids.addElement(childValue);
 		}
     }
  

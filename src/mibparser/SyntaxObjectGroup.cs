@@ -16,7 +16,7 @@ public class SyntaxObjectGroup : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 37;
+		return MIBConstants.OBJECT_GROUP;
 	}
 }
 }

@@ -11,7 +11,7 @@ public class SyntaxObjectIdentity : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 35;
+		return MIBConstants.OBJECT_IDENTITY;
 	}
 }
 }

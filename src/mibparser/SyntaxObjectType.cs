@@ -81,7 +81,7 @@ public class SyntaxObjectType : SyntaxDefinition
 	 */
 	public override int getType()
 	{
-		return 32;
+		return MIBConstants.OBJECT_TYPE;
 	}
 }
 }

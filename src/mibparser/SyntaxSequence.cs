@@ -50,8 +50,7 @@ public class SyntaxSequence : BaseSyntax, MIBConstants
     public virtual BaseSyntax getSyntax()
     {
 		// A sequence is always its own final syntax; there is no chain to follow here.
-		BaseSyntax base_ = this;
-		return base_;
+		return this;
     }
 
     /** @see zenvatix.snmp.mibs.mibparser.BaseSyntax#setRange
@@ -69,8 +68,7 @@ public class SyntaxSequence : BaseSyntax, MIBConstants
     {
 		// Fixed type code for sequences; SyntaxOID uses 1 and SyntaxTrapType 3, so these codes
 		// distinguish the kinds.
-		int type = 4;
-		return type;
+		return MIBConstants.SEQUENCE;
     }
 
     /**

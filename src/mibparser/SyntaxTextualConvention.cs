@@ -74,8 +74,7 @@ public class SyntaxTextualConvention : BaseSyntax, MIBConstants
     {
 		// Returns this object rather than the underlying syntax; use getParentSyntax for the
 		// syntax the convention refines.
-		BaseSyntax base_ = this;
-		return base_;
+		return this;
     }
 
 	/** Returns the syntax of the current textual convention object, if any
@@ -216,7 +215,7 @@ public class SyntaxTextualConvention : BaseSyntax, MIBConstants
 		// Without an underlying syntax the type defaults to 2; otherwise the convention reports
 		// the type of the syntax it refines.
 		if (this.syntax == null) 
-	    	return 2;
+	    	return MIBConstants.TEXTUAL_CONVENTION;
 		else
 	    	return this.syntax.getType();
     }

@@ -63,8 +63,7 @@ public class SyntaxTrapType : BaseSyntax, MIBConstants
 	/** @see zenvatix.snmp.mibs.mibparser.BaseSyntax#getSyntax */
     public virtual BaseSyntax getSyntax()
     {
-		BaseSyntax base_ = this;
-		return base_;
+		return this;
     }
 
 	/** Set the Description value.
@@ -170,7 +169,7 @@ public class SyntaxTrapType : BaseSyntax, MIBConstants
     public virtual int getType()
     {
 		// Fixed type code for traps, distinct from the 1 of SyntaxOID and the 4 of SyntaxSequence.
-		return 3;
+		return MIBConstants.TRAP_TYPE;
 	}
 }
 }

@@ -64,8 +64,7 @@ public class Token {
     public static Token newToken(int ofKind)
     {
 	// The kind is not recorded on the new token; callers must set kind themselves.
-	Token t = new Token();
-	return t;
+	return new Token();
     }
 }
 }
