@@ -118,18 +118,18 @@ public static partial class MIBParser
 
 	static MIBParser()
 	{
-		accessTable.put("not-accessible", new java.lang.Integer(0));
-		accessTable.put("read-only", new java.lang.Integer(1));
-		accessTable.put("read-write", new java.lang.Integer(2));
-		accessTable.put("write-only", new java.lang.Integer(3));
-		accessTable.put("read-create", new java.lang.Integer(4));
-		accessTable.put("accessible-for-notify", new java.lang.Integer(5));
-		accessTable.put("not-implemented", new java.lang.Integer(6));
-		statusTable.put("mandatory", new java.lang.Integer(0));
-		statusTable.put("current", new java.lang.Integer(1));
-		statusTable.put("optional", new java.lang.Integer(2));
-		statusTable.put("deprecated", new java.lang.Integer(3));
-		statusTable.put("obsolete", new java.lang.Integer(4));
+		accessTable.put("not-accessible", new java.lang.Integer(MIBConstants.ACCESS_NOT_ACCESSIBLE));
+		accessTable.put("read-only", new java.lang.Integer(MIBConstants.ACCESS_READ_ONLY));
+		accessTable.put("read-write", new java.lang.Integer(MIBConstants.ACCESS_READ_WRITE));
+		accessTable.put("write-only", new java.lang.Integer(MIBConstants.ACCESS_WRITE_ONLY));
+		accessTable.put("read-create", new java.lang.Integer(MIBConstants.ACCESS_READ_CREATE));
+		accessTable.put("accessible-for-notify", new java.lang.Integer(MIBConstants.ACCESS_ACCESSIBLE_FOR_NOTIFY));
+		accessTable.put("not-implemented", new java.lang.Integer(MIBConstants.ACCESS_NOT_IMPLEMENTED));
+		statusTable.put("mandatory", new java.lang.Integer(MIBConstants.STATUS_MANDATORY));
+		statusTable.put("current", new java.lang.Integer(MIBConstants.STATUS_CURRENT));
+		statusTable.put("optional", new java.lang.Integer(MIBConstants.STATUS_OPTIONAL));
+		statusTable.put("deprecated", new java.lang.Integer(MIBConstants.STATUS_DEPRECATED));
+		statusTable.put("obsolete", new java.lang.Integer(MIBConstants.STATUS_OBSOLETE));
 	}
 
 	/** Parses the next module of the stream and fills the tables read by MibModule.
@@ -434,8 +434,7 @@ public static partial class MIBParser
 	/** A syntax error at the token given, with an explanation. */
 	private static ParseException error(Token t, string why)
 	{
-		ParseException e = new ParseException("Encountered \"" + t.image + "\" at line " + t.beginLine + ", column " + t.beginColumn + "." + (why == null ? "" : "\n" + why));
-		return e;
+		return new ParseException("Encountered \"" + t.image + "\" at line " + t.beginLine + ", column " + t.beginColumn + "." + (why == null ? "" : "\n" + why));
 	}
 
 	/** The text of the comments written before the token, or null.
@@ -473,7 +472,7 @@ public static partial class MIBParser
 	/** True for the kinds that may stand for a name: identifiers and keywords. */
 	private static bool isName(int kind)
 	{
-		return kind == MIBParserConstants.IDENTIFIER || (kind >= 6 && kind <= 74) || kind == 85 || kind == 86 || kind == 87 || kind == 88;
+		return kind == MIBParserConstants.IDENTIFIER || (kind >= MIBParserConstants.IPADDRESS && kind <= MIBParserConstants.END) || kind == MIBParserConstants.APPLICATION || kind == MIBParserConstants.UNIVERSAL || kind == MIBParserConstants.NSAPADDRESS || kind == MIBParserConstants.UINTEGER32;
 	}
 
 	/** Consumes a name. */
@@ -1009,21 +1008,21 @@ public static partial class MIBParser
 		SyntaxString s = null;
 		switch (t.kind)
 		{
-			case MIBParserConstants.INTEGER: s = primitive(64, "INTEGER"); break;
-			case MIBParserConstants.INTEGER32: s = primitive(65, "Integer32"); break;
-			case MIBParserConstants.UNSIGNED32: s = primitive(66, "Unsigned32"); break;
-			case MIBParserConstants.GAUGE: s = primitive(67, "Gauge"); break;
-			case MIBParserConstants.GAUGE32: s = primitive(68, "Gauge32"); break;
-			case MIBParserConstants.COUNTER: s = primitive(69, "Counter"); break;
-			case MIBParserConstants.COUNTER32: s = primitive(70, "Counter32"); break;
-			case MIBParserConstants.TIMETICKS: s = primitive(71, "TimeTicks"); break;
-			case MIBParserConstants.COUNTER64: s = primitive(72, "Counter64"); break;
-			case MIBParserConstants.OCTET_STRING: s = primitive(96, "OCTET STRING"); break;
-			case MIBParserConstants.IPADDRESS: s = primitive(97, "IpAddress"); break;
-			case MIBParserConstants.OPAQUE: s = primitive(98, "Opaque"); break;
-			case MIBParserConstants.NETWORKADDRESS: s = primitive(99, "NetworkAddress"); break;
-			case MIBParserConstants.BITS: s = primitive(100, "BITS"); break;
-			case MIBParserConstants.OBJECT_IDENTIFIER: s = primitive(1, "OBJECT IDENTIFIER"); break;
+			case MIBParserConstants.INTEGER: s = primitive(MIBConstants.INTEGER, "INTEGER"); break;
+			case MIBParserConstants.INTEGER32: s = primitive(MIBConstants.INTEGER32, "Integer32"); break;
+			case MIBParserConstants.UNSIGNED32: s = primitive(MIBConstants.UNSIGNED32, "Unsigned32"); break;
+			case MIBParserConstants.GAUGE: s = primitive(MIBConstants.GAUGE, "Gauge"); break;
+			case MIBParserConstants.GAUGE32: s = primitive(MIBConstants.GAUGE32, "Gauge32"); break;
+			case MIBParserConstants.COUNTER: s = primitive(MIBConstants.COUNTER, "Counter"); break;
+			case MIBParserConstants.COUNTER32: s = primitive(MIBConstants.COUNTER32, "Counter32"); break;
+			case MIBParserConstants.TIMETICKS: s = primitive(MIBConstants.TIMETICKS, "TimeTicks"); break;
+			case MIBParserConstants.COUNTER64: s = primitive(MIBConstants.COUNTER64, "Counter64"); break;
+			case MIBParserConstants.OCTET_STRING: s = primitive(MIBConstants.OCTETSTRING, "OCTET STRING"); break;
+			case MIBParserConstants.IPADDRESS: s = primitive(MIBConstants.IPADDRESS, "IpAddress"); break;
+			case MIBParserConstants.OPAQUE: s = primitive(MIBConstants.OPAQUE, "Opaque"); break;
+			case MIBParserConstants.NETWORKADDRESS: s = primitive(MIBConstants.NETWORKADDRESS, "NetworkAddress"); break;
+			case MIBParserConstants.BITS: s = primitive(MIBConstants.BITSTRING, "BITS"); break;
+			case MIBParserConstants.OBJECT_IDENTIFIER: s = primitive(MIBConstants.OBJECT_IDENTIFIER, "OBJECT IDENTIFIER"); break;
 			case MIBParserConstants.SEQUENCE:
 			case MIBParserConstants.CHOICE:
 				next();
@@ -1035,11 +1034,11 @@ public static partial class MIBParser
 				return null;
 			case MIBParserConstants.IDENTIFIER:
 				if (t.image.Equals("NULL"))
-					s = primitive(101, "NULL");
+					s = primitive(MIBConstants.NULL, "NULL");
 				else if (t.image.Equals("BIT") && peek(2).kind == MIBParserConstants.IDENTIFIER && peek(2).image.Equals("STRING"))
 				{
 					next();
-					s = primitive(100, "BITS");
+					s = primitive(MIBConstants.BITSTRING, "BITS");
 				}
 				break;
 		}
@@ -1053,7 +1052,7 @@ public static partial class MIBParser
 			if (peekKind() == MIBParserConstants.LBRACE)
 				tc.setRange(parseEnumeration());
 			else if (peekKind() == MIBParserConstants.LPAREN)
-				tc.setRange(parseSubtype(65));
+				tc.setRange(parseSubtype(MIBConstants.INTEGER32));
 			tcRefs.addElement(tc);
 			return tc;
 		}
@@ -1074,7 +1073,7 @@ public static partial class MIBParser
 		{
 			Token label = expectName();
 			expect(MIBParserConstants.LPAREN);
-			long v = parseValue(64);
+			long v = parseValue(MIBConstants.INTEGER);
 			expect(MIBParserConstants.RPAREN);
 			rl.addEnum(label.image, v);
 			listComma();
@@ -1092,7 +1091,7 @@ public static partial class MIBParser
 		{
 			next();
 			expect(MIBParserConstants.LPAREN);
-			rl = parseRanges(96);
+			rl = parseRanges(MIBConstants.OCTETSTRING);
 			rl.isSize = true;
 			expect(MIBParserConstants.RPAREN);
 		}
@@ -1161,11 +1160,11 @@ public static partial class MIBParser
 	{
 		switch (type)
 		{
-			case 96:
+			case MIBConstants.OCTETSTRING:
 				return max ? 65535L : 0L;
-			case 66: case 67: case 68: case 69: case 70: case 71:
+			case MIBConstants.UNSIGNED32: case MIBConstants.GAUGE: case MIBConstants.GAUGE32: case MIBConstants.COUNTER: case MIBConstants.COUNTER32: case MIBConstants.TIMETICKS:
 				return max ? 4294967295L : 0L;
-			case 72:
+			case MIBConstants.COUNTER64:
 				return max ? long.MaxValue : 0L;
 			default:
 				return max ? 2147483647L : -2147483648L;
@@ -1762,32 +1761,32 @@ public static partial class MIBParser
 		string hint = null;
 		switch (name)
 		{
-			case "DisplayString": s = primitive(96, "OCTET STRING"); rl.addRange(255, 0); rl.isSize = true; hint = "255a"; break;
-			case "PhysAddress": s = primitive(96, "OCTET STRING"); hint = "1x:"; break;
-			case "MacAddress": s = primitive(96, "OCTET STRING"); rl.addRange(6); rl.isSize = true; hint = "1x:"; break;
-			case "DateAndTime": s = primitive(96, "OCTET STRING"); rl.addRange(8); rl.addRange(11); rl.isSize = true; hint = "2d-1d-1d,1d:1d:1d.1d,1a1d:1d"; break;
-			case "TAddress": s = primitive(96, "OCTET STRING"); rl.addRange(255, 1); rl.isSize = true; break;
-			case "TruthValue": s = primitive(64, "INTEGER"); rl.addEnum("true", 1); rl.addEnum("false", 2); break;
+			case "DisplayString": s = primitive(MIBConstants.OCTETSTRING, "OCTET STRING"); rl.addRange(255, 0); rl.isSize = true; hint = "255a"; break;
+			case "PhysAddress": s = primitive(MIBConstants.OCTETSTRING, "OCTET STRING"); hint = "1x:"; break;
+			case "MacAddress": s = primitive(MIBConstants.OCTETSTRING, "OCTET STRING"); rl.addRange(6); rl.isSize = true; hint = "1x:"; break;
+			case "DateAndTime": s = primitive(MIBConstants.OCTETSTRING, "OCTET STRING"); rl.addRange(8); rl.addRange(11); rl.isSize = true; hint = "2d-1d-1d,1d:1d:1d.1d,1a1d:1d"; break;
+			case "TAddress": s = primitive(MIBConstants.OCTETSTRING, "OCTET STRING"); rl.addRange(255, 1); rl.isSize = true; break;
+			case "TruthValue": s = primitive(MIBConstants.INTEGER, "INTEGER"); rl.addEnum("true", 1); rl.addEnum("false", 2); break;
 			case "RowStatus":
-				s = primitive(64, "INTEGER");
+				s = primitive(MIBConstants.INTEGER, "INTEGER");
 				string[] rs = { "active", "notInService", "notReady", "createAndGo", "createAndWait", "destroy" };
 				for (int i = 0; i < rs.Length; i++)
 					rl.addEnum(rs[i], i + 1);
 				break;
 			case "StorageType":
-				s = primitive(64, "INTEGER");
+				s = primitive(MIBConstants.INTEGER, "INTEGER");
 				string[] st = { "other", "volatile", "nonVolatile", "permanent", "readOnly" };
 				for (int i = 0; i < st.Length; i++)
 					rl.addEnum(st[i], i + 1);
 				break;
 			case "TestAndIncr":
-			case "TimeInterval": s = primitive(64, "INTEGER"); rl.addRange(2147483647, 0); break;
-			case "TimeStamp": s = primitive(71, "TimeTicks"); break;
+			case "TimeInterval": s = primitive(MIBConstants.INTEGER, "INTEGER"); rl.addRange(2147483647, 0); break;
+			case "TimeStamp": s = primitive(MIBConstants.TIMETICKS, "TimeTicks"); break;
 			case "AutonomousType":
 			case "InstancePointer":
 			case "VariablePointer":
 			case "RowPointer":
-			case "TDomain": s = primitive(1, "OBJECT IDENTIFIER"); break;
+			case "TDomain": s = primitive(MIBConstants.OBJECT_IDENTIFIER, "OBJECT IDENTIFIER"); break;
 			default: return null;
 		}
 		if (rl.isEnumerated() || rl.isRanged())

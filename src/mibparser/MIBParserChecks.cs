@@ -28,7 +28,7 @@ public static partial class MIBParser
 	 * names none; these are the faults that leave the loaded module's own nodes inconsistent: a
 	 * descriptor defined twice, a row that is not a child of its table, a SEQUENCE that differs
 	 * from the columns of its row. */
-	private static sbyte[] veryCriticalChecks = new sbyte[]{(sbyte) (115), (sbyte) (120), unchecked((sbyte) - (95))};
+	private static sbyte[] veryCriticalChecks = new sbyte[]{CHECK_MULTIPLE_OCCURRENCE_OF_NODE, CHECK_TABLE_OBJECT, CHECK_SEQUENCE_CONSTRUCT};
 
 	/** The group codes (unsigned), largest first. 144..224 are groups inside OBJECT-TYPE (128). */
 	private static int[] checkGroups = new int[]{224, 208, 176, 160, 144, 128, 112, 96, 80, 72, 64, 56, 48, 32, 24, 16, 8, 0};
@@ -440,12 +440,12 @@ public static partial class MIBParser
 
 	private static bool isCounter(int type)
 	{
-		return type == 69 || type == 70 || type == 72;
+		return type == MIBConstants.COUNTER || type == MIBConstants.COUNTER32 || type == MIBConstants.COUNTER64;
 	}
 
 	/** The access codes an object of an OBJECT-GROUP may have (check 10): read-only,
 	 * read-write, read-create, accessible-for-notify. */
-	private static int[] groupAccess = new int[]{1, 2, 4, 5};
+	private static int[] groupAccess = new int[]{MIBConstants.ACCESS_READ_ONLY, MIBConstants.ACCESS_READ_WRITE, MIBConstants.ACCESS_READ_CREATE, MIBConstants.ACCESS_ACCESSIBLE_FOR_NOTIFY};
 
 	/** The order of the access codes by level of access: not-accessible, not-implemented,
 	 * accessible-for-notify, read-only, write-only, read-write, read-create. */
@@ -453,11 +453,11 @@ public static partial class MIBParser
 	{
 		switch (access)
 		{
-			case 5: return 1;
-			case 1: return 2;
-			case 3: return 2;
-			case 2: return 3;
-			case 4: return 4;
+			case MIBConstants.ACCESS_ACCESSIBLE_FOR_NOTIFY: return 1;
+			case MIBConstants.ACCESS_READ_ONLY: return 2;
+			case MIBConstants.ACCESS_WRITE_ONLY: return 2;
+			case MIBConstants.ACCESS_READ_WRITE: return 3;
+			case MIBConstants.ACCESS_READ_CREATE: return 4;
 			default: return 0;
 		}
 	}
@@ -685,7 +685,7 @@ public static partial class MIBParser
 			report(CHECK_HYPHEN_IN_IDENTIFIERS, d, "The descriptor '" + name + "' contains a hyphen");
 		}
 		checkLength(d, name);
-		if (((d is SyntaxOID && ((SyntaxOID) d).getType() != 1) || d is SyntaxTrapType) && startsUpper(name))
+		if (((d is SyntaxOID && ((SyntaxOID) d).getType() != MIBConstants.OBJECT_IDENTIFIER) || d is SyntaxTrapType) && startsUpper(name))
 		{
 			report(CHECK_LC_NAME, d, "The descriptor '" + name + "' starts with an upper case letter");
 		}
@@ -715,11 +715,11 @@ public static partial class MIBParser
 		int access = ot.getAccess();
 		BaseSyntax syn = ot.getSyntax();
 		int type = baseType(syn, mod);
-		if (v2 && ot.getStatus() != 1 && ot.getStatus() != 3 && ot.getStatus() != 4)
+		if (v2 && ot.getStatus() != MIBConstants.STATUS_CURRENT && ot.getStatus() != MIBConstants.STATUS_DEPRECATED && ot.getStatus() != MIBConstants.STATUS_OBSOLETE)
 		{
 			report(CHECK_STATUS, ot, "The STATUS of '" + name + "' is not valid in an SMIv2 module");
 		}
-		if (v2 && (access == 3 || access == 6))
+		if (v2 && (access == MIBConstants.ACCESS_WRITE_ONLY || access == MIBConstants.ACCESS_NOT_IMPLEMENTED))
 		{
 			report(CHECK_ACCESS_VALUE, ot, "The access of '" + name + "' is not valid in an SMIv2 module");
 		}
@@ -738,15 +738,15 @@ public static partial class MIBParser
 		{
 			report(CHECK_DEFVAL_FOR_COUNTER_SYNTAX, ot, "The object '" + name + "' of a Counter syntax has a DEFVAL");
 		}
-		if (isCounter(type) && access != 1 && access != 5)
+		if (isCounter(type) && access != MIBConstants.ACCESS_READ_ONLY && access != MIBConstants.ACCESS_ACCESSIBLE_FOR_NOTIFY)
 		{
 			report(CHECK_ACCESS_FOR_COUNTER_SYNTAX, ot, "The object '" + name + "' of a Counter syntax is not read-only");
 		}
-		if ("RowStatus".Equals(tcName(syn)) && access != 4)
+		if ("RowStatus".Equals(tcName(syn)) && access != MIBConstants.ACCESS_READ_CREATE)
 		{
 			report(CHECK_ROWSTATUS_ACCESS, ot, "The RowStatus object '" + name + "' is not read-create");
 		}
-		if (type == 96 && hasSize(syn, mod) && containsCheck(CHECK_SIZE_FOR_OCTET_STRING))
+		if (type == MIBConstants.OCTETSTRING && hasSize(syn, mod) && containsCheck(CHECK_SIZE_FOR_OCTET_STRING))
 		{
 			addTo(octetStringTable, mod, name, ot.line, ot.col);
 		}
@@ -757,7 +757,7 @@ public static partial class MIBParser
 	{
 		string name = table.getName();
 		string seqName = table.getSequence();
-		if (table.getAccess() != 0)
+		if (table.getAccess() != MIBConstants.ACCESS_NOT_ACCESSIBLE)
 		{
 			report(CHECK_ACCESS_IN_TABLE_AND_ENTRY_NODE, table, "The table '" + name + "' is not not-accessible");
 		}
@@ -813,7 +813,7 @@ public static partial class MIBParser
 	{
 		string name = row.getName();
 		java.util.Vector indices = row.getIndices();
-		if (row.getAccess() != 0)
+		if (row.getAccess() != MIBConstants.ACCESS_NOT_ACCESSIBLE)
 		{
 			report(CHECK_ACCESS_IN_TABLE_AND_ENTRY_NODE, row, "The row '" + name + "' is not not-accessible");
 		}
@@ -865,9 +865,9 @@ public static partial class MIBParser
 			bool aux = row.augments == null && indices.contains(c.getName());
 			nonAux |= !aux;
 			rowStatus |= "RowStatus".Equals(tcName(c.getSyntax()));
-			readCreate |= c.getAccess() == 4;
-			readWrite |= c.getAccess() == 2;
-			if (aux && v2 && c.getAccess() != 0 && c.getAccess() != 5)
+			readCreate |= c.getAccess() == MIBConstants.ACCESS_READ_CREATE;
+			readWrite |= c.getAccess() == MIBConstants.ACCESS_READ_WRITE;
+			if (aux && v2 && c.getAccess() != MIBConstants.ACCESS_NOT_ACCESSIBLE && c.getAccess() != MIBConstants.ACCESS_ACCESSIBLE_FOR_NOTIFY)
 			{
 				report(CHECK_INDEX_NODE_ACCESS, c, "The auxiliary object '" + c.getName() + "' is not not-accessible");
 			}
@@ -913,7 +913,7 @@ public static partial class MIBParser
 		{
 			int type = baseType(tc.syntax, mod);
 			RangeList r = tc.syntax == null ? null : tc.syntax.getRange();
-			if (type == 1 || type == 97 || isCounter(type) || type == 100 || (r != null && r.isEnumerated()))
+			if (type == MIBConstants.OBJECT_IDENTIFIER || type == MIBConstants.IPADDRESS || isCounter(type) || type == MIBConstants.BITSTRING || (r != null && r.isEnumerated()))
 			{
 				report(CHECK_OCCURRENCE_OF_DISPLAY_HINT, tc, "The TEXTUAL-CONVENTION '" + name + "' has a DISPLAY-HINT");
 			}
@@ -952,13 +952,13 @@ public static partial class MIBParser
 					report(CHECK_MULTIPLE_OCCURRENCE_OF_ENUM_LABEL, owner, "The label '" + label + "' of '" + name + "' occurs more than once");
 				}
 				checkLength(owner, label);
-				if (r.values[i] == 0 && type != 100)
+				if (r.values[i] == 0 && type != MIBConstants.BITSTRING)
 				{
 					report(CHECK_ZERO_IN_ENUM, owner, "The enumeration of '" + name + "' has the value 0");
 				}
 				bits[i] = r.values[i];
 			}
-			if (type == 100)
+			if (type == MIBConstants.BITSTRING)
 			{
 				Array.Sort(bits);
 				long next = 0;
@@ -973,27 +973,27 @@ public static partial class MIBParser
 				}
 			}
 		}
-		if (declared == 65 && enumerated)
+		if (declared == MIBConstants.INTEGER32 && enumerated)
 		{
 			report(CHECK_ENUM_IN_INTEGER32, owner, "The Integer32 syntax of '" + name + "' has an enumeration");
 		}
-		if (v2 && ((declared == 64 && !enumerated && !ranged) || declared == 69 || declared == 67))
+		if (v2 && ((declared == MIBConstants.INTEGER && !enumerated && !ranged) || declared == MIBConstants.COUNTER || declared == MIBConstants.GAUGE))
 		{
 			report(CHECK_INVALID_V2_SYNTAX, owner, "The syntax of '" + name + "' is not valid in an SMIv2 module");
 		}
-		if (v2 && declared == 99)
+		if (v2 && declared == MIBConstants.NETWORKADDRESS)
 		{
 			report(CHECK_NETWORK_ADDRESS, owner, "The syntax of '" + name + "' is NetworkAddress");
 		}
-		if (declared == 96 && !(ranged && r.isSize))
+		if (declared == MIBConstants.OCTETSTRING && !(ranged && r.isSize))
 		{
 			report(CHECK_FOR_SIZE_CLAUSE_IN_OCTET_STRING, owner, "The OCTET STRING syntax of '" + name + "' has no SIZE");
 		}
-		if ((declared == 1 || declared == 97 || declared == 70 || declared == 72 || declared == 71) && (ranged || enumerated))
+		if ((declared == MIBConstants.OBJECT_IDENTIFIER || declared == MIBConstants.IPADDRESS || declared == MIBConstants.COUNTER32 || declared == MIBConstants.COUNTER64 || declared == MIBConstants.TIMETICKS) && (ranged || enumerated))
 		{
 			report(CHECK_SUBTYPING_FOR_SYNTAX, owner, "The syntax of '" + name + "' has sub-typing");
 		}
-		if (objectType && v2 && declared == 98)
+		if (objectType && v2 && declared == MIBConstants.OPAQUE)
 		{
 			report(CHECK_OPAQUE_SYNTAX, owner, "The syntax of '" + name + "' is Opaque");
 		}
@@ -1398,13 +1398,13 @@ public static partial class MIBParser
 			{
 				string name = (string) objs.elementAt(i);
 				SyntaxObjectType o = findDef(name, m.getSupports()) as SyntaxObjectType;
-				int access = (o == null) ? 4 : o.getAccess();
+				int access = (o == null) ? MIBConstants.ACCESS_READ_CREATE : o.getAccess();
 				for (int j = 0; m.getVariation() != null && j < m.getVariation().Count; j++)
 				{
 					ACVariation w = (ACVariation) m.getVariation()[j];
 					access = (name.Equals(w.getName()) && w.access != -1) ? w.access : access;
 				}
-				if (access != 4)
+				if (access != MIBConstants.ACCESS_READ_CREATE)
 				{
 					postError(module, CHECK_ACCESS_FOR_CREATION_REQUIRES, v.line, v.col, "The CREATION-REQUIRES object '" + name + "' is not read-create");
 				}
@@ -1496,7 +1496,7 @@ public static partial class MIBParser
 			for (int j = 0; nt != null && nt.objects != null && j < nt.objects.size(); j++)
 			{
 				SyntaxObjectType o = findDef((string) nt.objects.elementAt(j), module) as SyntaxObjectType;
-				if (o != null && o.getAccess() == 0)
+				if (o != null && o.getAccess() == MIBConstants.ACCESS_NOT_ACCESSIBLE)
 				{
 					postError(module, CHECK_NT_OBJECTS_ACCESS, nt.line, nt.col, "The object '" + o.getName() + "' of the NOTIFICATION-TYPE '" + nt.getName() + "' is not-accessible");
 				}
@@ -1546,7 +1546,7 @@ public static partial class MIBParser
 		for (int i = 0; defs != null && i < defs.size(); i++)
 		{
 			SyntaxObjectType o = defs.elementAt(i) as SyntaxObjectType;
-			if (o != null && o.getDefVal() != null && baseType(o.getSyntax(), module) == 1)
+			if (o != null && o.getDefVal() != null && baseType(o.getSyntax(), module) == MIBConstants.OBJECT_IDENTIFIER)
 			{
 				check(o, o.getDefVal().Trim());
 			}

@@ -2467,7 +2467,7 @@ namespace zenvatix.snmp.mibs.mibparser
 				}
 				else
 				{
-					int hiByte = (int) (curChar >> 8);
+					int hiByte = curChar >> 8;
 					int i1 = hiByte >> 6;
 					long l1 = 1L << (hiByte & 63);
 					int i2 = (curChar & 0xff) >> 6;
