@@ -28,15 +28,15 @@ namespace zenvatix.snmp.mibs
             {
                 return;
             }
-            System.Collections.Hashtable h1  = mibOps.globalImports;
-            System.Collections.ArrayList importedModules1 = (System.Collections.ArrayList)h1[module.getName()];
-            if (importedModules1 != null)
+            System.Collections.Hashtable gImports  = mibOps.globalImports;
+            System.Collections.ArrayList consumers = (System.Collections.ArrayList)gImports[module.getName()];
+            if (consumers != null)
             {
                 // A module that resolves removes itself from this list, so the list is walked
                 // from its end.
-                for (int i = importedModules1.Count - 1; i >= 0; i--)
+                for (int i = consumers.Count - 1; i >= 0; i--)
                 {
-                    ((MibModule)importedModules1[i]).performResolution(module);
+                    ((MibModule)consumers[i]).performResolution(module);
                 }
             }
         }
@@ -80,8 +80,7 @@ namespace zenvatix.snmp.mibs
         }	
         public new virtual System.Object MemberwiseClone()
         {
-            System.Object tempObject = base.MemberwiseClone();
-            return tempObject;
+            return base.MemberwiseClone();
         }
         public override System.String ToString()
         {

@@ -16,13 +16,13 @@ namespace zenvatix.snmp.mibs
 			switch (type)
 			{
 				
-				case 32: // OBJECT-TYPE
-				case 37: // OBJECT-GROUP
-				case 38: // MODULE-COMPLIANCE
-				case 39: // NOTIFICATION-GROUP
+				case MIBConstants.OBJECT_TYPE:
+				case MIBConstants.OBJECT_GROUP:
+				case MIBConstants.MODULE_COMPLIANCE:
+				case MIBConstants.NOTIFICATION_GROUP:
 					break;
 				
-				case 35: // OBJECT-IDENTITY
+				case MIBConstants.OBJECT_IDENTITY:
 					readObjectIdentitySyntax(inp, node, module);
 					module.isVersion2Mib = true;
 					break;
@@ -42,36 +42,36 @@ namespace zenvatix.snmp.mibs
 			switch (synoid.getType())
 			{
 				
-				case 38: // MODULE-COMPLIANCE
+				case MIBConstants.MODULE_COMPLIANCE:
 					readModuleComplianceSyntax((SyntaxModuleCompliance) synoid, node, module);
 					module.isVersion2Mib = true;
 					break;
 				
-				case 39: // NOTIFICATION-GROUP
+				case MIBConstants.NOTIFICATION_GROUP:
 					readNotificationGroupSyntax((SyntaxNotificationGroup) synoid, node, module);
 					module.isVersion2Mib = true;
 					break;
 				
-				case 37: // OBJECT-GROUP
+				case MIBConstants.OBJECT_GROUP:
 					readObjectGroupSyntax((SyntaxObjectGroup) synoid, node, module);
 					module.isVersion2Mib = true;
 					break;
 				
-				case 32: // OBJECT-TYPE
+				case MIBConstants.OBJECT_TYPE:
 					readObjectTypeSyntax((SyntaxObjectType) synoid, node, module);
 					break;
 				
-				case 35: // OBJECT-IDENTITY
+				case MIBConstants.OBJECT_IDENTITY:
 					readObjectIdentitySyntax((SyntaxObjectIdentity) synoid, node, module);
 					module.isVersion2Mib = true;
 					break;
 				
-				case 36: // NOTIFICATION-TYPE
+				case MIBConstants.NOTIFICATION_TYPE:
 					readNotificationTypeSyntax((SyntaxNotification) synoid, node, module);
 					module.isVersion2Mib = true;
 					break;
 				
-				case 34: // MODULE-IDENTITY
+				case MIBConstants.MODULE_IDENTITY:
 					readModuleIdentitySyntax((SyntaxModuleIdentity) synoid, node, module);
 					// The module records this node as its identity node, and later MODULE-IDENTITY
 					// entries overwrite it. The same goes for agentCapabilitiesNode.
@@ -79,11 +79,11 @@ namespace zenvatix.snmp.mibs
 					module.isVersion2Mib = true;
 					break;
 				
-				case 1: // OBJECT IDENTIFIER
+				case MIBConstants.OBJECT_IDENTIFIER:
 					readOBIDComments(synoid, node, module);
 					break;
 				
-				case 33: // AGENT-CAPABILITIES
+				case MIBConstants.AGENT_CAPABILITIES:
 					readAgentCapabilitiesSyntax((SyntaxAgentCapabilities) synoid, node, module);
 					module.agentCapabilitiesNode = node;
 					module.isVersion2Mib = true;

@@ -445,11 +445,11 @@ namespace zenvatix.snmp.mibs
                 
 				ImportsClass impClass = getImportsClass(key);
 				System.Collections.ArrayList importTCVector = (System.Collections.ArrayList) importedTCTable[key];
-				System.Collections.IEnumerator importOidEnum;
-				importOidEnum = importTCVector.GetEnumerator();
-				while (importOidEnum.MoveNext())
+				System.Collections.IEnumerator importTCEnum;
+				importTCEnum = importTCVector.GetEnumerator();
+				while (importTCEnum.MoveNext())
 				{
-					SyntaxTextualConvention s = (SyntaxTextualConvention) importOidEnum.Current;
+					SyntaxTextualConvention s = (SyntaxTextualConvention) importTCEnum.Current;
 					if (s != null)
 					{
 						impClass.addTCElement(s.getName());
@@ -581,8 +581,7 @@ namespace zenvatix.snmp.mibs
 				} 
 				MibOperations.debugLogging("transToNames", "MibNode", msg); 
 			} 
-			System.String res = strOid;
-			return res;
+			return strOid;
 		}
         
         /// <summary> translate the OID to numbers
@@ -641,8 +640,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
         public virtual MibNode getMibNodeByName(System.String nodeLabel)
         {
-            MibNode elemNode = (MibNode) nodeList[nodeLabel];
-            return elemNode;
+            return (MibNode) nodeList[nodeLabel];
         }
 
         /// <summary> 
@@ -951,9 +949,7 @@ namespace zenvatix.snmp.mibs
 		public virtual MibNode getNearestNode(int[] oid)
 		{
 			System.Collections.ArrayList roots = getRoots();
-			MibNode node = getnearestnode(roots, oid);
-			
-			return node;
+			return getnearestnode(roots, oid);
 		}
         
         /// <summary> 
@@ -965,8 +961,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public  virtual SnmpOID getSnmpOID(System.String s)
 		{
-			SnmpOID oid = mibOps.getSnmpOid(s, this);
-			return oid;
+			return mibOps.getSnmpOid(s, this);
 		}
         
         
@@ -1003,19 +998,19 @@ namespace zenvatix.snmp.mibs
 			switch (type)
 			{
 				
-				case 0:  newAccess = 0; break;
+				case MIBConstants.ACCESS_NOT_ACCESSIBLE:  newAccess = 0; break;
 				
-				case 1: newAccess = 0xAAAA; break;
+				case MIBConstants.ACCESS_READ_ONLY: newAccess = 0xAAAA; break;
 				
-				case 2: newAccess = 0xAABA; break;
+				case MIBConstants.ACCESS_READ_WRITE: newAccess = 0xAABA; break;
 				
-				case 3: newAccess = 0xAAAB; break;
+				case MIBConstants.ACCESS_WRITE_ONLY: newAccess = 0xAAAB; break;
 				
-				case 4: newAccess = 0xAABC; break;
+				case MIBConstants.ACCESS_READ_CREATE: newAccess = 0xAABC; break;
 				
-				case 5: newAccess = 1; break;
+				case MIBConstants.ACCESS_ACCESSIBLE_FOR_NOTIFY: newAccess = 1; break;
 				
-				case 6: newAccess = 0; break;
+				case MIBConstants.ACCESS_NOT_IMPLEMENTED: newAccess = 0; break;
 				
 			}
 			
@@ -1106,7 +1101,7 @@ namespace zenvatix.snmp.mibs
         private ImportsClass getImportsClass(System.String moduleName)
         {
             
-            MibOperations.debugPrint(SnmpUtils.GetString("Retrieving imports object for") + moduleName, 0);
+            MibOperations.debugPrint(SnmpUtils.GetString("Retrieving imports object for") + moduleName, MibOperations.ALL_MESSAGES);
             
             //Fetching the ImportsClass from hashtable if exists.
             
@@ -1367,7 +1362,7 @@ namespace zenvatix.snmp.mibs
 			{
 				// Subids are inserted at the front, so the array runs from the root to the node.
 				// For example, iso(1), org(3), dod(6) gives [1, 3, 6].
-				temp.Insert(0, (System.Int32) node.subid);
+				temp.Insert(0, node.subid);
 				node = node.parent;
 			}
             
@@ -1399,7 +1394,7 @@ namespace zenvatix.snmp.mibs
 			if (mibOps.isReadDesc() && descInp != null)
 			{
                 System.String desc = descInp.readUTF();
-                MibOperations.debugPrint(SnmpUtils.GetString("cds read in :") + " " + desc, 0);
+                MibOperations.debugPrint(SnmpUtils.GetString("cds read in :") + " " + desc, MibOperations.ALL_MESSAGES);
 				return desc;
 			}
 			else
@@ -1478,7 +1473,7 @@ namespace zenvatix.snmp.mibs
         
 		public virtual void  debugPrint(System.String s)
 		{
-			MibOperations.debugPrint(s, 2);
+			MibOperations.debugPrint(s, MibOperations.SERIOUS_MESSAGES);
 		}
 
         /// <summary>Function added for debug purpose.
@@ -1683,8 +1678,7 @@ namespace zenvatix.snmp.mibs
 		/// <version> 	4.0</version>
 		public virtual NotificationGroup getNotificationGroup(System.String name)
 		{
-			NotificationGroup notiGrp = (NotificationGroup) notificationGroupList[name];
-			return notiGrp;
+			return (NotificationGroup) notificationGroupList[name];
 		}
 
 		/// <summary> gets the ObjectGroups from module
@@ -1704,8 +1698,7 @@ namespace zenvatix.snmp.mibs
 		/// <version> 	4.0</version>
 		public virtual ObjectGroup getObjectGroup(System.String name)
 		{
-			ObjectGroup objGrp = (ObjectGroup) objectGroupList[name];
-			return objGrp;
+			return (ObjectGroup) objectGroupList[name];
 		}
 
 		/// <summary> gets the ModuleIdentity values contained in the MibModule object.</summary>
@@ -1867,7 +1860,6 @@ namespace zenvatix.snmp.mibs
 			
 			int[] oid;
 			int j, i;
-			MibNode m;
 			
             int len = stc.Count;
 			oid = new int[len];
@@ -1882,8 +1874,7 @@ namespace zenvatix.snmp.mibs
 				j --;
 				i++;
 			}
-			m = getMibNode(new SnmpOID(oid));
-			return m;
+			return getMibNode(new SnmpOID(oid));
 		}
 
 		
@@ -2138,8 +2129,7 @@ namespace zenvatix.snmp.mibs
         /// </version>
 		public virtual bool isBaseNode(MibNode node)
 		{
-			bool ans = mibOps.isStarterNode(node);
-			return ans;
+			return mibOps.isStarterNode(node);
 		}
         
         /// <summary> 

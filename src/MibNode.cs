@@ -472,7 +472,7 @@ namespace zenvatix.snmp.mibs
 			{
 				str.Append("\n\t" + SnmpUtils.GetString("UNITS") + "\t" + units);
 			}
-			if (macroType == 32)
+			if (macroType == MIBConstants.OBJECT_TYPE)
 			{
 				str.Append("\n\t" + SnmpUtils.GetString("ACCESS") + "\t" + getNodeAccessStr());
 			}

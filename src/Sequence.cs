@@ -29,9 +29,7 @@ namespace zenvatix.snmp.mibs
 		{
 			// Returns the live Vector; changing it outside addElement can put names and types out
 			// of step.
-			java.util.Vector tempArrayList;
-			tempArrayList = elements;
-			return tempArrayList;
+			return elements;
 		}
 		
 		/// <summary> Returns the types of the components of the sequence.
@@ -41,9 +39,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual java.util.Vector getTypes()
 		{
-			java.util.Vector tempArrayList;
-			tempArrayList = type;
-			return tempArrayList;
+			return type;
 		}
 		
 		/// <summary> Used to add a component of the sequence.
