@@ -94,8 +94,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getMibPath()
 		{
-			System.String returnPath = searchPath;
-			return returnPath;
+			return searchPath;
 		}
 
 		/// <summary> Sets the search path of the mib files. The directories are separated by ';', '|',
@@ -139,8 +138,7 @@ namespace zenvatix.snmp.mibs
 
 		virtual public bool getThrowFileNotFound()
 		{
-			bool rf = throwFileNotFound;
-			return rf;
+			return throwFileNotFound;
 		}
 
 		public virtual void  setDebug(bool debug)
@@ -260,8 +258,7 @@ namespace zenvatix.snmp.mibs
 		
 		public virtual System.String getModuleNameDefinition(System.String file)
 		{
-			System.String ret = getModuleNameDefinition(file, false);
-			return ret;
+			return getModuleNameDefinition(file, false);
 		}
 
 		/// <summary> Reads the names of the modules defined in a file, from their
@@ -404,8 +401,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual java.util.Enumeration getMibModules()
 		{
-			java.util.Enumeration ret = modules.elements();
-			return ret;
+			return modules.elements();
 		}
 
 		public const int ALL_MESSAGES = 0;
@@ -481,8 +477,7 @@ namespace zenvatix.snmp.mibs
 				SnmpOID tmpOid = new SnmpOID(mib_node.getNumberedOIDString() + ".0");
 				SnmpVar tmpVar = mib_node.getSyntax().createVariable(value);
 				// the index is .0 so this is correct
-				SnmpVarBind ret = new SnmpVarBind(tmpOid, tmpVar);
-				return ret;
+				return new SnmpVarBind(tmpOid, tmpVar);
 			}
 
 			//may throw a SnmpException
@@ -725,11 +720,11 @@ namespace zenvatix.snmp.mibs
 					System.Collections.IEnumerator bindEnum = pdu.VariableBindings.GetEnumerator();
 					while (bindEnum.MoveNext())
 					{
-						int g = 0;
+						int exceptionCode = 0;
 						SnmpVarBind varBnd = (SnmpVarBind) bindEnum.Current;
-						if ((g = varBnd.Errindex) != 0)
+						if ((exceptionCode = varBnd.Errindex) != 0)
 						{
-							errorString.Append(SnmpUtils.GetString("Error Indication in response:") + " " + SnmpException.ExceptionString((sbyte) g));
+							errorString.Append(SnmpUtils.GetString("Error Indication in response:") + " " + SnmpException.ExceptionString((sbyte) exceptionCode));
 							errorString.Append(toString(varBnd));
 							errorString.Append("\n");
 						}
@@ -1673,8 +1668,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual int getModuleSize()
 		{
-			int ret = modules.size();
-			return ret;
+			return modules.size();
 		}
 
 		/// <param name="module">the module to be unloaded
@@ -1744,8 +1738,7 @@ namespace zenvatix.snmp.mibs
 
 		public virtual bool getIgnoreSpecificControlCodes()
 		{
-			bool ret = ignoreSpecificControlCodes;
-			return ret;
+			return ignoreSpecificControlCodes;
 		}
 
 		/// <summary> This method is used to set the flag that is used to ignore the sensitivity of
@@ -1779,15 +1772,13 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual bool isReadDesc()
 		{
-			bool readFlag = isDescRead;
-			return readFlag;
+			return isDescRead;
 		}
 
 		/// <summary> Returns the names of the loaded mib modules. </summary>
 		public virtual java.util.Enumeration getMibModuleNames()
 		{
-			java.util.Enumeration names = modules.keys();
-			return names;
+			return modules.keys();
 		}
 		
 		/// <summary> This method is used to encode the indexValues.</summary>
@@ -1818,19 +1809,19 @@ namespace zenvatix.snmp.mibs
 				int[] tmp = new int[127];
 				int j = 0;
 				int noSubIds = 0;
-				bool repeat = false;
+				bool omitLength = false;
 				System.String parentStr = "";
 				sbyte type = 0;
 				System.String nodeStr = null;
 				java.util.StringTokenizer st;
 				int tmpP, tmpS;
-				System.String tmp_type;
+				System.String subIdStr;
 				sbyte[] tmp_b;
 				int tmp_bl, i;
 
 				for (int indxCntLim = indexMibNodes.size(), indxCnt = 0; indxCnt < indxCntLim; indxCnt++)
 				{
-					repeat = false;
+					omitLength = false;
 					nodeStr = (System.String) indexValue.elementAt(indxCnt);
 					MibNode node = (MibNode) indexMibNodes.elementAt(indxCnt);
 					type = node.getSyntax().getType();
@@ -1843,10 +1834,10 @@ namespace zenvatix.snmp.mibs
 						parentStr = "";
 					}
 					// When this node is the IMPLIED index of its parent, its length prefix is left
-					// out (repeat is true).
+					// out (omitLength is true).
 					if (node.getParent().isImplied() && String.Equals(parentStr, node.getLabel()))
 					{
-						repeat = true;
+						omitLength = true;
 					}
 					// Index types other than OCTET STRING (4), IpAddress (64) and OBJECT
 					// IDENTIFIER (6) are parsed as a number and give one sub-identifier each.
@@ -1865,13 +1856,13 @@ namespace zenvatix.snmp.mibs
 							{
 								tmp[j++] = 1;
 							}
-							repeat = true;
+							omitLength = true;
 						}
 						if (type == 64 || type == 6)
 						{
 							st = new java.util.StringTokenizer(nodeStr, ".");
 							noSubIds = st.countTokens();
-							if (!repeat)
+							if (!omitLength)
 							{
 								tmp[j++] = noSubIds;
 							}
@@ -1888,7 +1879,7 @@ namespace zenvatix.snmp.mibs
 							// IMPLIED.
 							tmp_b = com.ms.vjsharp.lang.StringImpl.getBytes(nodeStr);
 							tmp_bl = tmp_b.Length;
-							if (!repeat)
+							if (!omitLength)
 							{
 								tmp[j++] = tmp_bl;
 							}
@@ -1899,14 +1890,14 @@ namespace zenvatix.snmp.mibs
 						}
 					}
 				}
-				tmp_type = "";
+				subIdStr = "";
 				for (i = 0; i < j; i++)
 				{
-					tmp_type = tmp_type + tmp[i] + ".";
+					subIdStr = subIdStr + tmp[i] + ".";
 				}
 
 				// This drops the trailing '.' that was added after the last sub-identifier.
-				outStr = tmp_type.Substring(0, tmp_type.Length - 1);
+				outStr = subIdStr.Substring(0, subIdStr.Length - 1);
 			}
 			if (flag == true)
 			{
@@ -1929,17 +1920,13 @@ namespace zenvatix.snmp.mibs
 
 		public virtual System.String getMultipleRevision()
 		{
-			System.String result = multipleRevision;
-			return result;
+			return multipleRevision;
 		}
 
 		public virtual bool isMultipleRevision()
 		{
-			bool retVal = true;
-			// XOR with true negates: this is true whenever a revision list has been set, meaning
-			// it is not "".
-			bool ret = (String.Equals(getMultipleRevision(), "") ^ retVal);
-			return ret;
+			// True whenever a revision list has been set, meaning it is not "".
+			return !String.Equals(getMultipleRevision(), "");
 		}
 
 		public virtual void  setShowImportedIndex(bool flag)
@@ -1949,8 +1936,7 @@ namespace zenvatix.snmp.mibs
 
 		public virtual bool isShowImportedIndex()
 		{
-			bool flag = showImportedIndex;
-			return flag;
+			return showImportedIndex;
 		}
 		
 		/// <param name="fileName">the name of the mib file
@@ -2058,20 +2044,17 @@ namespace zenvatix.snmp.mibs
 
 		public virtual sbyte getParsingLevel()
 		{
-			sbyte pLevel = parsingLevel;
-			return pLevel;
+			return parsingLevel;
 		}
 
 		public virtual sbyte getImportsParsingLevel()
 		{
-			sbyte iPLevel = importsParsingLevel;
-			return iPLevel;
+			return importsParsingLevel;
 		}
 
 		public virtual sbyte[] getChecks(sbyte parsingLevel)
 		{
-			sbyte[] checkArray = mibParserConstants.getChecks(parsingLevel);
-			return checkArray;
+			return mibParserConstants.getChecks(parsingLevel);
 		}
 
 		public virtual java.util.Vector getErrorModuleNames()
@@ -2119,8 +2102,7 @@ namespace zenvatix.snmp.mibs
 		/// <summary> This method is used to get the flag information of the 'DISPLAY-HINT'.</summary>
 		public virtual bool isDisplayHintEnabled()
 		{
-			bool enabled = displayHintFlag;
-			return enabled;
+			return displayHintFlag;
 		}
 		
 		/// <summary> This method is used to get the values in bytes. If the value is a quoted hex string
@@ -2138,7 +2120,7 @@ namespace zenvatix.snmp.mibs
 			sbyte[] retVal;
 			int tempLen, count;
 			java.util.StringTokenizer st;
-			int constrctNo;
+			int tokenCount;
 			System.String tempString;
 			
 			// A value such as '0a:ff' in single quotes is read as colon-separated hex octets, so
@@ -2148,8 +2130,8 @@ namespace zenvatix.snmp.mibs
 				tempLen = finalValue.Length;
 				finalValue = finalValue.Substring(1, tempLen - 2);
 				st = new java.util.StringTokenizer(finalValue, ":");
-				constrctNo = st.countTokens();
-				retVal = new sbyte[constrctNo];
+				tokenCount = st.countTokens();
+				retVal = new sbyte[tokenCount];
 				
 				for (count = 0; count < retVal.Length; count++)
 				{
@@ -2303,38 +2285,38 @@ namespace zenvatix.snmp.mibs
 		}
 		
 		/// <summary> Used to get the Module Name from the File Path.</summary>
-		/// <param name="mibs">the name of the file.
+		/// <param name="path">the name of the file.
 		/// 
 		/// </param>
 		/// <returns> the name of the module that is present within the file.
 		/// 
 		/// </returns>
-		private System.String getModuleNameFromPath(System.String mibs)
+		private System.String getModuleNameFromPath(System.String path)
 		{
 			System.String temp = null;
-			mibs = mibs.Replace('\\', '/');
-			int slash = mibs.LastIndexOf("/");
-			int slash1 = mibs.IndexOf(".cmi");
-			if (slash1 == -1)
-				slash1 = mibs.IndexOf(".CMI");
+			path = path.Replace('\\', '/');
+			int slash = path.LastIndexOf("/");
+			int cmiIndex = path.IndexOf(".cmi");
+			if (cmiIndex == -1)
+				cmiIndex = path.IndexOf(".CMI");
 			if (slash != -1)
 			{
-				if (slash1 != -1)
+				if (cmiIndex != -1)
 				{
-					temp = mibs.Substring(slash = slash + 1, slash1 - (slash));
+					temp = path.Substring(slash = slash + 1, cmiIndex - (slash));
 				}
 				else
 				{
-					temp = mibs.Substring(slash = slash + 1);
+					temp = path.Substring(slash = slash + 1);
 				}
 			}
-			else if (slash1 != -1)
+			else if (cmiIndex != -1)
 			{
-				temp = mibs.Substring(0, slash1);
+				temp = path.Substring(0, cmiIndex);
 			}
 			else
 			{
-				temp = mibs;
+				temp = path;
 			}
 			if (temp != null)
 			{
@@ -2441,9 +2423,7 @@ namespace zenvatix.snmp.mibs
 			long value = ((long) subid) & 0x7fffffffL;
 			if (subid < 0)
 				value += 0x80000000L;
-			System.String retValue;
-			retValue = java.lang.Long.toString(value);
-			return retValue;
+			return java.lang.Long.toString(value);
 		}
 		
 		/// <summary> Used to Display messages by printing it to the console. Should be used by all user level classes.</summary>
@@ -2578,8 +2558,7 @@ namespace zenvatix.snmp.mibs
 			{
 				oidArray[i] = (int) subids.elementAt(i);
 			}
-			SnmpOID retOID = new SnmpOID(oidArray);
-			return retOID;
+			return new SnmpOID(oidArray);
 		}
 		
 		/// <summary> Used to get the MibNode depending on its label, with its OID & the position of the OID.
@@ -2636,7 +2615,7 @@ namespace zenvatix.snmp.mibs
 		/// <summary> Used to find whether a nodelabel is repeated.</summary>
 		private bool findCorrectNode(MibNode tempNode, java.util.Vector oidVector, int node_pos)
 		{
-			MibNode tempVector = tempNode.getParent();
+			MibNode ancestor = tempNode.getParent();
 			// The root labels iso and ccitt have no parents to compare, so they always match.
 			if ((oidVector != null) && (!(String.Equals(tempNode.getLabel(), "iso"))) && (!(String.Equals(tempNode.getLabel(), "ccitt"))))
 			{
@@ -2645,11 +2624,11 @@ namespace zenvatix.snmp.mibs
 				for (int i = node_pos - 1; i >= (0); i--)
 				{
 					// A label above the topmost parent cannot match.
-					if (tempVector == null)
+					if (ancestor == null)
 						return true;
-					if (!(String.Equals(tempVector.getLabel(), (System.String) oidVector.elementAt(i))))
+					if (!(String.Equals(ancestor.getLabel(), (System.String) oidVector.elementAt(i))))
 						return true;
-					tempVector = tempVector.getParent();
+					ancestor = ancestor.getParent();
 				}
 			}
 			return false;
@@ -2675,16 +2654,16 @@ namespace zenvatix.snmp.mibs
 			return null;
 		}
 		
-		private bool isNumber(System.String err)
+		private bool isNumber(System.String str)
 		{
 			bool isNum = true;
-			if (String.Equals(err, " "))
+			if (String.Equals(str, " "))
 			{
 				return isNum;
 			}
-			for (int i = 0; i < err.Length; i++)
+			for (int i = 0; i < str.Length; i++)
 			{
-				char c = err[i];
+				char c = str[i];
 				if (!(java.lang.Character.isDigit(c)))
 				{
 					isNum = false;
@@ -2717,42 +2696,42 @@ namespace zenvatix.snmp.mibs
 			{
 				// Negative numbers and small positive numbers are check codes. Each check runs
 				// only if the active level contains that code.
-				if (MIBParser.containsCheck(-95))
+				if (MIBParser.containsCheck(MibParserConstants.CHECK_SEQUENCE_CONSTRUCT))
 					checkSequenceConstruct(moduleNow);
-				if (MIBParser.containsCheck(-87))
+				if (MIBParser.containsCheck(MibParserConstants.CHECK_IMPLIED_NODE_TYPE))
 					this.checkImpliedIndices(MIBParser.getImpliedIndexTable());
-				if (MIBParser.containsCheck(2))
+				if (MIBParser.containsCheck(MibParserConstants.CHECK_GENERIC_TRAP_NUMBER))
 					this.checkGenericTrapNumber(MIBParser.getErrTrapNumber());
 				
 				try
 				{
-					if (MIBParser.containsCheck(73))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_CREATION_REQUIRES))
 						MIBParser.checkVariation(moduleNow);
-					if (MIBParser.containsCheck(74))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_ACCESS_FOR_CREATION_REQUIRES))
 						MIBParser.checkCreationRequires(moduleNow);
-					if (MIBParser.containsCheck(65))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_MIN_ACCESS_CONSTRUCT))
 						MIBParser.checkMinAccess(moduleNow);
-					if (MIBParser.containsCheck(57))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_NT_OBJECTS_ACCESS))
 						MIBParser.checkAccessForNtObjects(moduleNow);
-					if (MIBParser.containsCheck(67))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_MIN_MAX_ACCESS))
 						MIBParser.checkMaxAndMinAccess(moduleNow);
-					if (MIBParser.containsCheck(-84))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_FOR_SCALAR_INDEX))
 						this.checkIndices(MIBParser.getIndexTable());
-					if (MIBParser.containsCheck(-107))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_INVALID_OID_DEFVAL))
 						MIBParser.checkInvalidOIDDefVal(moduleNow);
-					if (MIBParser.containsCheck(3))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_ENTERPRISE_VALUE))
 						MIBParser.checkEnterpriseValue(moduleNow);
-					if (MIBParser.containsCheck(-86))
-						this.checkAugments(MIBParser.getAugmentsTable(), -86, moduleNow);
-					if (MIBParser.containsCheck(-93))
-						this.checkAugments(MIBParser.getRecAugTable(), -93, moduleNow);
-					if (MIBParser.containsCheck(-108))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_ENTRY_IN_AUGMENTS_CONSTRUCT))
+						this.checkAugments(MIBParser.getAugmentsTable(), MibParserConstants.CHECK_ENTRY_IN_AUGMENTS_CONSTRUCT, moduleNow);
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_RECURSIVE_AUGMENTS_CONSTRUCT))
+						this.checkAugments(MIBParser.getRecAugTable(), MibParserConstants.CHECK_RECURSIVE_AUGMENTS_CONSTRUCT, moduleNow);
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_OID_OIDY_DEFVAL))
 						MIBParser.checkObjIdfyDefVal(moduleNow);
-					if (MIBParser.containsCheck(100))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_TABLE_NAMING_CONVENTION))
 						this.checkSequenceEntryAndTableNames(MIBParser.getTableAndSequence(), MIBParser.getEntryAndSequence());
-					if (MIBParser.containsCheck(50))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_DISPLAY_HINT_FORMAT))
 						this.checkDisplayHint(MIBParser.getDispHintTable());
-					if (MIBParser.containsCheck(-69))
+					if (MIBParser.containsCheck(MibParserConstants.CHECK_SIZE_FOR_OCTET_STRING))
 						this.checkOctetString(MIBParser.getOctetStringTable());
 					// The collected messages are moved into the parser's table last, after every
 					// check for this module has added its entries.
@@ -2843,7 +2822,7 @@ namespace zenvatix.snmp.mibs
 			for (int i = 0; i < thisModuleNames.Length; i++)
 			{
 				System.String tempModName = thisModuleNames[i];
-				System.String fileName1 = thisMod.getName();
+				System.String thisModName = thisMod.getName();
 
 				if (thisModuleNames[i] != null)
 				{
@@ -2861,10 +2840,10 @@ namespace zenvatix.snmp.mibs
 					}
 					if (isMultipleRevision())
 					{
-						int sIndx = fileName1.IndexOf(revisionString);
-						if (sIndx != -1 && String.Equals(tempModName, fileName1.Substring(0, sIndx)))
+						int sIndx = thisModName.IndexOf(revisionString);
+						if (sIndx != -1 && String.Equals(tempModName, thisModName.Substring(0, sIndx)))
 						{
-							tempModName = fileName1;
+							tempModName = thisModName;
 						}
 					}
 				}
@@ -2964,8 +2943,7 @@ namespace zenvatix.snmp.mibs
 		/// </exception>
 		public virtual System.String readInitialisers(java.io.DataInputStream istr)
 		{
-			System.String fileName1 = readMibModuleName(istr);
-			return fileName1;
+			return readMibModuleName(istr);
 		}
 		
 		/// <param name="varName">the OID in human readable numbers. Numeric OID could also be used.
