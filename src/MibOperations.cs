@@ -3124,33 +3124,33 @@ namespace zenvatix.snmp.mibs
 		/// <summary> Used to initialize the syntax mapping between RFC1155 Mib syntaxes and JSyntax.</summary>
 		public virtual void  initialiseSyntaxes()
 		{
-			RangeList r1548 = new RangeList(1, false);
-			r1548.preDefinedRange = true;
+			RangeList int32Range = new RangeList(1, false);
+			int32Range.preDefinedRange = true;
 			// The first two numeric syntaxes use the signed 32-bit range. The next six use
 			// 0..4294967295, and the ninth (type 72) uses 0..long.MaxValue.
-			r1548.addRange(2147483647L, -2147483648L);
+			int32Range.addRange(2147483647L, -2147483648L);
 			
-			RangeList r1902 = new RangeList(1, false);
-			r1902.addRange(4294967295L, 0L);
-			r1902.preDefinedRange = true;
+			RangeList uint32Range = new RangeList(1, false);
+			uint32Range.addRange(4294967295L, 0L);
+			uint32Range.preDefinedRange = true;
 			
-			RangeList r2578 = new RangeList(1, false);
-			r2578.addRange(long.MaxValue, 0L);
-			r2578.preDefinedRange = true;
+			RangeList counter64Range = new RangeList(1, false);
+			counter64Range.addRange(long.MaxValue, 0L);
+			counter64Range.preDefinedRange = true;
 			int i = 0;
 			
 			for (; i < 2; i++)
 			{
-				LeafSyntax ls1548 = new LeafSyntax(i | 64, zenvatix.snmp.mibs.mibparser.MIBConstants.numericStr[i], r1548);
-				genericTcList.put(ls1548.getName(), ls1548);
+				LeafSyntax int32Syntax = new LeafSyntax(i | 64, zenvatix.snmp.mibs.mibparser.MIBConstants.numericStr[i], int32Range);
+				genericTcList.put(int32Syntax.getName(), int32Syntax);
 			}
 
 			for (; i < 8; i++)
 			{
-				LeafSyntax ls1902 = new LeafSyntax(i | 64, zenvatix.snmp.mibs.mibparser.MIBConstants.numericStr[i], r1902);
-				genericTcList.put(ls1902.getName(), ls1902);
+				LeafSyntax uint32Syntax = new LeafSyntax(i | 64, zenvatix.snmp.mibs.mibparser.MIBConstants.numericStr[i], uint32Range);
+				genericTcList.put(uint32Syntax.getName(), uint32Syntax);
 			}
-			LeafSyntax lsC64 = new LeafSyntax(72, zenvatix.snmp.mibs.mibparser.MIBConstants.numericStr[8], r2578);
+			LeafSyntax lsC64 = new LeafSyntax(zenvatix.snmp.mibs.mibparser.MIBConstants.COUNTER64, zenvatix.snmp.mibs.mibparser.MIBConstants.numericStr[8], counter64Range);
 			genericTcList.put(lsC64.getName(), lsC64);
 			
 			for (i = 0; i < 6; i++)
@@ -3162,7 +3162,7 @@ namespace zenvatix.snmp.mibs
 			LeafSyntax objectIDSyntax = new LeafSyntax(1, "OBJECT IDENTIFIER", (RangeList) null); // NOI18N
 			genericTcList.put(objectIDSyntax.getName(), objectIDSyntax);
 			
-			LeafSyntax nullSyntax = new LeafSyntax(101, "NULL", (RangeList) null); // NOI18N
+			LeafSyntax nullSyntax = new LeafSyntax(zenvatix.snmp.mibs.mibparser.MIBConstants.NULL, "NULL", (RangeList) null); // NOI18N
 			genericTcList.put(nullSyntax.getName(), nullSyntax);
 		}
 		
@@ -3208,7 +3208,7 @@ namespace zenvatix.snmp.mibs
 		public virtual System.String findFileName(System.String fileName)
 		{
 			System.String retFile = null;
-			System.String faultyDir = null;
+			System.String searchDir = null;
 			if (fileName == null || String.Equals(fileName, ""))
 			{
 				return null;
@@ -3224,12 +3224,12 @@ namespace zenvatix.snmp.mibs
 			{
 				for (int iSearchLim = searchPathDir.size(), iSearch = 0; iSearch < iSearchLim; iSearch++)
 				{
-					faultyDir = (System.String) searchPathDir.elementAt(iSearch);
+					searchDir = (System.String) searchPathDir.elementAt(iSearch);
 					// Only the last path component is joined to each search directory.
 					int lastIndex = fileName.LastIndexOf("/");
 					if (lastIndex != -1)
 						fileName = fileName.Substring(lastIndex + 1);
-					retFile = findFileNameFromSearchPath(faultyDir + fileName); // NOI18N
+					retFile = findFileNameFromSearchPath(searchDir + fileName); // NOI18N
 					if (retFile != null)
 						return retFile;
 				}
@@ -3325,7 +3325,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual MibModule getRevisionModule(MibModule mod)
 		{
-			System.String fName;
+			System.String revName;
 			
 			// A file listed as a multiple revision is re-registered under the name from
 			// getRevisionModuleName, and its nodes are relabelled to match. A file that is already
@@ -3333,12 +3333,12 @@ namespace zenvatix.snmp.mibs
 			if (checkMultipleRevision(mod.filename))
 			{
 				modules.remove(mod.name);
-				fName = getRevisionModuleName(mod.name);
+				revName = getRevisionModuleName(mod.name);
 				
-				if (fName != null)
+				if (revName != null)
 				{
-					mod.name = fName;
-					modules.put(fName, mod);
+					mod.name = revName;
+					modules.put(revName, mod);
 					java.util.Enumeration keyEnum = mod.nodeList.keys();
 					System.String nListKey;
 					MibNode node;
@@ -3346,7 +3346,7 @@ namespace zenvatix.snmp.mibs
 					{
 						nListKey = (System.String) keyEnum.nextElement();
 						node = (MibNode) mod.nodeList.get(nListKey);
-						node.moduleName = fName;
+						node.moduleName = revName;
 						mod.nodeList.put(nListKey, node);
 					}
 				}
@@ -3452,8 +3452,7 @@ namespace zenvatix.snmp.mibs
 					}
 				}
 			}
-			java.util.Vector ret = multipleRevisionModuleNames;
-			return ret;
+			return multipleRevisionModuleNames;
 		}
 		
 		/// <summary> Used to change the module name if the module contains multiple revision</summary>
@@ -4350,7 +4349,7 @@ namespace zenvatix.snmp.mibs
 		/// </exception>
 		private int checkDisplayFormatForInteger(System.String dh)
 		{
-			int constrctNo = 0;
+			int decimalPlaces = 0;
 			if (dh == null || String.Equals(dh.Trim(), ""))
 			{
 				throw new MibException("The DISPLAY-HINT field is empty");
@@ -4367,13 +4366,13 @@ namespace zenvatix.snmp.mibs
 				{
 					throw new MibException("Expecting \'-\' and the number of decimal places after \'d\'");
 				}
-				constrctNo = java.lang.Integer.parseInt(digits);
+				decimalPlaces = java.lang.Integer.parseInt(digits);
 			}
 			else if (!String.Equals(dh, "d") && !String.Equals(dh, "x") && !String.Equals(dh, "o") && !String.Equals(dh, "b"))
 			{
 				throw new MibException("Encountered character other than \'d\',\'x\',\'o\',\'b\' in the DISPLAY-HINT of an INTEGER");
 			}
-			return constrctNo;
+			return decimalPlaces;
 		}
 		
 		/// <summary> Used to convert an Integer syntax into a human readable form.
@@ -4400,9 +4399,9 @@ namespace zenvatix.snmp.mibs
 			int initLen = value.Length;
 			// The count returned for the display hint is the number of digits placed after the
 			// decimal point for a "d-n" hint.
-			int constrctNo = checkDisplayFormatForInteger(dh);
+			int decimalPlaces = checkDisplayFormatForInteger(dh);
 			// A plain "d" (or "d-0") leaves the digits as they are.
-			if (dh.StartsWith("d") && constrctNo > 0)
+			if (dh.StartsWith("d") && decimalPlaces > 0)
 			{
 				// The result is one character longer than the value to hold the '.'. When the
 				// value has too few digits, it grows so a leading "0." fits. For example, "1234"
@@ -4410,8 +4409,8 @@ namespace zenvatix.snmp.mibs
 				int finalLen = initLen + 1;
 				
 				sbyte[] temp = com.ms.vjsharp.lang.StringImpl.getBytes(value);
-				if (constrctNo >= initLen)
-					finalLen = constrctNo + 2;
+				if (decimalPlaces >= initLen)
+					finalLen = decimalPlaces + 2;
 				sbyte[] finalValue = new sbyte[finalLen];
 				
 				int finalCount = finalLen - 1;
@@ -4420,7 +4419,7 @@ namespace zenvatix.snmp.mibs
 				{
 					// The '.' is placed so exactly the counted number of digits follows it.
 					// Missing high digits are filled with '0'.
-					if (finalCount == (finalLen - constrctNo - 1))
+					if (finalCount == (finalLen - decimalPlaces - 1))
 					{
 						finalValue[finalCount] = (sbyte) '.';
 						finalCount--;
@@ -4446,7 +4445,7 @@ namespace zenvatix.snmp.mibs
 				// Hex output of odd length is padded to whole octets.
 				if (retVal.Length % 2 != 0)
 				{
-					retVal = callHexByte(retVal);
+					retVal = padHexByte(retVal);
 				}
 			}
 			if (String.Equals(dh, "b"))
@@ -4456,7 +4455,7 @@ namespace zenvatix.snmp.mibs
 				int tempLen = (retVal.Length) & 7;
 				if (tempLen != 0)
 				{
-					retVal = callBinByte(retVal);
+					retVal = padBinByte(retVal);
 				}
 			}
 			return retVal;
@@ -4496,29 +4495,29 @@ namespace zenvatix.snmp.mibs
 			{
 				System.String v = (System.String) vDispHintVect.elementAt(i);
 				char tempCh = '\x0000';
-				System.String tempRepMin = "";
-				System.String tempRemain = "";
+				System.String separator = "";
+				System.String terminator = "";
 				System.String tempString = "";
 				java.util.StringTokenizer st = new java.util.StringTokenizer(v, "*");
 				while (st.hasMoreTokens())
 				{
 					tempRepCount = java.lang.Integer.parseInt(st.nextToken());
 					tempCh = st.nextToken()[0];
-					tempRepMin = st.nextToken();
-					tempRemain = st.nextToken();
+					separator = st.nextToken();
+					terminator = st.nextToken();
 					tempStr = st.nextToken();
 				}
 				// A separator or terminator equal to "0" means none was given. The terminator is
 				// joined only when a separator is present.
-				if (!(String.Equals(tempRepMin, "0")))
+				if (!(String.Equals(separator, "0")))
 				{
-					if (!(String.Equals(tempRemain, "0")))
+					if (!(String.Equals(terminator, "0")))
 					{
-						tempString = tempRepMin + tempRemain;
+						tempString = separator + terminator;
 					}
 					else
 					{
-						tempString = tempRepMin;
+						tempString = separator;
 					}
 				}
 				
@@ -4537,7 +4536,7 @@ namespace zenvatix.snmp.mibs
 					
 					for (int cnt = 0; cnt < tempRepCount; cnt++)
 					{
-						tempStr1 = tempStr1 + tempRepMin;
+						tempStr1 = tempStr1 + separator;
 					}
 					tempSbValues = com.ms.vjsharp.lang.StringImpl.getBytes(tempStr1);
 					tempString = "";
@@ -4586,8 +4585,7 @@ namespace zenvatix.snmp.mibs
 			{
 				entireRetVal = entireRetVal.Substring(0, entireRetVal.Length - lastSep.Length);
 			}
-			System.String ret = entireRetVal;
-			return ret;
+			return entireRetVal;
 		}
 		
 		/// <summary> This method parses the DisplayHint field and gets the various constructs formed by them.
@@ -4618,7 +4616,7 @@ namespace zenvatix.snmp.mibs
 			bool viewFormat = false;
 			bool asteriskPres = false;
 			
-			System.String errMsg = "";
+			System.String construct = "";
 			
 			// Each pass reads one construct of the DISPLAY-HINT: an optional '*', a repeat count,
 			// a format letter, and then an optional separator and terminator.
@@ -4687,23 +4685,23 @@ namespace zenvatix.snmp.mibs
 				
 				lenDec += repeatCount;
 				
-				char repMinus = '0';
-				char repRemain = '0';
+				char separator = '0';
+				char terminator = '0';
 				
 				char dispFormat = dh[cnt];
 				if (dhLen > cnt + 1)
 				{
-					repMinus = dh[cnt + 1];
-					if (repMinus == '*')
+					separator = dh[cnt + 1];
+					if (separator == '*')
 					{
 						throw new MibException("\nThe \'*\' should not be used as a seperation character");
 					}
 					// A digit 1-9 right after the format letter begins the next construct, so this
 					// construct has no separator. The '0' placeholder stands for "none" in
 					// stringDisplay.
-					if (repMinus > '0' && repMinus < ':')
+					if (separator > '0' && separator < ':')
 					{
-						repMinus = '0';
+						separator = '0';
 						cnt++;
 					}
 					else
@@ -4711,17 +4709,17 @@ namespace zenvatix.snmp.mibs
 						cnt += 2;
 						if (dhLen > cnt)
 						{
-							repRemain = dh[cnt];
+							terminator = dh[cnt];
 							// A digit after the separator likewise begins the next construct, so
 							// the terminator stays '0' and the position is not advanced past it.
-							if (repRemain > '0' && repRemain < ':')
+							if (terminator > '0' && terminator < ':')
 							{
-								repRemain = '0';
+								terminator = '0';
 							}
 							else
 							{
 								cnt++;
-								if (repRemain == '*')
+								if (terminator == '*')
 								{
 									throw new MibException("\nThe \'*\' should not be used as a repeat terminator character");
 								}
@@ -4733,8 +4731,8 @@ namespace zenvatix.snmp.mibs
 				// Each construct is stored as "count*format*separator*terminator*star".
 				// stringDisplay splits it back on '*', which is why '*' may not appear as a
 				// separator or terminator.
-				errMsg = java.lang.Integer.toString(repeatCount) + "*" + dispFormat + "*" + repMinus + "*" + repRemain + "*" + (asteriskPres ? "true" : "false");
-				temp.addElement(errMsg);
+				construct = java.lang.Integer.toString(repeatCount) + "*" + dispFormat + "*" + separator + "*" + terminator + "*" + (asteriskPres ? "true" : "false");
+				temp.addElement(construct);
 			}
 			
 			if (bytes != null)
@@ -4750,7 +4748,7 @@ namespace zenvatix.snmp.mibs
 						diff++;
 					while (diff != 0)
 					{
-						temp.addElement(errMsg);
+						temp.addElement(construct);
 						diff--;
 					}
 				}
@@ -4778,8 +4776,7 @@ namespace zenvatix.snmp.mibs
 				retVal = retVal + java.lang.Integer.toOctalString(bt[octlCount] & 0xff);
 			}
 			retVal = retVal + sepChar;
-			System.String finalRetVal = retVal;
-			return finalRetVal;
+			return retVal;
 		}
 		
 		/// <summary> Used to convert an String syntax into - binaryStringDisplay form.
@@ -4804,7 +4801,7 @@ namespace zenvatix.snmp.mibs
 				int len = (chkByte.Length) & 7;
 				if (len != 0)
 				{
-					retVal = retVal + callBinByte(chkByte);
+					retVal = retVal + padBinByte(chkByte);
 				}
 				else
 				{
@@ -4812,8 +4809,7 @@ namespace zenvatix.snmp.mibs
 				}
 			}
 			retVal = retVal + sepChar;
-			System.String finalRetVal = retVal;
-			return finalRetVal;
+			return retVal;
 		}
 		
 		/// <summary> Used to convert an String syntax into - hexStringDisplay form.
@@ -4837,7 +4833,7 @@ namespace zenvatix.snmp.mibs
 				chkByte = java.lang.Integer.toHexString(bt[hexCnt] & 0xff);
 				if ((chkByte.Length & 1) != 0)
 				{
-					retVal = retVal + callHexByte(chkByte);
+					retVal = retVal + padHexByte(chkByte);
 				}
 				else
 				{
@@ -4845,8 +4841,7 @@ namespace zenvatix.snmp.mibs
 				}
 			}
 			retVal = retVal + sepChar;
-			System.String finalRetVal = retVal;
-			return finalRetVal;
+			return retVal;
 		}
 		
 		/// <summary> Used to convert an String syntax into - asciiStringDisplay form.
@@ -4868,8 +4863,7 @@ namespace zenvatix.snmp.mibs
 			{
 				retVal = retVal + sepChar;
 			}
-			System.String finalRetVal = retVal;
-			return finalRetVal;
+			return retVal;
 		}
 		
 		/// <summary> Used to convert an String syntax into - decimalStringDisplay form.
@@ -4898,8 +4892,7 @@ namespace zenvatix.snmp.mibs
 			
 			retVal = java.lang.Long.toString(tot);
 			retVal = retVal + sepChar;
-			System.String finalRetVal = retVal;
-			return finalRetVal;
+			return retVal;
 		}
 		
 		/// <summary> Used to prepend the extra '0' for the proper formatting of the Binary String.
@@ -4911,7 +4904,7 @@ namespace zenvatix.snmp.mibs
 		/// <returns> the padded string for a proper display.
 		/// 
 		/// </returns>
-		private System.String callBinByte(System.String retVal)
+		private System.String padBinByte(System.String retVal)
 		{
 			sbyte[] returnSbArr = com.ms.vjsharp.lang.StringImpl.getBytes(retVal);
 			sbyte[] tempSbArr;
@@ -4934,8 +4927,7 @@ namespace zenvatix.snmp.mibs
 				j--;
 			}
 			
-			System.String retString = com.ms.vjsharp.lang.StringImpl.createString(tempSbArr);
-			return retString;
+			return com.ms.vjsharp.lang.StringImpl.createString(tempSbArr);
 		}
 		
 		/// <summary> Used to prepend the extra '0' for the proper formatting of the Hex String.
@@ -4947,7 +4939,7 @@ namespace zenvatix.snmp.mibs
 		/// <returns> the padded string for a proper display.
 		/// 
 		/// </returns>
-		private System.String callHexByte(System.String retVal)
+		private System.String padHexByte(System.String retVal)
 		{
 			// This prepends a single '0' so odd-length hex reads as whole octets, so "a" becomes
 			// "0a".
@@ -4967,8 +4959,7 @@ namespace zenvatix.snmp.mibs
 				j++;
 			}
 			
-			System.String retString = com.ms.vjsharp.lang.StringImpl.createString(tempVal);
-			return retString;
+			return com.ms.vjsharp.lang.StringImpl.createString(tempVal);
 		}
 
 		/// <summary> Used to check the indices of a table that has INDEX or AUGMENTS clause.</summary>
@@ -5040,20 +5031,20 @@ namespace zenvatix.snmp.mibs
 			System.String augmentsName = "";
 			int line = 0;
 			int col = 0;
-			java.util.Vector encompassByEntryNodes = new java.util.Vector();
+			java.util.Vector augEntries = new java.util.Vector();
 			
 			for (java.util.Enumeration e = augmentsTable.keys(); e.hasMoreElements(); )
 			{
 				moduleName = (System.String) e.nextElement();
 				if (String.Equals(moduleName, moduleNow))
 				{
-					encompassByEntryNodes = (java.util.Vector) augmentsTable.get(moduleName);
-					for (int h = 0; h < encompassByEntryNodes.size(); h++)
+					augEntries = (java.util.Vector) augmentsTable.get(moduleName);
+					for (int h = 0; h < augEntries.size(); h++)
 					{
-						entryName = (System.String) encompassByEntryNodes.elementAt(h++);
-						augmentsName = (System.String) encompassByEntryNodes.elementAt(h++);
-						line = ((java.lang.Integer) encompassByEntryNodes.elementAt(h++)).intValue();
-						col = ((java.lang.Integer) encompassByEntryNodes.elementAt(h)).intValue();
+						entryName = (System.String) augEntries.elementAt(h++);
+						augmentsName = (System.String) augEntries.elementAt(h++);
+						line = ((java.lang.Integer) augEntries.elementAt(h++)).intValue();
+						col = ((java.lang.Integer) augEntries.elementAt(h)).intValue();
 						MibModule tempMod = getMibModule(moduleName);
 						if (tempMod != null)
 						{
@@ -5063,7 +5054,7 @@ namespace zenvatix.snmp.mibs
 								// Code -86 reports an AUGMENTS target that is not a table entry.
 								// The other code reports a target that itself has an AUGMENTS
 								// clause.
-								if (augCheck == -86)
+								if (augCheck == MibParserConstants.CHECK_ENTRY_IN_AUGMENTS_CONSTRUCT)
 								{
 									if ((!(tempNode.isTableEntry())) && (!(tempNode.isAugments())))
 									{
@@ -5119,12 +5110,12 @@ namespace zenvatix.snmp.mibs
 		{
 			System.String asSequenceEntryString = "";
 			System.String tableName = "";
-			System.String entryError = "";
+			System.String entryName = "";
 			System.String temp2 = "";
 			System.String temp = "";
 			System.String temp1 = "";
 			System.String tErr = "";
-			System.String modldlfct = "";
+			System.String modName = "";
 			System.String tE = "";
 			System.String tName = "";
 			int line1 = 0;
@@ -5141,7 +5132,7 @@ namespace zenvatix.snmp.mibs
 				tName = (System.String) e.nextElement();
 				// Keys hold text before a '$' and the module name after it. Only the module name
 				// is used to group errors.
-				modldlfct = tName.Substring(tName.IndexOf("$") + 1);
+				modName = tName.Substring(tName.IndexOf("$") + 1);
 				oidOfSeqVect = (java.util.Vector) tableAndSequence.get(tName);
 				for (int i = 0; i < oidOfSeqVect.size(); i++)
 				{
@@ -5155,14 +5146,14 @@ namespace zenvatix.snmp.mibs
 				{
 					for (int j = 0; j < sequenceEntryNameStr.size(); j++)
 					{
-						entryError = (System.String) sequenceEntryNameStr.elementAt(j++);
+						entryName = (System.String) sequenceEntryNameStr.elementAt(j++);
 						line3 = ((java.lang.Integer) sequenceEntryNameStr.elementAt(j++)).intValue();
 						col3 = ((java.lang.Integer) sequenceEntryNameStr.elementAt(j++)).intValue();
 						asSequenceEntryString = (System.String) sequenceEntryNameStr.elementAt(j++);
 						line2 = ((java.lang.Integer) sequenceEntryNameStr.elementAt(j++)).intValue();
 						col2 = ((java.lang.Integer) sequenceEntryNameStr.elementAt(j)).intValue();
 					}
-					int seLen = entryError.Length;
+					int seLen = entryName.Length;
 					int tLen = tableName.Length;
 					int sLen = asSequenceEntryString.Length;
 					if (seLen > 5)
@@ -5170,7 +5161,7 @@ namespace zenvatix.snmp.mibs
 						// Substring(1, len - 6) drops the first letter and the five-letter suffix.
 						// For example, "ifTable" and "ifEntry" both give "f", so the stems can be
 						// compared.
-						temp2 = entryError.Substring(1, seLen - 6);
+						temp2 = entryName.Substring(1, seLen - 6);
 					}
 					if (sLen > 5)
 					{
@@ -5181,45 +5172,45 @@ namespace zenvatix.snmp.mibs
 						temp = tableName.Substring(1, tLen - 6);
 					}
 					char a1 = asSequenceEntryString[0];
-					char a2 = entryError[0];
+					char a2 = entryName[0];
 					char a3 = tableName[0];
 					// A table name must end in "Table" and start with a lowercase letter.
 					if (!tableName.EndsWith("Table") || java.lang.Character.isUpperCase(a3))
 					{
 						tE = "#" + line1 + "#" + col1 + "#The table '" + tableName + "' violate the naming conventions";
-						if (errNamesTable.containsKey(modldlfct))
+						if (errNamesTable.containsKey(modName))
 						{
-							tErr = (System.String) errNamesTable.get(modldlfct);
+							tErr = (System.String) errNamesTable.get(modName);
 							
-							errNamesTable.remove(modldlfct);
+							errNamesTable.remove(modName);
 							tE = tE + tErr;
 						}
-						errNamesTable.put(modldlfct, tE);
+						errNamesTable.put(modName, tE);
 					}
-					else if (!entryError.EndsWith("Entry") || (!String.Equals(temp2, temp)) || (a2 != (a1 + 32)))
+					else if (!entryName.EndsWith("Entry") || (!String.Equals(temp2, temp)) || (a2 != (a1 + 32)))
 					{
-						tE = "#" + line3 + "#" + col3 + "#The table entry '" + entryError + "' violate the naming conventions";
-						if (errNamesTable.containsKey(modldlfct))
+						tE = "#" + line3 + "#" + col3 + "#The table entry '" + entryName + "' violate the naming conventions";
+						if (errNamesTable.containsKey(modName))
 						{
-							tErr = (System.String) errNamesTable.get(modldlfct);
+							tErr = (System.String) errNamesTable.get(modName);
 							
-							errNamesTable.remove(modldlfct);
+							errNamesTable.remove(modName);
 							tE = tE + tErr;
 						}
-						errNamesTable.put(modldlfct, tE);
+						errNamesTable.put(modName, tE);
 					}
 					// for SEQUENCE
 					else if (!(asSequenceEntryString.EndsWith("Entry")) || (!(java.lang.Character.isUpperCase(a1))) || (!String.Equals(temp2, temp1)) || (!String.Equals(temp1, temp)))
 					{
 						tE = "#" + line2 + "#" + col2 + "#The SEQUENCE '" + asSequenceEntryString + "' violate the naming conventions";
-						if (errNamesTable.containsKey(modldlfct))
+						if (errNamesTable.containsKey(modName))
 						{
-							tErr = (System.String) errNamesTable.get(modldlfct);
+							tErr = (System.String) errNamesTable.get(modName);
 
-							errNamesTable.remove(modldlfct);
+							errNamesTable.remove(modName);
 							tE = tE + tErr;
 						}
-						errNamesTable.put(modldlfct, tE);
+						errNamesTable.put(modName, tE);
 					}
 				}
 				tableAndSequence.remove(tName);
@@ -5237,10 +5228,10 @@ namespace zenvatix.snmp.mibs
 			System.String modName = "";
 			System.String dispHint = "";
 			System.String tcName = "";
-			int syneumVal = 0;
+			int syntaxType = 0;
 			int line = 0;
 			int col = 0;
-			LeafSyntax sWalk;
+			LeafSyntax tcSyntax;
 			java.util.Vector vectTempDispHint = new java.util.Vector();
 			for (java.util.Enumeration e = dispHintTable.keys(); e.hasMoreElements(); )
 			{
@@ -5259,11 +5250,11 @@ namespace zenvatix.snmp.mibs
 						dispHint = dispHint.Substring(1, dispHint.Length - 2);
 					}
 					dispHint = dispHint.Trim();
-					syneumVal = 0;
-					sWalk = getSyntaxByName(tcName);
-					if (sWalk != null)
+					syntaxType = 0;
+					tcSyntax = getSyntaxByName(tcName);
+					if (tcSyntax != null)
 					{
-						syneumVal = sWalk.getType();
+						syntaxType = tcSyntax.getType();
 					}
 					
 					try
@@ -5271,11 +5262,11 @@ namespace zenvatix.snmp.mibs
 						// Type 2 hints are checked as integer formats and type 4 hints as
 						// octet-string formats. A MibException becomes one recorded error for the
 						// TC.
-						if (syneumVal == 2)
+						if (syntaxType == 2)
 						{
 							checkDisplayFormatForInteger(dispHint);
 						}
-						else if (syneumVal == 4)
+						else if (syntaxType == 4)
 						{
 							returnDispFormat(dispHint, null);
 						}
@@ -5373,39 +5364,39 @@ namespace zenvatix.snmp.mibs
 		{
 			if (!errIndexTable.isEmpty())
 			{
-				putErrorMessages(errIndexTable, -84, moduleName);
+				putErrorMessages(errIndexTable, MibParserConstants.CHECK_FOR_SCALAR_INDEX, moduleName);
 			}
 			if (!errAugNotEntryTable.isEmpty())
 			{
-				putErrorMessages(errAugNotEntryTable, -86, moduleName);
+				putErrorMessages(errAugNotEntryTable, MibParserConstants.CHECK_ENTRY_IN_AUGMENTS_CONSTRUCT, moduleName);
 			}
 			if (!errRecrAugEntryTable.isEmpty())
 			{
-				putErrorMessages(errRecrAugEntryTable, -93, moduleName);
+				putErrorMessages(errRecrAugEntryTable, MibParserConstants.CHECK_RECURSIVE_AUGMENTS_CONSTRUCT, moduleName);
 			}
 			if (!errOctetStrSizeTable.isEmpty())
 			{
-				putErrorMessages(errOctetStrSizeTable, -69, moduleName);
+				putErrorMessages(errOctetStrSizeTable, MibParserConstants.CHECK_SIZE_FOR_OCTET_STRING, moduleName);
 			}
 			if (!errDispHintTable.isEmpty())
 			{
-				putErrorMessages(errDispHintTable, 50, moduleName);
+				putErrorMessages(errDispHintTable, MibParserConstants.CHECK_DISPLAY_HINT_FORMAT, moduleName);
 			}
 			if (!errNamesTable.isEmpty())
 			{
-				putErrorMessages(errNamesTable, 100, moduleName);
+				putErrorMessages(errNamesTable, MibParserConstants.CHECK_TABLE_NAMING_CONVENTION, moduleName);
 			}
 			if (!errDiffSizeTable.isEmpty())
 			{
-				putErrorMessages(errDiffSizeTable, -95, moduleName);
+				putErrorMessages(errDiffSizeTable, MibParserConstants.CHECK_SEQUENCE_CONSTRUCT, moduleName);
 			}
 			if (!errImpliedTable.isEmpty())
 			{
-				putErrorMessages(errImpliedTable, -87, moduleName);
+				putErrorMessages(errImpliedTable, MibParserConstants.CHECK_IMPLIED_NODE_TYPE, moduleName);
 			}
 			if (!errTrapNumTable.isEmpty())
 			{
-				putErrorMessages(errTrapNumTable, 2, moduleName);
+				putErrorMessages(errTrapNumTable, MibParserConstants.CHECK_GENERIC_TRAP_NUMBER, moduleName);
 			}
 		}
 		
@@ -5452,8 +5443,7 @@ namespace zenvatix.snmp.mibs
 				module = (System.String) keyEnum.nextElement();
 				printErrorMessages(module, errMsgBuf);
 			}
-			System.String retStr = errMsgBuf.ToString();
-			return retStr;
+			return errMsgBuf.ToString();
 		}
 		
 		/// <summary> Used to print the error messages.</summary>
@@ -5530,7 +5520,7 @@ namespace zenvatix.snmp.mibs
 			System.String mName = "";
 			MibErrorMessages emsg = null;
 			int error = 0xff;
-			sbyte ece = -1;
+			sbyte errorCode = -1;
 			bool innerBreak = false;
 			bool found = false;
 			modNames = getErrorModuleNames();
@@ -5551,10 +5541,10 @@ namespace zenvatix.snmp.mibs
 					// Get the MibErrorMessages
 					emsg = (MibErrorMessages) checkVector.elementAt(count);
 					error = emsg.getErrorNo();
-					ece = (sbyte) error;
-					for (int chnts = 0; chnts < veryCrit.Length; chnts++)
+					errorCode = (sbyte) error;
+					for (int critIdx = 0; critIdx < veryCrit.Length; critIdx++)
 					{
-						sbyte chk = veryCrit[chnts];
+						sbyte chk = veryCrit[critIdx];
 						// Codes are compared as unsigned bytes, because getErrorNo returns the
 						// code as 0..255.
 						if ((chk & 0xff) == error)
@@ -5576,11 +5566,11 @@ namespace zenvatix.snmp.mibs
 			// import is left behind without its importer.
 			if (found)
 			{
-				System.String err = null;
+				System.String loadedName = null;
 				for (int j = 0; j < loadedModules.size(); j++)
 				{
-					err = (System.String) loadedModules.elementAt(j);
-					removeMibModule(err);
+					loadedName = (System.String) loadedModules.elementAt(j);
+					removeMibModule(loadedName);
 				}
 			}
 		}
@@ -5698,16 +5688,12 @@ namespace zenvatix.snmp.mibs
 		
 		public static bool isPerformanceLog(int level)
 		{
-			bool dflag = false;
-			bool flag = dflag;
-			return flag;
+			return false;
 		}
 		
 		public static bool isDebugLog(int level)
 		{
-			bool dflag = false;
-			bool flag = dflag;
-			return flag;
+			return false;
 		}
 		
 		/// <summary> Used to get the filename if the file has proper extension, also searching the search path.
@@ -5721,20 +5707,20 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual System.String getExistingFileName(System.String fileName)
 		{
-			System.String faultyDir = null;
+			System.String searchDir = null;
 			System.String tempName = null;
 			System.String retFileName = getexistingfilename(fileName);
 			if (retFileName == null && (searchPath != null))
 			{
 				for (int cnt = searchPathDir.size(), itr = 0; itr < cnt; itr++)
 				{
-					faultyDir = (System.String) searchPathDir.elementAt(itr);
+					searchDir = (System.String) searchPathDir.elementAt(itr);
 					
 					// A leading "./" is removed before the name is joined to each search
 					// directory.
 					if (fileName.StartsWith("./"))
 						fileName = fileName.Substring(2); // NOI18N
-					tempName = getexistingfilename(faultyDir + fileName); // NOI18N
+					tempName = getexistingfilename(searchDir + fileName); // NOI18N
 					if (tempName != null)
 					{
 						retFileName = tempName;
@@ -5783,8 +5769,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual bool isEndsWithCMI(System.String fileName)
 		{
-			bool retVal = fileName.EndsWith(".cmi") || fileName.EndsWith(".CMI"); // NOI18N
-			return retVal;
+			return fileName.EndsWith(".cmi") || fileName.EndsWith(".CMI"); // NOI18N
 		}
 		
 		/// <summary> Used to resolve the Default OID string for a module.
@@ -5798,14 +5783,13 @@ namespace zenvatix.snmp.mibs
 		/// </exception>
 		public virtual void  resolveDefOID(MibModule module)
 		{
-			MibOperations operations = this;
 			System.String modName = module.getName();
 			for (java.util.Enumeration nodes = module.getDefinedNodes(); nodes.hasMoreElements(); )
 			{
 				MibNode node = (MibNode) nodes.nextElement();
 				
 				System.String defVal = node.getDefval();
-				System.String strgBuld = "";
+				System.String errStr = "";
 				
 				if (defVal != null && (!String.Equals(defVal, "")))
 				{
@@ -5826,21 +5810,21 @@ namespace zenvatix.snmp.mibs
 								}
 								else
 								{
-									if (MIBParser.containsCheck(-104))
+									if (MIBParser.containsCheck(MibParserConstants.VALIDATE_DEFVAL))
 									{
-										strgBuld = "# # #" + "Default value \"" + defVal + "\" for the node \"" + node + "\" contradicts with its syntax '" + sntx + "'";
+										errStr = "# # #" + "Default value \"" + defVal + "\" for the node \"" + node + "\" contradicts with its syntax '" + sntx + "'";
 										if (errInAppDefvalTable.containsKey(modName))
 										{
 											System.String prevErrVal = (System.String) errInAppDefvalTable.get(modName);
 											errInAppDefvalTable.remove(modName);
-											strgBuld = strgBuld + prevErrVal;
+											errStr = errStr + prevErrVal;
 										}
-										errInAppDefvalTable.put(modName, strgBuld);
+										errInAppDefvalTable.put(modName, errStr);
 									}
 								}
 							}
 						}
-						else if (MIBParser.containsCheck(-104))
+						else if (MIBParser.containsCheck(MibParserConstants.VALIDATE_DEFVAL))
 						{
 							try
 							{
@@ -5850,14 +5834,14 @@ namespace zenvatix.snmp.mibs
 							}
 							catch (zenvatix.snmp.snmp2.SnmpException)
 							{
-								strgBuld = "# # #" + "Default value \"" + defVal + "\" for the node \"" + node + "\" contradicts with its syntax '" + sntx + "'";
+								errStr = "# # #" + "Default value \"" + defVal + "\" for the node \"" + node + "\" contradicts with its syntax '" + sntx + "'";
 								if (errInAppDefvalTable.containsKey(modName))
 								{
 									System.String prevErrVal = (System.String) errInAppDefvalTable.get(modName);
 									errInAppDefvalTable.remove(modName);
-									strgBuld = strgBuld + prevErrVal;
+									errStr = errStr + prevErrVal;
 								}
-								errInAppDefvalTable.put(modName, strgBuld);
+								errInAppDefvalTable.put(modName, errStr);
 							}
 						}
 					}
@@ -5865,7 +5849,7 @@ namespace zenvatix.snmp.mibs
 			}
 			if (!errInAppDefvalTable.isEmpty())
 			{
-				operations.putErrorMessages(errInAppDefvalTable, -104, modName);
+				putErrorMessages(errInAppDefvalTable, MibParserConstants.VALIDATE_DEFVAL, modName);
 			}
 		}
 		
