@@ -131,22 +131,22 @@ public partial class ACVariation : java.io.Serializable
 		}
 		int size = synoid.getCreationObjects().size();
 		creationObjects = new Vector(size);
-		string tmp11="";
+		string creationRequires="";
 		for(int c=0; c <size ; c++)
 		{
 			string val =(string)synoid.getCreationObjects().elementAt(c) ;
 			creationObjects.addElement(val);	
 			// Values are joined as "a ,b ,"; for a non-empty list the last comma is cut below,
 			// leaving "a ,b " with a trailing space.
-			tmp11= tmp11 + val + " ,";
+			creationRequires= creationRequires + val + " ,";
 		}
 		if(size>0)
 		{
 			// Skipped when the list is empty, since trimming "" would fail; an empty list records
 			// "".
-			tmp11=tmp11.Substring(0,tmp11.Length-1);
+			creationRequires=creationRequires.Substring(0,creationRequires.Length-1);
 		}
-		acm.creationRequires.addElement(tmp11);
+		acm.creationRequires.addElement(creationRequires);
 		defVal = synoid.defVal;
 		acm.acDefval.addElement(defVal);
 	}

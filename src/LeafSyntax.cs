@@ -135,7 +135,7 @@ namespace zenvatix.snmp.mibs
 			// Ranges flagged predefined come from the TC and are left out of the description.
 			if (this.range != null && !(this.range.preDefinedRange))
 			{
-				return (System.String) (getName() + " " + this.range);
+				return getName() + " " + this.range;
 			}
 			else
 			{
@@ -476,8 +476,6 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public virtual SnmpVar createvariable(System.String value, System.String enc)
 		{
-			LeafSyntax k = (LeafSyntax) this;
-
 			 if(((type = getType())!=4) && value.Equals(""))
 			 {
 				 throw new SnmpException( SnmpUtils.GetString("Could not create variable with empty String"));
@@ -492,15 +490,15 @@ namespace zenvatix.snmp.mibs
 					{
 						// The converted text is not returned here. It still goes through the
 						// MacAddress and BITS checks and otherwise ends up as an SnmpString.
-						value = k.createVarDateAndTime(value);
+						value = createVarDateAndTime(value);
 					}
 					if(valueName.Equals("MacAddress"))
 					{
-						return k.createVarMacAddress(value);
+						return createVarMacAddress(value);
 					}
 					if(valueName.Equals("BITS") || getEquivname().Equals("BITS"))
 					{
-						return k.createVarBITS(value);
+						return createVarBITS(value);
 					}
                     return ((SnmpVar)new SnmpString(value, enc));
 				case 3: 
@@ -510,7 +508,7 @@ namespace zenvatix.snmp.mibs
 				// binary forms.
 				case 64: 
 					// Changes for NetworkAddress
-					if (getName().Equals("NetworkAddress") || node_type == 99)
+					if (getName().Equals("NetworkAddress") || node_type == MIBConstants.NETWORKADDRESS)
 					{
 						return ((SnmpVar)new SnmpNetworkAddress(value));
 					}
@@ -520,12 +518,12 @@ namespace zenvatix.snmp.mibs
 					{
 						if (value.EndsWith("'H") || value.EndsWith("'h"))
 						{
-							sbyte[] hex_ip = k.createVarHexIpAddress(value);
+							sbyte[] hex_ip = createVarHexIpAddress(value);
 							return ((SnmpVar)new SnmpIpAddress(hex_ip));
 						}
 						else if (value.EndsWith("'B") || value.EndsWith("'b"))
 						{
-							sbyte[] bin_ip = k.createVarBinIpAddress(value);
+							sbyte[] bin_ip = createVarBinIpAddress(value);
 							return ((SnmpVar)new SnmpIpAddress(bin_ip));
 						}
 					}
@@ -544,23 +542,23 @@ namespace zenvatix.snmp.mibs
 				
 				case 6: 
 					
-					return ((SnmpVar)k.createVarOBJID(value));
+					return ((SnmpVar)createVarOBJID(value));
 				
 				case 2: 
 					
-					return ((SnmpVar)k.createVarINTEGER(value));
+					return createVarINTEGER(value);
 				
 				case 65: 
 					
-					return ((SnmpVar)k.createVarCOUNTER(value));
+					return createVarCOUNTER(value);
 				
 				case 66: 
 				
-					return ((SnmpVar)k.createVarGAUGE(value));
+					return createVarGAUGE(value);
 				
 				case 67: 
 					
-					return ((SnmpVar)k.createVarTimeTicks(value));
+					return createVarTimeTicks(value);
 				
 				case 69:
 					
@@ -568,18 +566,18 @@ namespace zenvatix.snmp.mibs
 				
 				case 70: 
 					
-					return ((SnmpVar)new SnmpCounter64(k.getCheckedValue(value)));
+					return ((SnmpVar)new SnmpCounter64(getCheckedValue(value)));
 				
 				case 71: 
 					
-					return ((SnmpVar)new SnmpUnsignedInt(k.getCheckedValue(value)));
+					return ((SnmpVar)new SnmpUnsignedInt(getCheckedValue(value)));
 			}
 			return null;
 		}
 		
 		public virtual SnmpVar createVariable(System.String value)
 		{
-			return (SnmpVar) createVariable(value, null);
+			return createVariable(value, null);
 		}
 		
 		/// <summary>
@@ -851,17 +849,17 @@ namespace zenvatix.snmp.mibs
 			{
 				int length = value.Length;
 				System.String removeLastChar = value.Substring(0, (length - 1) - (0));
-				char type = System.Char.ToUpper(value[length - 1]);
+				char radixChar = System.Char.ToUpper(value[length - 1]);
 				
 				int radix = 16;
 				if (removeLastChar.StartsWith("'") || removeLastChar.StartsWith("`"))
 				{
 					if (removeLastChar.EndsWith("'") || removeLastChar.EndsWith("`"))
 					{
-						if (type != 'H' && type != 'B')
+						if (radixChar != 'H' && radixChar != 'B')
 							throw new java.lang.IllegalArgumentException();
 						removeLastChar = removeLastChar.Substring(1, (length - 2) - (1));
-						if (type == 'B')
+						if (radixChar == 'B')
 							radix = 2;
                         if (this.type == 70)
                             return removeLastChar;
@@ -879,8 +877,7 @@ namespace zenvatix.snmp.mibs
 		}
 		public virtual System.String toTagString()
 		{
-			System.String ans = ((System.String) ("" + SnmpUtils.GetString("SYNTAX:") + " ")) + getDescription();
-			return ans;
+			return ("" + SnmpUtils.GetString("SYNTAX:") + " ") + getDescription();
 		}
 		
 		public virtual System.String getLabel(int val)
@@ -1055,12 +1052,12 @@ namespace zenvatix.snmp.mibs
                                 }
                                 else
                                 {
-                                    sbyte type = ((MibNode)m).getSyntax().getType();
+                                    sbyte type = m.getSyntax().getType();
                                     if( type != 4 )
 									{
 										if (MibOperations.errMsg)
                                     	{
-                                        	MibOperations.printLogMessage(SnmpUtils.GetString("Node syntax not String type") + " " + ((MibNode)m).label , 2);
+                                        	MibOperations.printLogMessage(SnmpUtils.GetString("Node syntax not String type") + " " + m.label , 2);
                                     	}
 									}
                                     else
@@ -1068,18 +1065,18 @@ namespace zenvatix.snmp.mibs
                                         bool Is_Implied = false;
                                         // Only the index that its row names IMPLIED drops the
                                         // length, as in the OID branch below.
-                                        if (((MibNode)m).isImplied())
+                                        if (m.isImplied())
                                             Is_Implied = true;
                                         // A length prefix is written for variable-size strings
                                         // (min differs from max) and for strings sized 0..0.
                                         // Fixed-size strings and IMPLIED indexes get the bytes
                                         // only. Example: "ab" with SIZE(0..8) gives 2.97.98, and
                                         // with SIZE(2) gives 97.98.
-                                        if ((((MibNode)m).getSyntax().getMin() != ((MibNode)m).getSyntax().getMax()) && ( !Is_Implied ))
+                                        if ((m.getSyntax().getMin() != m.getSyntax().getMax()) && ( !Is_Implied ))
                                         {
                                            tempans[ansindex++] = octetsLength;
                                         }
-                                        else if ((!Is_Implied) && (((MibNode)m).getSyntax().getMin() == 0))
+                                        else if ((!Is_Implied) && (m.getSyntax().getMin() == 0))
                                         {
                                            tempans[ansindex++] = octetsLength;
                                         }
@@ -1104,7 +1101,7 @@ namespace zenvatix.snmp.mibs
                             }
                             else
                             {
-                                sbyte type = ((MibNode)m).getSyntax().getType();
+                                sbyte type = m.getSyntax().getType();
                                 if( type != 6 )
 								{
 									if (MibOperations.errMsg)
@@ -1115,7 +1112,7 @@ namespace zenvatix.snmp.mibs
                                 else
                                 {
                                     bool Is_Implied = false;
-                                    if (((MibNode)m).isImplied())
+                                    if (m.isImplied())
                                             Is_Implied = true;
                                    // OID values get their component count in front unless the node
                                    // is IMPLIED, e.g. 1.3.6 becomes 3.1.3.6.
@@ -1201,7 +1198,7 @@ namespace zenvatix.snmp.mibs
 			}
 			else
 			{
-				return (LeafSyntax)this;
+				return this;
 			}
 		}
 		
@@ -1232,11 +1229,11 @@ namespace zenvatix.snmp.mibs
 				{
 					if (range.rangetype[i])
 					{
-						retArray[i] = ((System.String) ("" + range.min[i] + " .. ")) + range.max[i];
+						retArray[i] = ("" + range.min[i] + " .. ") + range.max[i];
 					}
 					else
 					{
-						retArray[i] = ((System.String) ("") + range.max[i]) + " ";
+						retArray[i] = ("" + range.max[i]) + " ";
 					}
 				}
 			}
@@ -1279,9 +1276,9 @@ namespace zenvatix.snmp.mibs
 				
 			}
 			
-			// This is set whenever the parsed syntax carries its own range, not only for TCs. It
-			// decides whether that range is merged with the resolved type's range below.
-			bool found_tc = bs.getRange() != null?true:false;
+			// This decides whether the parsed syntax's own range is merged with the resolved
+			// type's range below.
+			bool hasOwnRange = bs.getRange() != null?true:false;
 			RangeList resulting_range = null;
 			LeafSyntax leaf_syn = null;
 			if (getTypeStr(type) != null)
@@ -1362,12 +1359,12 @@ namespace zenvatix.snmp.mibs
 			{
 				if (isTC)
 				{
-                    LeafSyntax logtemp = module.getMibTC(tcName);
-                    if (logtemp == null)
+                    LeafSyntax tcDefinition = module.getMibTC(tcName);
+                    if (tcDefinition == null)
                     {
-                        logtemp = module.getNonDefinedStdTC(tcName);
+                        tcDefinition = module.getNonDefinedStdTC(tcName);
                     }
-                    if (logtemp == null)
+                    if (tcDefinition == null)
 					{
 						//Convert the generic TC into a local TC and assign
 						// this to  MibTC.
@@ -1408,7 +1405,7 @@ namespace zenvatix.snmp.mibs
 						sbyte baseSyntaxType = leaf_syn.getType();
 						try
 						{
-							leaf_syn =(LeafSyntax) logtemp.MemberwiseClone();
+							leaf_syn =(LeafSyntax) tcDefinition.MemberwiseClone();
 						}
 						catch(java.lang.CloneNotSupportedException e)
 						{
@@ -1417,8 +1414,8 @@ namespace zenvatix.snmp.mibs
 						// These writes change the module's TC object and its syntax, not only the
 						// clone taken above, so the base type is recorded in the shared definition
 						// too.
-						logtemp.syntax.type = baseSyntaxType;
-						logtemp.type = baseSyntaxType;
+						tcDefinition.syntax.type = baseSyntaxType;
+						tcDefinition.type = baseSyntaxType;
 						leaf_syn.syntax.type = baseSyntaxType;
 						if (isMibTC)
 						{
@@ -1427,7 +1424,7 @@ namespace zenvatix.snmp.mibs
 						
 						// A range that comes from the TC, when the node gave none of its own, is
 						// flagged predefined, so getDescription and isConstrained ignore it.
-						if (!found_tc && leaf_syn.getRange() != null)
+						if (!hasOwnRange && leaf_syn.getRange() != null)
 						{
 							leaf_syn.getRange().preDefinedRange = true;
 						}
@@ -1444,7 +1441,7 @@ namespace zenvatix.snmp.mibs
 			
 			// The node's own range is merged with the resolved type's range by
 			// RangeList.getInstance. MibTC parents receive the merged result.
-			if (found_tc)
+			if (hasOwnRange)
 			{
 				// Update the range
 				resulting_range = new RangeList().getInstance(bs.getRange(), leaf_syn.getRange());
@@ -1460,7 +1457,7 @@ namespace zenvatix.snmp.mibs
 					// its range. The merged range is cloned as well, so the leaf does not share it
 					// with the MibTC parent.
 					leaf_syn =(LeafSyntax) leaf_syn.MemberwiseClone();
-					if (found_tc)
+					if (hasOwnRange)
 					{
 						leaf_syn.range =(RangeList) resulting_range.MemberwiseClone();
 					}
@@ -1519,33 +1516,33 @@ namespace zenvatix.snmp.mibs
 			switch (nodeType)
 			{
 				
-				case 65: 
-				case 64: return 2;
+				case MIBConstants.INTEGER32: 
+				case MIBConstants.INTEGER: return 2;
 				
-				case 66: return 66;
+				case MIBConstants.UNSIGNED32: return 66;
 				
-				case 68: 
-				case 67: return 66;
+				case MIBConstants.GAUGE32: 
+				case MIBConstants.GAUGE: return 66;
 				
-				case 69: 
-				case 70: return 65;
+				case MIBConstants.COUNTER: 
+				case MIBConstants.COUNTER32: return 65;
 				
-				case 72: return 70;
+				case MIBConstants.COUNTER64: return 70;
 				
-				case 71: return 67;
+				case MIBConstants.TIMETICKS: return 67;
 				
-				case 96: return 4;
+				case MIBConstants.OCTETSTRING: return 4;
 				
-				case 97: 
-				case 99: return 64;
+				case MIBConstants.IPADDRESS: 
+				case MIBConstants.NETWORKADDRESS: return 64;
 				
-				case 98: return 68;
+				case MIBConstants.OPAQUE: return 68;
 				
-				case 1: return 6;
+				case MIBConstants.OBJECT_IDENTIFIER: return 6;
 				
-				case 100: return 3;
+				case MIBConstants.BITSTRING: return 3;
 				
-				case 101: return 5;
+				case MIBConstants.NULL: return 5;
 				
 				default: return - 1;
 			}
@@ -1567,7 +1564,7 @@ namespace zenvatix.snmp.mibs
 			{
 				return MIBConstants.alphaStr[type & 15];
 			}
-			else if (type == 1)
+			else if (type == MIBConstants.OBJECT_IDENTIFIER)
 			{
 				return "OBJECT IDENTIFIER";
 			}
@@ -1645,7 +1642,7 @@ namespace zenvatix.snmp.mibs
 			int index = 0;
 			bool Is_implied = false;
 			bool foundFlag = false;
-			bool isImplied = false;
+			bool impliedChecked = false;
 			int nodesSize = indexMibNodes.size();
 			LeafSyntax lsyn = null;
 			for (int i = 0; i < nodesSize; i++)
@@ -1653,9 +1650,9 @@ namespace zenvatix.snmp.mibs
 				MibNode mNode = (MibNode)indexMibNodes.elementAt(i);
 				// IMPLIED is checked once, on the first node's parent. When it is set, one fewer
 				// node is consumed.
-				if (!isImplied)
+				if (!impliedChecked)
 				{
-					isImplied = true;
+					impliedChecked = true;
 					Is_implied = mNode.getParent().isImplied();
 					if (Is_implied)
 						nodesSize--;

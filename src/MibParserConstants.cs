@@ -131,9 +131,9 @@ namespace zenvatix.snmp.mibs
 			removeChecksTable = new System.Collections.Hashtable();
 			// Each level starts with its own construct codes. The constructor then appends the
 			// lower levels, so serious includes normal and critical includes serious.
-			seriousChecks = new sbyte[]{(sbyte) (16), (sbyte) (24), unchecked((sbyte) - (128)), (sbyte) (0), (sbyte) (56), (sbyte) (48)};
-			criticalChecks = new sbyte[]{(sbyte) (72), (sbyte) (8), (sbyte) (32), (sbyte) (64), (sbyte) (96)};
-			normalChecks = new sbyte[]{(sbyte) (80), (sbyte) (112)};
+			seriousChecks = new sbyte[]{IMPORTS_CONSTRUCT, MODULE_IDENTITY_CONSTRUCT, OBJECT_TYPE_CONSTRUCT, TRAP_TYPE_CONSTRUCT, NOTIFICATION_TYPE_CONSTRUCT, TEXTUAL_CONVENTION_CONSTRUCT};
+			criticalChecks = new sbyte[]{AGENT_CAPABILITIES_CONSTRUCT, OBJECT_GROUP_CONSTRUCT, CHECK_MISCELLANEOUS, MODULE_COMPLIANCE_CONSTRUCT, CHECK_IDENTIFIERS};
+			normalChecks = new sbyte[]{OBJECT_IDENTIFIER_CONSTRUCT, CHECK_DEFAULT};
 			emptyChecks = new sbyte[0];
 			// This must run before critical is built so that critical also picks up the normal
 			// checks. Counts: normal 2, serious 6+2=8, critical 5+8=13.
@@ -148,13 +148,13 @@ namespace zenvatix.snmp.mibs
 		private void  registerChecks()
 		{
 			//  serious
-			registerParsingLevel(seriousChecks, (sbyte) (2));
+			registerParsingLevel(seriousChecks, MibOperations.SERIOUS);
 			//  critical
-			registerParsingLevel(criticalChecks, (sbyte) (3));
+			registerParsingLevel(criticalChecks, MibOperations.CRITICAL);
 			//  normal
-			registerParsingLevel(normalChecks, (sbyte) (1));
+			registerParsingLevel(normalChecks, MibOperations.NORMAL);
 			//  for no parsing
-			registerParsingLevel(emptyChecks, (sbyte) (0));
+			registerParsingLevel(emptyChecks, MibOperations.LENIENT);
 		}
 
 		/// <summary>
@@ -172,8 +172,7 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public virtual sbyte[] getChecks(sbyte parsingLevel)
 		{
-			sbyte[] enabledChecks = (sbyte[]) checksTable[(System.SByte) parsingLevel];
-			return enabledChecks;
+			return (sbyte[]) checksTable[(System.SByte) parsingLevel];
 		}
 
 		/// <summary>
@@ -187,7 +186,6 @@ namespace zenvatix.snmp.mibs
 			// exceed 200, the append throws IndexOutOfRangeException.
 			sbyte[] result = this.initArray();
 			sbyte temp;
-			int resultLength = 0;
 			int i;
 			int resultCounter = 0;
 			// The copy fails on a null oldChecks, so the level must be registered first.
@@ -217,8 +215,7 @@ namespace zenvatix.snmp.mibs
 			{
 				result[i] = particularChecks[i];
 			}
-			int resultCounter = i;
-			return resultCounter;
+			return i;
 		}
 		
 		/// <summary>
@@ -247,7 +244,7 @@ namespace zenvatix.snmp.mibs
 			this.setChecks(oldChecks, parsingLevel);
 			if (removeChecksTable.ContainsKey((System.SByte) parsingLevel))
 			{
-				sbyte[] alreadyRemovedChecks = (sbyte[])(sbyte[]) removeChecksTable[(System.SByte) parsingLevel];
+				sbyte[] alreadyRemovedChecks = (sbyte[]) removeChecksTable[(System.SByte) parsingLevel];
 				// The new removals go first, followed by the earlier ones. They are concatenated
 				// without deduplication, so a code removed twice appears twice.
 				removeChecks = this.addChecks(removeChecks, alreadyRemovedChecks);
@@ -305,8 +302,7 @@ namespace zenvatix.snmp.mibs
 					temp_checks[tempCounter++] = temp;
 				}
 			}
-			sbyte[] result = this.copyBytes(temp_checks, tempCounter);
-			return result;
+			return this.copyBytes(temp_checks, tempCounter);
 		}
 		
 		private void  setChecks(sbyte[] checks, sbyte parsingLevel)
@@ -327,21 +323,21 @@ namespace zenvatix.snmp.mibs
 		}
 		
 		/// <summary>
-		/// This concatenates the two arrays, checks first and then result, with no dedup. The
+		/// This concatenates the two arrays, checks first and then otherChecks, with no dedup. The
 		/// constructor relies on it to merge levels.
 		/// </summary>
-		private sbyte[] addChecks(sbyte[] checks, sbyte[] result)
+		private sbyte[] addChecks(sbyte[] checks, sbyte[] otherChecks)
 		{
-			int len = checks.Length + result.Length;
+			int len = checks.Length + otherChecks.Length;
 			sbyte[] temp = new sbyte[len];
 			int counter = 0;
 			for (int i=0; i < checks.Length; i++)
 			{
 				temp[counter++] = checks[i];
 			}
-			for (int j=0; j < result.Length; j++)
+			for (int j=0; j < otherChecks.Length; j++)
 			{
-				temp[counter++] = result[j];
+				temp[counter++] = otherChecks[j];
 			}
 			return temp;
 		}
@@ -351,12 +347,10 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		private bool isAlreadyExist(sbyte req, sbyte[] particularChecks)
 		{
-			sbyte ck;
 			bool found = false;
 			for (int ind = 0; ind < particularChecks.Length; ind++)
 			{
-				ck = particularChecks[ind];
-				if (req == ck)
+				if (req == particularChecks[ind])
 					found = true;
 			}
 			return found;
@@ -379,8 +373,7 @@ namespace zenvatix.snmp.mibs
 		/// </summary>
 		public virtual sbyte[] getRemoveChecks(sbyte parsingLevel)
 		{
-			sbyte[] removeChecks = (sbyte[]) removeChecksTable[(System.SByte) parsingLevel];
-			return removeChecks;
+			return (sbyte[]) removeChecksTable[(System.SByte) parsingLevel];
 		}
 	}
 }

@@ -63,8 +63,7 @@ namespace zenvatix.snmp.mibs
 		///
 		public override LeafSyntax getSyntax()
 		{
-            LeafSyntax retVal = this.syntax;
-            return retVal;
+            return this.syntax;
 		}
 	
 		/// <summary>  
@@ -87,8 +86,7 @@ namespace zenvatix.snmp.mibs
 		///
 		public override string getDisplayHint()
 		{
-            string retVal = this.displayHint;
-            return retVal;
+            return this.displayHint;
 		}
 	
 		/// <summary>  
@@ -112,8 +110,7 @@ namespace zenvatix.snmp.mibs
 		public override string ToString()
 		{
             // Returns the same value as getName.
-            string retVal = this.name;
-            return retVal;
+            return this.name;
 		}
 	
 		/// <summary>  
@@ -136,8 +133,7 @@ namespace zenvatix.snmp.mibs
 		///
 		public override string getName()
 		{
-            string retVal = this.name;
-            return retVal;
+            return this.name;
 		}
 	
 		/// <summary>  
@@ -160,8 +156,7 @@ namespace zenvatix.snmp.mibs
 		///
 		public override string getStatus()
 		{
-            string retVal = this.status;
-            return retVal;
+            return this.status;
 		}
 	
 		/// <summary>  
@@ -184,8 +179,7 @@ namespace zenvatix.snmp.mibs
 		///
 		public override string getTCDescription()
 		{
-			string retVal = this.description;
-			return retVal;
+			return this.description;
 		}
 	
 		/// <summary>  
@@ -208,8 +202,7 @@ namespace zenvatix.snmp.mibs
 		///
 		public override string getReference()
 		{
-            string retVal = this.reference;
-            return retVal;
+            return this.reference;
 		}
 	
 		/// <summary>  
@@ -226,8 +219,7 @@ namespace zenvatix.snmp.mibs
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public override object MemberwiseClone()
 		{
-            object retVal =  base.MemberwiseClone();
-            return retVal;
+            return base.MemberwiseClone();
 		}
 	
 		/// <summary> Updates the syntax of the variable associated with the Object Type with the inner leafSyntax.

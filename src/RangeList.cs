@@ -142,39 +142,33 @@ namespace zenvatix.snmp.mibs
 		/// </param>
 		public RangeList(int size, bool isEnumerated)
 		{
-			bool b = true;
 			this.preDefinedRange = false;
 			// j is true for a ranged list and false for an enumerated one, so isEnumerated and
 			// isRanged always return opposite values. Only the arrays of the chosen kind are
 			// allocated, each with room for exactly size entries.
-			this.j = isEnumerated ^ b;
+			this.j = !isEnumerated;
 			if (this.j)
 			{
-				int sz1 = size;
-				if (sz1 < 0)
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    this.max = new long[sz1];
-				int sz2 = size;
-				if (sz2 < 0)
+			    this.max = new long[size];
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    this.min = new long[sz2];
-				int sz3 = size;
-				if (sz3 < 0)
+			    this.min = new long[size];
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    this.rangetype = new bool[sz3];
+			    this.rangetype = new bool[size];
 				this.labelcount = 0;
 				this.rangecount = 0;
 			}
 			else
 			{
-				int sz4 = size;
-				if (sz4 < 0)
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    this.values = new long[sz4];
-				int sz5 = size;
-				if (sz5 < 0)
+			    this.values = new long[size];
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    this.labels = new String[sz5];
+			    this.labels = new String[size];
 				this.labelcount = 0;
 				this.rangecount = 0;
 			}
@@ -193,9 +187,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual bool isEnumerated()
 		{
-			bool b = true;
-			bool j = this.j ^ b;
-            return j;
+			return !this.j;
 		}
 	
 		/// <summary>  
@@ -207,8 +199,7 @@ namespace zenvatix.snmp.mibs
 		/// </returns>
 		public virtual bool isRanged()
 		{
-            bool j = this.j;
-            return j;
+            return this.j;
 		}
 	
 		/// <summary>  
@@ -275,21 +266,17 @@ namespace zenvatix.snmp.mibs
 		/// </return>
 		public virtual string getLabel(long val)
 		{
-            string retVal;
-
 			if (this.isEnumerated())
 			{
                 for (int i = 0; i < this.labelcount; i++)
 				{
                     if (this.values[i] == val)
                     {
-						retVal = this.labels[i];
-                        return retVal;
+						return this.labels[i];
                     }
                 }
             }
-			retVal = null;
-			return retVal;
+			return null;
 		}
 	
 		/// <summary>  
@@ -344,8 +331,6 @@ namespace zenvatix.snmp.mibs
 		/// </return>
 		public virtual int getEnumInt(string @enum)
 		{
-            int retVal;
-
 			if (this.isEnumerated())
 			{
 				for (int i = 0; i < this.labelcount; i++)
@@ -353,15 +338,13 @@ namespace zenvatix.snmp.mibs
 					// Labels are compared case-sensitively, and the first match wins.
 					if ((this.labels[i].Equals(@enum)))
 					{
-						retVal = (int)this.values[i];
-						return retVal;
+						return (int)this.values[i];
 					}
 				}
 			}
             // -1 means not found, so an enumeration value of -1 cannot be told apart from a
             // missing label. isValid(string) relies on this.
-            retVal = - 1;
-			return retVal;
+			return - 1;
 		}
 		
 		/// <summary>  
@@ -375,8 +358,6 @@ namespace zenvatix.snmp.mibs
 		/// </return>
 		public virtual bool isValid(long val)
 		{
-            bool retVal;
-
 			// Enumerated lists accept only listed values. Ranged lists accept a value inside an
 			// interval, with both ends included, or a value equal to a single point. A list with
 			// no entries accepts nothing.
@@ -386,8 +367,7 @@ namespace zenvatix.snmp.mibs
 			{
 				if (this.values[i] == val)
 				{
-						retVal = true;
-						return retVal;
+						return true;
 				}
 			}
 			}
@@ -401,19 +381,16 @@ namespace zenvatix.snmp.mibs
                     {
                         if ((val <= this.max[i]) && (val >= this.min[i]))
                         {
-							retVal = true;
-							return retVal;
+							return true;
 						}
 					}
 					else if (val == this.max[i])
 					{
-						retVal = true;
-						return retVal;
+						return true;
 					}
 				} // for
 			} // else
-			retVal = false;
-			return retVal;
+			return false;
 		}
 
 		/// <summary>  
@@ -507,18 +484,15 @@ namespace zenvatix.snmp.mibs
 			// rangecount and j are left unchanged.
 			if (isRanged)
 			{
-				int sz = size;
-				if (sz < 0)
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    long[] max = new long[sz];
-				int sz1 = size;
-				if (sz1 < 0)
+			    long[] max = new long[size];
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    long[] min = new long[sz1];
-				int sz2 = size;
-				if (sz2 < 0)
+			    long[] min = new long[size];
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    bool[] rangetype = new bool[sz2];
+			    bool[] rangetype = new bool[size];
 				
 				this.max = max;
 				this.min = min;
@@ -526,14 +500,12 @@ namespace zenvatix.snmp.mibs
 			}
 			else
 			{
-				int sz3 = size;
-				if (sz3 < 0)
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    long[] val = new long[sz3];
-				int sz4 = size;
-				if (sz4 < 0)
+			    long[] val = new long[size];
+				if (size < 0)
                     throw new java.lang.NegativeArraySizeException();
-			    String[] label = new String[sz4];
+			    String[] label = new String[size];
 				
 				this.values = val;
 				this.labels = label;
@@ -608,7 +580,6 @@ namespace zenvatix.snmp.mibs
 		[JavaFlags(4)]
 		public virtual object MemberwiseClone()
 		{
-            Object retVal;
             com.ms.vjsharp.lang.ObjectImpl.clone(this);
             RangeList retObj = (RangeList) base.MemberwiseClone();
             // Each array is copied so that adding or changing entries in the clone leaves the
@@ -623,8 +594,7 @@ namespace zenvatix.snmp.mibs
                 retObj.@min = (long[])this.min.Clone();
             if (rangetype != null)
 				retObj.@rangetype = (bool[])this.rangetype.Clone();
-            retVal = retObj;
-            return retVal;
+            return retObj;
         }
 	}
 }
