@@ -3831,17 +3831,17 @@ namespace zenvatix.snmp.mibs
 						// On a failed import the registry is dropped, and the message is prefixed
 						// with "IMPORTS failed:" once so nested failures are not prefixed again.
 						globalImports = null;
-						System.String imortFailErr = fe.getMessage();
-						if (imortFailErr.IndexOf("IMPORTS failed:") == -1)
+						System.String importFailErr = fe.getMessage();
+						if (importFailErr.IndexOf("IMPORTS failed:") == -1)
 						{
-							imortFailErr = SnmpUtils.GetString("IMPORTS failed:") + " " + imortFailErr;
+							importFailErr = SnmpUtils.GetString("IMPORTS failed:") + " " + importFailErr;
 						}
 						if (debugFlag)
 						{
 							System.String debugStr = SnmpUtils.GetString("Could not load the .cds file");
 							debugLogging("createCompiledMibs", "MibOps", debugStr);
 						}
-						throw new java.io.FileNotFoundException(imortFailErr);
+						throw new java.io.FileNotFoundException(importFailErr);
 					}
 					catch (MibException ine)
 					{
