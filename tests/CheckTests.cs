@@ -3,7 +3,7 @@ using Xunit;
 using zenvatix.snmp.mibs;
 using zenvatix.snmp.mibs.mibparser;
 
-/// <summary>The checks of the parsing levels (job 6) and the error report (job 7): one module in
+/// <summary>The checks of the parsing levels and the error report: one module in
 /// tests/data/checks per check group, each breaking one rule of its group.</summary>
 public class CheckTests
 {

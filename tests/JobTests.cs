@@ -8,7 +8,7 @@ using zenvatix.snmp.snmp2;
 public class JobTests
 {
 	[Fact]
-	public void Job01_LoadAMibSourceFile()
+	public void LoadAMibSourceFile()
 	{
 		MibOperations ops = Mibs.Ops();
 		MibModule module = ops.loadMibModule(Mibs.Data("ZX-TEST-MIB"));
@@ -17,7 +17,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job02_ResolveImports()
+	public void ResolveImports()
 	{
 		MibOperations ops = Mibs.Ops();
 		// ZX-TEST-MIB is found beside the importing file, the standard modules on the search path.
@@ -29,7 +29,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job03_SeveralModulesInOneFile()
+	public void SeveralModulesInOneFile()
 	{
 		MibOperations ops = Mibs.Ops();
 		Assert.Equal(new string[] { "ZX-TEST-MIB", "ZX-TRAP-MIB" }, ops.getModuleNameDefinitions(Mibs.Data("ZX-TEST-MIB.mib")));
@@ -39,7 +39,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job04_SeveralRevisionsOfOneModule()
+	public void SeveralRevisionsOfOneModule()
 	{
 		MibOperations ops = Mibs.Ops();
 		string first = Mibs.Data("rev/ZX-REV-MIB-1.mib"), second = Mibs.Data("rev/ZX-REV-MIB-2.mib");
@@ -66,7 +66,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job05_LoadFromAUrlOrAStream()
+	public void LoadFromAUrlOrAStream()
 	{
 		using (MibServer server = new MibServer())
 		{
@@ -82,7 +82,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job06_ParsingLevelsAndChecks()
+	public void ParsingLevelsAndChecks()
 	{
 		MibOperations ops = Mibs.Ops();
 		Assert.Equal(MibOperations.LENIENT, ops.getParsingLevel());
@@ -97,7 +97,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job07_ErrorReport()
+	public void ErrorReport()
 	{
 		MibOperations ops = Mibs.Ops();
 		ops.setParsingLevel(MibOperations.CRITICAL);
@@ -109,7 +109,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job08_FindNodes()
+	public void FindNodes()
 	{
 		MibOperations ops = Mibs.Loaded();
 		Assert.Equal("zxLevel", ops.getMibNode("zxLevel").getLabel());
@@ -126,7 +126,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job09_InspectANode()
+	public void InspectANode()
 	{
 		MibOperations ops = Mibs.Loaded();
 		MibNode level = ops.getMibNode("zxLevel");
@@ -150,7 +150,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job10_TranslateOidsAndNames()
+	public void TranslateOidsAndNames()
 	{
 		MibOperations ops = Mibs.Loaded();
 		Assert.Equal(".1.3.6.1.4.1.99999.1.2", ops.getSnmpOID("zxLevel").ToString());
@@ -164,7 +164,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job11_TableInstances()
+	public void TableInstances()
 	{
 		MibOperations ops = Mibs.Loaded();
 		Assert.Equal(".5.2.97.98", ops.getInstanceString(new SnmpOID(".1.3.6.1.4.1.99999.1.6.1.3.5.2.97.98")));
@@ -185,7 +185,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job12_BuildValuesAndVarbinds()
+	public void BuildValuesAndVarbinds()
 	{
 		MibOperations ops = Mibs.Loaded();
 		SnmpVarBind scalar = ops.createVariableBinding("zxLevel", null, "42");
@@ -199,7 +199,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job13_InspectSyntax()
+	public void InspectSyntax()
 	{
 		MibOperations ops = Mibs.Loaded();
 		LeafSyntax level = ops.getMibNode("zxLevel").getSyntax();
@@ -216,7 +216,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job14_TextualConventionsAndDisplayHints()
+	public void TextualConventionsAndDisplayHints()
 	{
 		MibOperations ops = Mibs.Loaded();
 		MibTC tc = ops.getMibModule("ZX-TEST-MIB").getMibTC("ZxTenths");
@@ -235,7 +235,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job15_DateAndTimeValues()
+	public void DateAndTimeValues()
 	{
 		SnmpDateAndTime date = new SnmpDateAndTime("1992-5-26,13:30:15.0,-4:0");
 		Assert.Equal(new sbyte[] { 7, -56, 5, 26, 13, 30, 15, 0, (sbyte) '-', 4, 0 }, date.byteValue());
@@ -244,7 +244,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job16_RenderVarbindsAndPdus()
+	public void RenderVarbindsAndPdus()
 	{
 		MibOperations ops = Mibs.Loaded();
 		SnmpVarBind level = ops.createVariableBinding("zxLevel", null, "42");
@@ -261,7 +261,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job17_TrapsAndNotifications()
+	public void TrapsAndNotifications()
 	{
 		MibOperations ops = Mibs.Loaded();
 		MibTrap trap = ops.getMibTrap(new SnmpOID(".1.3.6.1.4.1.99998"), 6, 7);
@@ -274,7 +274,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job18_ModuleData()
+	public void ModuleData()
 	{
 		MibOperations ops = Mibs.Loaded();
 		MibModule module = ops.getMibModule("ZX-TEST-MIB");
@@ -293,7 +293,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job19_Conformance()
+	public void Conformance()
 	{
 		MibOperations ops = Mibs.Loaded();
 		MibModule module = ops.getMibModule("ZX-TEST-MIB");
@@ -309,7 +309,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job20_AgentCapabilities()
+	public void AgentCapabilities()
 	{
 		MibOperations ops = Mibs.Loaded();
 		AgentCapabilities agent = ops.getMibModule("ZX-TEST-MIB").getAgentCapabilities("zxAgent");
@@ -323,7 +323,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job21_UnloadModules()
+	public void UnloadModules()
 	{
 		MibOperations ops = Mibs.Loaded();
 		int size = ops.getModuleSize();
@@ -336,7 +336,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void Job22_DebugOutput()
+	public void DebugOutput()
 	{
 		TextWriter saved = Console.Out;
 		StringWriter output = new StringWriter();
